@@ -1,0 +1,40 @@
+using System;
+using System.Net;
+using System.Security.Cryptography.X509Certificates;
+using System.Net.Security;
+
+namespace Ralvaro.Classes
+{
+    public class oWebClient : WebClient
+    {
+
+        public oWebClient() : this(60000)
+        {          
+        }
+
+        public oWebClient(int timeout)
+        {
+            ServicePointManager.DefaultConnectionLimit = 200000;
+            ServicePointManager.UseNagleAlgorithm = true;
+            ServicePointManager.Expect100Continue = false;
+            ServicePointManager.CheckCertificateRevocationList = true;
+            ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback((object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors) => { return sslPolicyErrors == SslPolicyErrors.None; });
+
+            this.Timeout = timeout;
+        }
+
+        public int Timeout { get; set; }
+
+        protected override WebRequest GetWebRequest(Uri address)
+        {
+            var OR = base.GetWebRequest(address);
+
+            if (OR != null)
+            {
+                OR.Timeout = this.Timeout;
+            }
+
+            return OR;
+        }
+    }
+}

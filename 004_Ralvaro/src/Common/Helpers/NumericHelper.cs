@@ -1,0 +1,74 @@
+using Ralvaro.Common.Exceptions;
+
+namespace Ralvaro.Common.Helpers
+{
+    /// <summary>
+    /// Invoice arithmetic. Each result echoes its inputs in Hesaplamalar and leaves unrelated
+    /// members null.
+    /// </summary>
+    public static class NumericExpressionHelper
+    {
+        public static Hesaplamalar IndirimOraniHesapla(decimal Brut, decimal IndirimTutari)
+        {
+            int deger = 100;
+            // Equal amounts pass this check but make Net zero, so the division below throws
+            // DivideByZeroException.
+            if (Brut < IndirimTutari)
+            {
+                throw new RalvaroException(RalvaroException.ErrorCodes.HataliAlan, string.Format("İndirim Tutarı değeri, Brüt Tutardan büyük olamaz. Brüt:({0}),İndirim Tutarı:({1})", Brut, IndirimTutari));
+            }
+            Hesaplamalar hs = new Hesaplamalar()
+            {
+                Brut = Brut,
+                Indirim = IndirimTutari,
+                Net = Brut - IndirimTutari
+            };
+            hs.IndirimOran = NumericHelper.Round(NumericHelper.toDecimal(deger - (hs.Brut / hs.Net * deger)), 2);
+            return hs;
+        }
+        public static Hesaplamalar IndirimHesapla(decimal Brut, decimal IndirimOrani)
+        {
+            int deger = 100;
+            Hesaplamalar hs = new Hesaplamalar()
+            {
+                Brut = Brut,
+                IndirimOran = IndirimOrani
+            };
+            // The discount is Brut / 100 × rate, rounded to 2 places, e.g. 250 at rate 18 gives
+            // 45.00.
+            hs.Indirim = NumericHelper.Round(NumericHelper.toDecimal((hs.Brut / deger) * hs.IndirimOran), 2);
+            return hs;
+        }
+        public static Hesaplamalar KDVHesapla(decimal NetTutar, decimal KDVOrani)
+        {
+            int deger = 100;
+            Hesaplamalar hs = new Hesaplamalar()
+            {
+                Net = NetTutar,
+                KdvOrani = KDVOrani
+            };
+            // VAT is Net / 100 × rate, rounded to 2 places, e.g. 1000 at rate 20 gives 200.00.
+            hs.Kdv = NumericHelper.Round(NumericHelper.toDecimal((((hs.Net / deger) * hs.KdvOrani))), 2);
+            return hs;
+        }
+        public static Hesaplamalar TevkifatliKdvHesapla(decimal NetTutar, decimal KDVOrani, decimal Pay, decimal Payda)
+        {
+            Hesaplamalar hs = KDVHesapla(NetTutar, KDVOrani);
+            // The withheld part is Pay/Payda of the VAT, e.g. 200 at 7/10 gives 140.00. A Payda of
+            // zero throws DivideByZeroException.
+            hs.KdvTevkifat = NumericHelper.Round(((Pay * hs.Kdv.GetValueOrDefault()) / Payda), 2);
+            return hs;
+        }
+    }
+    public class Hesaplamalar
+    {
+        public decimal? Brut { get; set; }
+        public decimal? Indirim { get; set; }
+        public decimal? IndirimOran { get; set; }
+        public decimal? Net { get; set; }
+        public decimal? KdvOrani { get; set; }
+        public decimal? KdvTevkifat { get; set; }
+        public decimal? Kdv { get; set; }
+        public decimal? Tutar { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+namespace Ralvaro.DBS {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DefterListesiDefterSorgula", WrapperNamespace="http://defterbelgebilgi.nps.tnb.org.tr/", IsWrapped=true)]
+    public partial class DefterListesiDefterSorgulaRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://defterbelgebilgi.nps.tnb.org.tr/")]
+        public DisBiletHeader DisBiletHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://defterbelgebilgi.nps.tnb.org.tr/", Order=0)]
+        public long defterListeNO;
+        
+        public DefterListesiDefterSorgulaRequest() {
+        }
+        
+        public DefterListesiDefterSorgulaRequest(DisBiletHeader DisBiletHeader, long defterListeNO) {
+            this.DisBiletHeader = DisBiletHeader;
+            this.defterListeNO = defterListeNO;
+        }
+    }
+}

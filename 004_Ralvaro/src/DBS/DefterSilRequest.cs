@@ -1,0 +1,29 @@
+namespace Ralvaro.DBS {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DefterSil", WrapperNamespace="http://defterbelgebilgi.nps.tnb.org.tr/", IsWrapped=true)]
+    public partial class DefterSilRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://defterbelgebilgi.nps.tnb.org.tr/")]
+        public DisBiletHeader DisBiletHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://defterbelgebilgi.nps.tnb.org.tr/", Order=0)]
+        public long npsBelgeNO;
+        
+        public DefterSilRequest() {
+        }
+        
+        public DefterSilRequest(DisBiletHeader DisBiletHeader, long npsBelgeNO) {
+            this.DisBiletHeader = DisBiletHeader;
+            this.npsBelgeNO = npsBelgeNO;
+        }
+    }
+}

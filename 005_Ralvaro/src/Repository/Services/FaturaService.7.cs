@@ -1,0 +1,8 @@
+using Ralvaro.Repository.Contracts;
+
+namespace Ralvaro.Repository.Services
+{
+    public partial class FaturaService : IFaturaService
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zennetro.SimpleUBL
+{
+	/// <summary>SchemaVersion declaration.</summary>
+	public struct Declarations
+	{
+		/// <summary>SchemaVersion declaration.</summary>
+		public const string SchemaVersion="";
+	}
+}

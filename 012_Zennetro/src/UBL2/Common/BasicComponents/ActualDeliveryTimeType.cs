@@ -1,0 +1,52 @@
+namespace Zennetro.UBL2.Common.BasicComponents
+{
+    using Zennetro.UBL2.Types.Unqualified;
+    
+    
+    /// <summary>
+    /// An actual time of delivery.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="ActualDeliveryTimeType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [System.SerializableAttribute()]
+    public partial class ActualDeliveryTimeType : TimeType, System.ComponentModel.INotifyPropertyChanged {
+        
+        /// <summary>
+        /// Kept out of binary serialization so that subscribed handlers are not written out along
+        /// with the time value.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler fieldPropertyChanged;
+        
+        /// <summary>
+        /// Generates an instance of ActualDeliveryTimeType
+        /// </summary>
+        public ActualDeliveryTimeType() {
+        }
+
+        /// <summary>
+        /// This declaration hides the base PropertyChanged. Setters inherited from TimeType raise
+        /// the base list, not the handlers added here.
+        /// </summary>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            // Synchronized locks on this instance, so concurrent add and remove calls cannot lose
+            // a handler from the combined delegate.
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                fieldPropertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                fieldPropertyChanged -= value;
+            }
+        }
+
+        private void RaisePropertyChanged(string propertyName) {
+            // The handler list is copied to a local so a concurrent removal between the check and
+            // the call cannot cause a null call.
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.fieldPropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+namespace Zennetro.UBL2.Common.BasicComponents
+{
+    using Zennetro.UBL2.Types.Unqualified;
+    
+    
+    /// <summary>
+    /// The actual reduction on the temperature of a Consignment that is declared.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="ActualTemperatureReductionQuantityType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [System.SerializableAttribute()]
+    public partial class ActualTemperatureReductionQuantityType : QuantityType, System.ComponentModel.INotifyPropertyChanged {
+        
+        /// <summary>
+        /// Kept out of binary serialization so that subscribed handlers are not written out along
+        /// with the reduction quantity.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler fieldPropertyChanged;
+        
+        /// <summary>
+        /// Generates an instance of ActualTemperatureReductionQuantityType
+        /// </summary>
+        public ActualTemperatureReductionQuantityType() {
+        }
+
+        /// <summary>
+        /// This declaration hides the inherited PropertyChanged. Inherited setters raise the core
+        /// QuantityType list, not the handlers added here.
+        /// </summary>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            // Synchronized locks on this instance, so concurrent add and remove calls cannot lose
+            // a handler from the combined delegate.
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                fieldPropertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                fieldPropertyChanged -= value;
+            }
+        }
+
+        private void RaisePropertyChanged(string propertyName) {
+            // The handler list is copied to a local so a handler removed on another thread cannot
+            // cause a null call after the check.
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.fieldPropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

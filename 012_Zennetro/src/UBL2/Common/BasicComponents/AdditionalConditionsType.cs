@@ -1,0 +1,55 @@
+namespace Zennetro.UBL2.Common.BasicComponents
+{
+    using Zennetro.UBL2.Types.Unqualified;
+    
+    
+    /// <summary>
+    /// A condition that affects the Consignment but which is not specified within the UBL
+    /// Transportation Logistic Package. The description of the sub-condition can be provided within
+    /// the reponse prior to sending the message.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="AdditionalConditionsType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [System.SerializableAttribute()]
+    public partial class AdditionalConditionsType : TextType, System.ComponentModel.INotifyPropertyChanged {
+        
+        /// <summary>
+        /// Kept out of binary serialization so that subscribed handlers are not written out along
+        /// with the condition text.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler fieldPropertyChanged;
+        
+        /// <summary>
+        /// Generates an instance of AdditionalConditionsType
+        /// </summary>
+        public AdditionalConditionsType() {
+        }
+
+        /// <summary>
+        /// This declaration hides the base PropertyChanged. Setters inherited from TextType raise
+        /// the base class's list, so handlers added here receive only what this class raises
+        /// itself.
+        /// </summary>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            // Synchronized locks on this instance, so concurrent add and remove calls cannot lose
+            // a handler from the combined delegate.
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                fieldPropertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                fieldPropertyChanged -= value;
+            }
+        }
+
+        private void RaisePropertyChanged(string propertyName) {
+            // The handler list is copied to a local so a handler removed on another thread cannot
+            // cause a null call after the check.
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.fieldPropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using Zennetro.UBL2.Types.Unqualified;
+namespace Zennetro.UBL2.Common.ExtensionComponents
+{
+	/// <summary>
+	/// Coded reason for the extension; the code value and list attributes are inherited from
+	/// CodeType.
+	/// </summary>
+	[Serializable(), XmlType(TypeName="ExtensionReasonCodeType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2")]
+	public class ExtensionReasonCodeType : CodeType,  INotifyPropertyChanged
+	{
+		/// <summary>
+		/// Kept out of binary serialization so that handlers attached by callers are not carried
+		/// with the object.
+		/// </summary>
+		[field: NonSerialized()]
+		public event PropertyChangedEventHandler PropertyChanged;
+		private void RaisePropertyChanged(string propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Zennetro.UBL2.Docs.Forecast
+{
+	/// <summary>SchemaVersion declaration.</summary>
+	public struct Declarations
+	{
+		/// <summary>SchemaVersion declaration.</summary>
+		public const string SchemaVersion="urn:oasis:names:specification:ubl:schema:xsd:Forecast-2";
+	}
+}

@@ -1,0 +1,49 @@
+namespace Zennetro.UBL2.Types.Unqualified
+{
+    
+    
+    /// <summary>
+    /// A number of monetary units specified in a currency where the unit of currency is explicit or
+    /// implied.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="AmountType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")]
+    [System.SerializableAttribute()]
+    public partial class AmountType : Zennetro.UBL2.Common.CoreComponents.AmountType, System.ComponentModel.INotifyPropertyChanged {
+        
+        /// <summary>
+        /// Kept out of binary serialization so that subscribed handlers are not written out along
+        /// with the amount.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler fieldPropertyChanged;
+        
+        public AmountType() {
+        }
+
+        /// <summary>
+        /// Declared with new, so this hides the core AmountType event. The currencyID and Value
+        /// setters inherited from the core type raise the core list instead.
+        /// </summary>
+        public new event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            // Synchronized locks on this instance, so concurrent add and remove calls cannot lose
+            // a handler from the combined delegate.
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                fieldPropertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                fieldPropertyChanged -= value;
+            }
+        }
+
+        private new void RaisePropertyChanged(string propertyName) {
+            // The handler list is copied to a local so a handler removed on another thread cannot
+            // cause a null call after the check.
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.fieldPropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
