@@ -7,6 +7,8 @@ namespace Examples
     /// <summary>logger &lt;file&gt;: an info, a warning and an error through LogEngine, one REST record through LogJson.</summary>
     static class LoggerExample
     {
+        public const string Part = "logger";
+
         public static int Run(string[] args)
         {
             if (args.Length < 1) { Console.Error.WriteLine("usage: logger <file>"); return 2; }
