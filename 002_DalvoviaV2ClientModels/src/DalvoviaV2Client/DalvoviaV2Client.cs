@@ -15,7 +15,7 @@ namespace DalvoviaV2Client
         /// Every request path is resolved against this address, so all calls go to the same host
         /// and port.
         /// </summary>
-        private string BaseAddress = "https://sign-service.example:4449";
+        public string BaseAddress { get; set; } = "https://sign-service.example:4449";
         public string License { get; set; }
 
         /// <summary>
