@@ -6,6 +6,7 @@ using System.IO;
 using System.Net;
 using System.Text;
 using System.Threading;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace Stubs
@@ -47,7 +48,8 @@ namespace Stubs
             {
                 string text;
                 using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8)) text = reader.ReadToEnd();
-                var body = text.Trim().Length == 0 ? new JObject() : JObject.Parse(text);
+                // Strings stay as sent (no date parsing), so what is signed is what the client sent.
+                var body = text.Trim().Length == 0 ? new JObject() : JObject.Load(new JsonTextReader(new StringReader(text)) { DateParseHandling = DateParseHandling.None });
                 var data = route(context.Request.HttpMethod, context.Request.Url.AbsolutePath, body, context.Request);
                 if (data == null) { context.Response.StatusCode = 404; context.Response.Close(); return; }
                 reply["data"] = data;
