@@ -23,8 +23,8 @@ namespace Stubs
     {
         public delegate JToken Route(string method, string path, JObject body, HttpListenerRequest request);
 
-        /// <summary>Starts serving; <paramref name="error"/> makes the error envelope of a failed request. Stop it with Close().</summary>
-        public static HttpListener Start(int port, Route route, Func<Exception, JObject> error)
+        /// <summary>Starts serving; <paramref name="error"/> makes the error envelope of a failed request from its code and exception. Stop it with Close().</summary>
+        public static HttpListener Start(int port, Route route, Func<string, Exception, JObject> error)
         {
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -41,7 +41,7 @@ namespace Stubs
             return listener;
         }
 
-        static void Answer(HttpListenerContext context, Route route, Func<Exception, JObject> error)
+        static void Answer(HttpListenerContext context, Route route, Func<string, Exception, JObject> error)
         {
             var reply = new JObject();
             try
@@ -58,7 +58,7 @@ namespace Stubs
             catch (Exception ex)
             {
                 reply["data"] = null;
-                reply["error"] = error(ex is StandInException ? ex : new StandInException("400", ex.Message));
+                reply["error"] = error((ex as StandInException)?.Code ?? "400", ex);
             }
             var bytes = Encoding.UTF8.GetBytes(reply.ToString(Newtonsoft.Json.Formatting.None));
             context.Response.ContentType = "application/json; charset=utf-8";

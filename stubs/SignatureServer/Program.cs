@@ -39,7 +39,7 @@ namespace Stubs.SignatureServer
 
         /// <summary>Starts a new server with new keys on http://127.0.0.1:port/; Close() stops it.</summary>
         public static HttpListener Start(int port) => JsonHost.Start(port, new Server().Route,
-            ex => new JObject { ["message"] = ex.Message, ["innerExceptionMessage"] = ex.InnerException?.Message });
+            (code, ex) => new JObject { ["message"] = ex.Message, ["innerExceptionMessage"] = ex.InnerException?.Message });
     }
 
     class Server

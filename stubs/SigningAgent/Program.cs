@@ -31,7 +31,7 @@ namespace Stubs.SigningAgent
 
         /// <summary>Starts a new agent with a new card on http://127.0.0.1:port/; Close() stops it.</summary>
         public static HttpListener Start(int port) => JsonHost.Start(port, new Agent().Route,
-            ex => new JObject { ["code"] = ((StandInException)ex).Code, ["message"] = ex.Message, ["exception"] = ex.GetType().FullName });
+            (code, ex) => new JObject { ["code"] = code, ["message"] = ex.Message, ["exception"] = ex.GetType().FullName });
     }
 
     class Agent
