@@ -22,13 +22,13 @@ namespace Ralvaro.Classes.Helpers
                 using (PdfReader reader = new PdfReader(pdfPath))
                 {
                     var catalog = reader.Catalog;
-                    var names = catalog.GetAsDict(PdfName.NAMES);
+                    var names = catalog.GetAsDict(PdfName.Names);
                     if (names != null)
                     {
-                        var embeddedFiles = names.GetAsDict(PdfName.EMBEDDEDFILES);
+                        var embeddedFiles = names.GetAsDict(PdfName.Embeddedfiles);
                         if (embeddedFiles != null)
                         {
-                            PdfArray namesArray = embeddedFiles.GetAsArray(PdfName.NAMES);
+                            PdfArray namesArray = embeddedFiles.GetAsArray(PdfName.Names);
                             for (int i = 0; i < namesArray.Size; i += 2)
                             {
                                 PdfString fileName = namesArray.GetAsString(i);
@@ -38,7 +38,7 @@ namespace Ralvaro.Classes.Helpers
                                 // EF dictionary may contain multiple keys
                                 foreach (var key in efDictionary.Keys)
                                 {
-                                    byte[] embeddedFileBytes = PdfReader.GetStreamBytes((PRStream)PdfReader.GetPdfObject(efDictionary.GetAsIndirectObject(key)));
+                                    byte[] embeddedFileBytes = PdfReader.GetStreamBytes((PrStream)PdfReader.GetPdfObject(efDictionary.GetAsIndirectObject(key)));
                                     string outputFileName = System.IO.Path.GetFileName(fileName.ToString());
                                     string outputPath = System.IO.Path.Combine(outputDirectory, FileExtraName + outputFileName);
 

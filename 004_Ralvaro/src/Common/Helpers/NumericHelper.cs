@@ -72,3 +72,55 @@ namespace Ralvaro.Common.Helpers
         public decimal? Tutar { get; set; }
     }
 }
+
+namespace Ralvaro.Common.Helpers
+{
+    /// <summary>
+    /// Conversions of loosely typed values; null and DBNull read as zero (or false, or null for the N forms).
+    /// </summary>
+    public static class NumericHelper
+    {
+        public static bool IsNull(object O) => O == null || O is System.DBNull;
+
+        /// <summary>
+        /// Rounds half away from zero, as amounts on an invoice are.
+        /// </summary>
+        public static decimal Round(decimal Deger, int Basamak) => System.Math.Round(Deger, Basamak, System.MidpointRounding.AwayFromZero);
+
+        public static decimal toDecimal(object O) => toDecimalN(O) ?? 0;
+
+        /// <summary>
+        /// Null for null, DBNull or a blank string; a string is read in the invariant or the current culture.
+        /// </summary>
+        public static decimal? toDecimalN(object O)
+        {
+            if (IsNull(O) || (O is string b && string.IsNullOrWhiteSpace(b))) return null;
+            if (O is string s)
+            {
+                if (decimal.TryParse(s, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var d)) return d;
+                return decimal.Parse(s, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture);
+            }
+            return System.Convert.ToDecimal(O, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        public static int toInt(object O) => IsNull(O) || (O is string s && string.IsNullOrWhiteSpace(s)) ? 0 : System.Convert.ToInt32(O is string ? toDecimal(O) : O);
+
+        public static double ToDouble(object O) => System.Convert.ToDouble(toDecimal(O));
+
+        /// <summary>
+        /// True for true, a non-zero number, or the text "true"/"1".
+        /// </summary>
+        public static bool toBoolean(object O)
+        {
+            if (IsNull(O)) return false;
+            if (O is bool b) return b;
+            if (O is string s) return s.Trim() == "1" || s.Trim().Equals("true", System.StringComparison.OrdinalIgnoreCase);
+            return System.Convert.ToDecimal(O) != 0;
+        }
+
+        /// <summary>
+        /// The value of the object's public property of that name, null when there is none.
+        /// </summary>
+        public static object GetPropertyValue(object O, string Ozellik) => O?.GetType().GetProperty(Ozellik)?.GetValue(O);
+    }
+}

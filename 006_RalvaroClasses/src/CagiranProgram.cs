@@ -1,0 +1,10 @@
+namespace Ralvaro.Classes
+{
+    /// <summary>
+    /// The program that started this one.
+    /// </summary>
+    public enum CagiranProgram
+    {
+        RalvaroSQL
+    }
+}
