@@ -23,13 +23,13 @@ namespace Ralvaro.Classes
             {
                 if (ORKALISANSONEK == "RALVARO")
                 {
-                    firmaDb = firmaDb.Substring(5, 4);
+                    firmaDb = firmaDb.Substring(7, 4);
                 }
                 else
                 {
                     if (firmaDb.StartsWith("RALVARO_"))
                     {
-                        firmaDb = firmaDb.Substring(5, 4);
+                        firmaDb = firmaDb.Substring(8, 4);
                     }
                     else
                     {

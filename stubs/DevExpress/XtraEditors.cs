@@ -39,6 +39,9 @@ namespace DevExpress.XtraEditors
         public XtraForm() { IconOptions = new FormIconOptions(this); }
         public FormIconOptions IconOptions { get; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+
+        /// <summary>Setting the value it already has changes nothing, as on .NET (Mono's setter shows the form).</summary>
+        public new bool TopLevel { get => base.TopLevel; set { if (value != base.TopLevel) base.TopLevel = value; } }
     }
 
     public class PanelControl : Panel, ISupportInitialize

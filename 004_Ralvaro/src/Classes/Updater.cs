@@ -15,7 +15,7 @@ namespace Ralvaro.Classes
         {
             try
             {
-                _ = DnsFlushResolverCache();
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) _ = DnsFlushResolverCache();
 
                 DeleteProgramTemporaryFiles();
 

@@ -28,7 +28,9 @@ namespace Ralvaro.Dialogs
                 BringToFront();
                 TopMost = false;
                 // Asks Windows to give this form the foreground so it takes keyboard focus.
-                NativeMethods.SetForegroundWindow(Handle.ToInt32());
+                // Reading Handle creates the window, which Invoke in Show and ShowAlert needs.
+                var hWnd = Handle.ToInt32();
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) NativeMethods.SetForegroundWindow(hWnd);
                 Btns = _Btns;
                 panelControl2.AutoScroll = true;
             }

@@ -11,7 +11,7 @@ namespace Ralvaro.Common.Helpers
         public static Hesaplamalar IndirimOraniHesapla(decimal Brut, decimal IndirimTutari)
         {
             int deger = 100;
-            // Equal amounts pass this check but make Net zero, so the division below throws
+            // A zero Brut with no discount passes this check, so the division below throws
             // DivideByZeroException.
             if (Brut < IndirimTutari)
             {
@@ -23,7 +23,7 @@ namespace Ralvaro.Common.Helpers
                 Indirim = IndirimTutari,
                 Net = Brut - IndirimTutari
             };
-            hs.IndirimOran = NumericHelper.Round(NumericHelper.toDecimal(deger - (hs.Brut / hs.Net * deger)), 2);
+            hs.IndirimOran = NumericHelper.Round(NumericHelper.toDecimal(deger - (hs.Net / hs.Brut * deger)), 2);
             return hs;
         }
         public static Hesaplamalar IndirimHesapla(decimal Brut, decimal IndirimOrani)
