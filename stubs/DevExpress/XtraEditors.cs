@@ -294,16 +294,15 @@ namespace DevExpress.XtraEditors.Repository
         static object Read(object row, string member)
         {
             if (member == "") return row;
-            if (row is DataRowView drv) return drv.Row[member];
+            if (row is DataRowView drv) return drv.Row.Table.Columns.Contains(member) ? drv.Row[member] : null;
             return TypeDescriptor.GetProperties(row)[member]?.GetValue(row);
         }
 
         void Changed()
         {
-            if (updating > 0) return;
             var source = dataSource is DataTable t ? t.DefaultView : dataSource;
             rows = source is IEnumerable e && !(source is string) ? e.Cast<object>().ToList() : new List<object>();
-            (Owner as LookUpEdit)?.Reload();
+            if (updating == 0) (Owner as LookUpEdit)?.Reload();
         }
     }
 
