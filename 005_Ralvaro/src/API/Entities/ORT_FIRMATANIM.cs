@@ -64,7 +64,7 @@ namespace Ralvaro.API.Entities
         /// <summary>
         /// PK
         /// </summary>
-        [Key]
+        [Dapper.Contrib.Extensions.Key]
         public int ID { get; set; }
         /// <summary>
         /// [INT]

@@ -14,8 +14,6 @@ using Ralvaro.Core.Helpers.AdoNet;
 using Ralvaro.Common.Helpers;
 using Ralvaro.Common.Exceptions;
 using Ralvaro.Common.Attributes;
-using DalnoTra.RalvaroLogs.Models.BASE;
-using DalnoTra.RalvaroLogs.Models;
 using System.Collections.Concurrent;
 
 namespace Ralvaro.Core.Contracts
@@ -125,11 +123,11 @@ namespace Ralvaro.Core.Contracts
 
             if (DbConnectionGroup == null)
             {
-                if (TableName.In("GNL_"))
+                if (TableName.StartsWith("GNL_"))
                 {
                     DbConnectionGroup = DbConnectionGroups.Genel;
                 }
-                else if (TableName.In("BYO_"))
+                else if (TableName.StartsWith("BYO_"))
                 {
                     DbConnectionGroup = DbConnectionGroups.Buro;
 
@@ -313,7 +311,7 @@ namespace Ralvaro.Core.Contracts
                 var filter = ExpressionHelper.GetWhereClause(Filter);
 
                 return Connection.Query<TModel>($"SELECT * FROM {TablePreFix}{TableName} {NOLOCK} WHERE {filter} " +
-                    $"ORDER BY 1 OFFSET {(Page - 1) * 1000} ROWS FETCH NEXT  1000 ROWS ONLY", null, transaction: Transaction, true, QueryTimeOut);
+                    $"ORDER BY 1 OFFSET {(Page - 1) * 1000} ROWS FETCH NEXT  1000 ROWS ONLY", filter.Parameters, transaction: Transaction, true, QueryTimeOut);
 
 
             }
@@ -348,6 +346,45 @@ namespace Ralvaro.Core.Contracts
             {
                 return GetWithFilter(Filter, Page, Transaction);
             });
+        }
+
+        public virtual Task<IEnumerable<TModel>> GetWithFilterAsync(Expression<Func<TModel, bool>> Filter, string ConnectionString, int Page = 1, IDbTransaction Transaction = null)
+        {
+            return Task.Run(() => OnConnection(ConnectionString, () => GetWithFilter(Filter, Page, Transaction)));
+        }
+
+        public virtual Task<IEnumerable<TModel>> GetWithFilterAsync(string Filter, string ConnectionString, int Page = 1, IDbTransaction Transaction = null)
+        {
+            return Task.Run(() => OnConnection(ConnectionString, () => GetWithFilter(Filter, Page, Transaction)));
+        }
+
+        public virtual Task<IEnumerable<TModel>> GetAllAsync(string ConnectionString, int Page = 1, IDbTransaction Transaction = null)
+        {
+            return Task.Run(() => OnConnection(ConnectionString, () => GetAll(Page, Transaction)));
+        }
+
+        /// <summary>
+        /// Runs a read on a connection of the same kind opened with the given connection string;
+        /// without one the read runs on the repository's own connection.
+        /// </summary>
+        private T OnConnection<T>(string ConnectionString, Func<T> Read)
+        {
+            if (string.IsNullOrEmpty(ConnectionString) || Connection == null)
+                return Read();
+            var own = Connection;
+            using (var other = (IDbConnection)Activator.CreateInstance(own.GetType()))
+            {
+                other.ConnectionString = ConnectionString;
+                Connection = other;
+                try
+                {
+                    return Read();
+                }
+                finally
+                {
+                    Connection = own;
+                }
+            }
         }
 
         public virtual Task<TModel> GetByIdAsync(int ID, IDbTransaction Transaction = null)

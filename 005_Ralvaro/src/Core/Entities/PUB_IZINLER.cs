@@ -1,7 +1,6 @@
 using Ralvaro.Common.Attributes;
 using Ralvaro.Common.Helpers;
 using Ralvaro.Core.Contracts;
-using Ralvaro.Core.Interfaces;
 using Ralvaro.Entities.Enums;
 using System;
 

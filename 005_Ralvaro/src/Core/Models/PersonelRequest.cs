@@ -1,6 +1,5 @@
 using Ralvaro.Core.Entities;
 using Ralvaro.Core.Models;
-using Ralvaro.Core.Utilities;
 using Ralvaro.Entities.Enums;
 using System;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using Ralvaro.Core.Entities;
 using Ralvaro.Core.Models;
-using Ralvaro.Core.Utilities;
 
 namespace Ralvaro.Core.Models
 {

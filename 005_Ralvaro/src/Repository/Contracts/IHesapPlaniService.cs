@@ -1,5 +1,4 @@
 using Ralvaro.API.Entities;
-using Ralvaro.DAL.Contracts;
 using Ralvaro.Entities.Enums;
 using Ralvaro.Repository.DTOS;
 using System;

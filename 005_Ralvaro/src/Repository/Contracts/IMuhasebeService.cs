@@ -1,5 +1,6 @@
 using Ralvaro.API.Entities;
 using Ralvaro.Repository.DTOS;
+using Ralvaro.Entities.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;

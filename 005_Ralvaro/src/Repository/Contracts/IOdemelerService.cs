@@ -1,6 +1,5 @@
 using Ralvaro.API.Entities;
 using Ralvaro.Core.Contracts;
-using Ralvaro.Core.Services.Base;
 using Ralvaro.Repository.DTOS;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Ralvaro.Core.Entities.MST;
 using Ralvaro.Core.Models;
 using Ralvaro.Repository.DTOS;
 using System;

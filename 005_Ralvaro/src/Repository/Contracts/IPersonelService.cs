@@ -1,7 +1,6 @@
 using Ralvaro.Core.Contracts;
 using Ralvaro.Core.DTOS;
 using Ralvaro.Core.Entities;
-using Ralvaro.Core.Entities.MST;
 using Ralvaro.Core.Models;
 using Ralvaro.Repository.DTOS;
 using System;

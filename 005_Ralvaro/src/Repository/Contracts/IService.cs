@@ -1,4 +1,3 @@
-using Ralvaro.Core.DAL;
 using Ralvaro.Core.Entities;
 using Ralvaro.Repository.DTOS;
 using System;

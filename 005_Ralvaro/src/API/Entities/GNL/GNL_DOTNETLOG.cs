@@ -1,7 +1,6 @@
 using System;
 using Dapper.Contrib.Extensions;
 using Ralvaro.Classes;
-using Ralvaro.Common.Extensions;
 using Ralvaro.Core.Contracts;
 
 namespace Ralvaro.API.Entities.GNL

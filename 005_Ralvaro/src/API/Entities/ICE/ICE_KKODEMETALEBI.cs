@@ -2,9 +2,7 @@ using System;
 using Dapper.Contrib.Extensions;
 using Newtonsoft.Json;
 using Ralvaro.Classes;
-using Ralvaro.Classes.attributes;
 using Ralvaro.Common.Attributes;
-using Ralvaro.Common.Extensions;
 using Ralvaro.Core.Contracts;
 
 namespace Ralvaro.API.Entities.ICE

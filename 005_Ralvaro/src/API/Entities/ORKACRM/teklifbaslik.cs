@@ -1,6 +1,5 @@
 using Dapper.Contrib.Extensions;
 using Ralvaro.Common.Attributes;
-using Ralvaro.Common.Extensions;
 using Ralvaro.Classes;
 using System;
 using Ralvaro.Core.Contracts;

@@ -1,5 +1,4 @@
 using Dapper.Contrib.Extensions;
-using Ralvaro.API.Entities.TIC;
 using Ralvaro.Common.Attributes;
 using Ralvaro.Common.Exceptions;
 using System.ComponentModel.DataAnnotations;

@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+
+namespace Ralvaro.Common.Helpers
+{
+    /// <summary>
+    /// The readable name of an enum value: its Description, else its name, else the number.
+    /// </summary>
+    public static class EnumDescriptionMethods
+    {
+        public static string GetEnumDescription(Enum Value)
+        {
+            var name = Enum.GetName(Value.GetType(), Value);
+            if (name == null)
+                return Value.ToString();
+            var field = Value.GetType().GetField(name);
+            return field.GetCustomAttribute<DescriptionAttribute>()?.Description ?? name;
+        }
+
+        public static string GetEnumDescription<T>(object Value) where T : struct, Enum
+        {
+            return GetEnumDescription((Enum)Enum.ToObject(typeof(T), NumericHelper.toInt(Value)));
+        }
+    }
+
+    public static class EnumHelper
+    {
+        public static string GetDescription(Enum Value) => EnumDescriptionMethods.GetEnumDescription(Value);
+    }
+}

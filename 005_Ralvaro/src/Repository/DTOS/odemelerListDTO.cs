@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+using Ralvaro.API.Entities;
+using Ralvaro.Entities.Enums;
+
+namespace Ralvaro.Repository.DTOS
+{
+    public class odemelerListDTO
+    {
+    }
+}
