@@ -10,5 +10,24 @@ namespace Ralvaro.API.Entities
     {
         [Key]
         public int ID { get; set; }
+        public string banka_plankod { get; set; }
+        public string hesapnr { get; set; }
+        public int? hesapsira { get; set; }
+        public int? islemtipi { get; set; }
+        public int kebirkod { get; set; }
+        public int konum { get; set; }
+        public string kredikart { get; set; }
+        public int? mevduatsira { get; set; }
+        public string planadi { get; set; }
+        public string posmakina { get; set; }
+        public int? vade_gun_tipi { get; set; }
+        public int? ID102 { get; set; }
+        public int? firmnmbr { get; set; }
+        public int? firmyear { get; set; }
+        public DateTime? firstdate { get; set; }
+        public string firstuser { get; set; }
+        [GuidColumn("kayitdamga")]
+        public Guid kayitdamga { get; set; }
+        public string plankod { get; set; }
     }
 }

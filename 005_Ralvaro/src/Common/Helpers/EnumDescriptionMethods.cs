@@ -26,6 +26,6 @@ namespace Ralvaro.Common.Helpers
 
     public static class EnumHelper
     {
-        public static string GetDescription(Enum Value) => EnumDescriptionMethods.GetEnumDescription(Value);
+        public static string GetDescription(this Enum Value) => EnumDescriptionMethods.GetEnumDescription(Value);
     }
 }

@@ -10,5 +10,10 @@ namespace Ralvaro.Core.Entities
     {
         [Key]
         public int ID { get; set; }
+        public string adi { get; set; }
+        [GuidColumn("kayitdamga")]
+        public Guid kayitdamga { get; set; }
+        public string soyadi { get; set; }
+        public string tckimliknr { get; set; }
     }
 }

@@ -7,5 +7,6 @@ namespace Ralvaro.Repository.DTOS
 {
     public class CariEkstreIcerik
     {
+        public int GrupNo { get; set; }
     }
 }

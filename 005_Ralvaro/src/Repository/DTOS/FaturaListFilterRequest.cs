@@ -46,5 +46,6 @@ namespace Ralvaro.Repository.DTOS
         public int? grphazirlayanpersonel { get; set; }
         public int? grpyukleyenpersonel { get; set; }
         public int? grpsiparisalanpersonel { get; set; }
+        public TIC_CARI_KODTIPI? cariKodAramaTipi { get; set; }
     }
 }

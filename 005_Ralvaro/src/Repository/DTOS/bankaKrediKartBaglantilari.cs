@@ -7,5 +7,8 @@ namespace Ralvaro.Repository.DTOS
 {
     public class bankaKrediKartBaglantilari
     {
+        public int krediKartTipi { get; set; }
+        public int krediKartisiraNo { get; set; }
+        public int? vadeGunTipi { get; set; }
     }
 }

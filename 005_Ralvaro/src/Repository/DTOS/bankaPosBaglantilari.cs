@@ -7,5 +7,7 @@ namespace Ralvaro.Repository.DTOS
 {
     public class bankaPosBaglantilari
     {
+        public int posTipi { get; set; }
+        public int? vadeGunTipi { get; set; }
     }
 }

@@ -14,5 +14,13 @@ namespace Ralvaro.Repository.DTOS
         public string belgeaciklama { get; set; }
         public int? tevkifatTipi { get; set; }
         public int? tevkifatTuruKodu { get; set; }
+        public GRUPLARBaseModel Gruplar { get; set; }
+        public ORT_PLAN ORT_PLAN { get; set; }
+        public string belgeaciklamareferans { get; set; }
+        public string hesapAdi { get; set; }
+        public double? hesapMiktar { get; set; }
+        public TIC_KDVBELGE_TURU? kdvBelgeTipi { get; set; }
+        public decimal? kdvTutar { get; set; }
+        public DateTime? vadeTarihi { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace Ralvaro.API.Entities.ORT
     {
         [Key]
         public int ID { get; set; }
+        public int? ebelgetipi { get; set; }
+        public string belgeserino { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace Ralvaro.API.Entities.PUB
     {
         [Key]
         public int ID { get; set; }
+        public int? calismaharekettipi { get; set; }
     }
 }

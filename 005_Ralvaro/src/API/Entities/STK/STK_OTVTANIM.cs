@@ -10,5 +10,12 @@ namespace Ralvaro.API.Entities.STK
     {
         [Key]
         public int ID { get; set; }
+        public int? hesaplama_tipi { get; set; }
+        [GuidColumn("kayitdamga")]
+        public Guid kayitdamga { get; set; }
+        public decimal? asgari_fiyat { get; set; }
+        public decimal? maktu_fiyat { get; set; }
+        public string maktu_katsayi { get; set; }
+        public decimal? nispi_fiyat { get; set; }
     }
 }
