@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Zennetro.UBL2.Common.BasicComponents;
 using Zennetro.UBL2.Common.AggregateComponents;
-using Zennetro.UBL2.Common.CoreComponentTypes;
 namespace Zennetro.UBL2.Common.AggregateComponents{
 				/// <summary>
 				/// A set of properties that describe the characteristics of a transportation service.

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Zennetro.UBL2.Common.BasicComponents;
 using Zennetro.UBL2.Common.AggregateComponents;
-using Zennetro.UBL2.Common.CoreComponentTypes;
 namespace Zennetro.UBL2.Common.AggregateComponents{
 				/// <summary>
 				/// A set of properties that describe level and time unit information for unstructured prices of transportation service.

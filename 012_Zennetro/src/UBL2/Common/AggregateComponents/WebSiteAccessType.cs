@@ -4,10 +4,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
     using System.Xml.Serialization;
     using System.ComponentModel;
     using Zennetro.UBL2.Common;
-    using Zennetro.UBL2.Common.CoreComponentsParameters;
-    using Zennetro.UBL2.Common.Defaults;
     using Zennetro.UBL2.Common.AggregateComponents;
-    using Zennetro.UBL2.Common.Messaging;
     using Zennetro.UBL2.Common.BasicComponents;
 
     /// <summary>

@@ -3,7 +3,6 @@ namespace Zennetro.UBL2.Docs.Tender
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using Zennetro.UBL2.Common.ExtensionComponents;
-    using Zennetro.UBL2.Common.UnqualifiedDatatypes;
     using Zennetro.UBL2.Common.BasicComponents;
     using Zennetro.UBL2.Common.AggregateComponents;
 

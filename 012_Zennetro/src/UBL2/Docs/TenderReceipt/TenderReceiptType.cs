@@ -6,7 +6,6 @@ using Zennetro.UBL2.Common.ExtensionComponents;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using Zennetro.UBL2.QDT;
 
 namespace Zennetro.UBL2.Docs.TenderReceipt
 {

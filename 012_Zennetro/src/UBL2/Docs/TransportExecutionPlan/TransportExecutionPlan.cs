@@ -4,7 +4,6 @@ using Zennetro.UBL2.Common.AggregateComponents;
 using Zennetro.UBL2.Common.BasicComponents;
 using Zennetro.UBL2.Common.ExtensionComponents;
 using System.Xml.Serialization;
-using Zennetro.UBL2.QDT;
 
 namespace Zennetro.UBL2.Docs.TransportExecutionPlan
 {

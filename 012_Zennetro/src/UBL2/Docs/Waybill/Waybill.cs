@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Zennetro.SimpleUBL.Common;
 using Zennetro.UBL2.Docs.Waybill;
-using MiscTools = Zennetro.SimpleUBL.Common.MiscTools;
 
 namespace Zennetro.UBL2.Docs.Waybill
 {

@@ -212,7 +212,6 @@ namespace Zennetro.UBL2.Types.Unqualified
 
 namespace Zennetro.UBL2.Types.Unqualified
 {
-  using Zennetro.UBL2.Common.CodeLists; // Import Code Lists types
 
   /// <summary>
   /// A number, describing an amount, which may consist of decimal digits, optionally preceded by a sign, "+" or "-". If the sign is missing then "+" is assumed. The decimal character is the only formatting character allowed. Other formatting characters such as comma for thousands etc are not permitted. Values are rendered in the canonical form that removes leading zeroes respecting significant digits whilst ensuring at least one digit to the left of a decimal point and exactly one digit to the right.
