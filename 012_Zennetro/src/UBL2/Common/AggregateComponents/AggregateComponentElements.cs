@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace Zennetro.UBL2.Common.AggregateComponents
 {
-	/* One class per CommonAggregateComponents-2.1 element, named after the element (ContractingPartyType1 for ContractingPartyType, whose name the complex type holds) and deriving from its type. */
+	/* One class per CommonAggregateComponents-2.1 element, named after the element (ContractingPartyType1, also as XML type name, for ContractingPartyType, whose name the complex type holds) and deriving from its type. */
 
 	[Serializable, XmlType(TypeName="AcceptanceTransportEvent", Namespace=Declarations.SchemaVersion)]
 	public class AcceptanceTransportEvent : TransportEventType { }
@@ -257,7 +257,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 	public class ContractingActivity : ContractingActivityType { }
 	[Serializable, XmlType(TypeName="ContractingParty", Namespace=Declarations.SchemaVersion)]
 	public class ContractingParty : ContractingPartyType { }
-	[Serializable, XmlType(TypeName="ContractingPartyType", Namespace=Declarations.SchemaVersion)]
+	[Serializable, XmlType(TypeName="ContractingPartyType1", Namespace=Declarations.SchemaVersion)]
 	public class ContractingPartyType1 : ContractingPartyTypeType { }
 	[Serializable, XmlType(TypeName="ContractorCustomerParty", Namespace=Declarations.SchemaVersion)]
 	public class ContractorCustomerParty : CustomerPartyType { }

@@ -21,11 +21,11 @@ namespace Zennetro.UBL2.Common.AggregateComponents
         public dy::BuyerProfileURI __BuyerProfileURI;
         
         /// <summary>
-        /// The class contains a list of its own type under the same element name. Nesting depth is
-        /// bounded only by the input. Element order follows field order.
+        /// Each ContractingPartyType element holds a ContractingPartyTypeType (party type code and
+        /// party type). Element order follows field order.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Type=typeof(ContractingPartyType), ElementName="ContractingPartyType", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
-        public System.Collections.Generic.List<ContractingPartyType> __ContractingPartyType;
+        [System.Xml.Serialization.XmlElementAttribute(Type=typeof(ContractingPartyType1), ElementName="ContractingPartyType", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+        public System.Collections.Generic.List<ContractingPartyType1> __ContractingPartyType;
         
         [System.Xml.Serialization.XmlElementAttribute(Type=typeof(ContractingActivity), ElementName="ContractingActivity", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
         public System.Collections.Generic.List<ContractingActivity> __ContractingActivity;
@@ -58,14 +58,14 @@ namespace Zennetro.UBL2.Common.AggregateComponents
         /// name still comes from the field attribute.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore()]
-        public System.Collections.Generic.List<ContractingPartyType> ContractingPartyType1
+        public System.Collections.Generic.List<ContractingPartyType1> ContractingPartyType1
         {
             // Reading this creates an empty list. An empty list writes no nested elements, so
             // output is unaffected.
             get
             {
                 if (__ContractingPartyType == null) {
-                    __ContractingPartyType = new System.Collections.Generic.List<ContractingPartyType>();
+                    __ContractingPartyType = new System.Collections.Generic.List<ContractingPartyType1>();
                 }
                 return __ContractingPartyType;
             }

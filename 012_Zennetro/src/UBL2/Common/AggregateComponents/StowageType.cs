@@ -20,8 +20,8 @@ namespace Zennetro.UBL2.Common.AggregateComponents
         /// Each Location in the list becomes a separate element, and an empty or null list writes
         /// none.
         /// </summary>
-        [XmlElement(typeof(Location), ElementName = "Location", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
-        public List<Location> __Location;
+        [XmlElement(typeof(BasicComponents.Location), ElementName = "Location", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+        public List<BasicComponents.Location> __Location;
         /// <summary>
         /// MeasurementDimension items are aggregates in the aggregate namespace and are written as
         /// repeated elements.
@@ -79,14 +79,14 @@ namespace Zennetro.UBL2.Common.AggregateComponents
         }
 
         [XmlIgnore]
-        public List<Location> Location
+        public List<BasicComponents.Location> Location
         {
             // Never returns null, so items can be added without a null check.
             get
             {
                 if (__Location == null)
                 {
-                    __Location = new List<Location>();
+                    __Location = new List<BasicComponents.Location>();
                 }
                 return __Location;
             }

@@ -22,8 +22,8 @@ namespace Zennetro.UBL2.Common.AggregateComponents {
         [System.Xml.Serialization.XmlElementAttribute(Type=typeof(SealIssuerTypeCode), ElementName="SealIssuerTypeCode", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
         public SealIssuerTypeCode __SealIssuerTypeCode;
         
-        [System.Xml.Serialization.XmlElementAttribute(Type=typeof(Condition), ElementName="Condition", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
-        public Condition __Condition;
+        [System.Xml.Serialization.XmlElementAttribute(Type=typeof(BasicComponents.Condition), ElementName="Condition", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+        public BasicComponents.Condition __Condition;
         
         [System.Xml.Serialization.XmlElementAttribute(Type=typeof(SealStatusCode), ElementName="SealStatusCode", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
         public SealStatusCode __SealStatusCode;
@@ -74,10 +74,10 @@ namespace Zennetro.UBL2.Common.AggregateComponents {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public Condition Condition {
+        public BasicComponents.Condition Condition {
             get {
                 if ((this.__Condition == null)) {
-                    this.__Condition = new Condition();
+                    this.__Condition = new BasicComponents.Condition();
                 }
                 return this.__Condition;
             }

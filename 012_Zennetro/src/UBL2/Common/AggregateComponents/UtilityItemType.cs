@@ -177,13 +177,13 @@ namespace Zennetro.UBL2.Common.AggregateComponents
         public PackSizeNumeric __PackSizeNumeric;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public ConsumptionType ConsumptionType
+        public BasicComponents.ConsumptionType ConsumptionType
         {
             get
             {
                 if (__ConsumptionType == null)
                 {
-                    __ConsumptionType = new ConsumptionType();
+                    __ConsumptionType = new BasicComponents.ConsumptionType();
                 }
                 return this.__ConsumptionType;
             }
@@ -192,8 +192,8 @@ namespace Zennetro.UBL2.Common.AggregateComponents
                 this.__ConsumptionType = value;
             }
         }
-        [System.Xml.Serialization.XmlElementAttribute("ConsumptionType", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(ConsumptionType))]
-        public ConsumptionType __ConsumptionType;
+        [System.Xml.Serialization.XmlElementAttribute("ConsumptionType", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(BasicComponents.ConsumptionType))]
+        public BasicComponents.ConsumptionType __ConsumptionType;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public ConsumptionTypeCode ConsumptionTypeCode

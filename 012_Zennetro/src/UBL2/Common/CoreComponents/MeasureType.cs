@@ -35,7 +35,11 @@ namespace Zennetro.UBL2.Common.CoreComponents
 		/// as "2.500".
 		/// </summary>
 		[global::System.Xml.Serialization.XmlTextAttribute(typeof(decimal))]
-		public decimal __Value;
+		public decimal __Value {
+			get { return this.valueField; }
+			set { this.valueField = value; this.__ValueSpecified = true; }
+		}
+		private decimal valueField;
 		
 		/// <summary>
 		/// This follows the XmlSerializer Specified convention for __Value. It is false until Value

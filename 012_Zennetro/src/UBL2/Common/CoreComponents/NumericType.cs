@@ -26,7 +26,11 @@ namespace Zennetro.UBL2.Common.CoreComponents
 		/// as "12.50" rather than "12.5".
 		/// </summary>
 		[global::System.Xml.Serialization.XmlTextAttribute(typeof(decimal))]
-		public decimal __Value;
+		public decimal __Value {
+			get { return this.valueField; }
+			set { this.valueField = value; this.__ValueSpecified = true; }
+		}
+		private decimal valueField;
 		
 		/// <summary>
 		/// By the XmlSerializer "Specified" naming convention, this flag decides whether __Value is

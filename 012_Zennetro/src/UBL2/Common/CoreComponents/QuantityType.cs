@@ -53,11 +53,15 @@ namespace Zennetro.UBL2.Common.CoreComponents
         /// as 0 unless __ValueSpecified is checked.
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public decimal __Value;
+        public decimal __Value {
+            get { return this.valueField; }
+            set { this.valueField = value; this.__ValueSpecified = true; }
+        }
+        private decimal valueField;
         
         /// <summary>
-        /// This flag tells an assigned 0 apart from the default 0. Only the Value setter sets it,
-        /// and nothing shown ever clears it.
+        /// This flag tells an assigned 0 apart from the default 0. The Value and __Value setters set
+        /// it, so a quantity read from XML is written again; nothing shown ever clears it.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool __ValueSpecified;

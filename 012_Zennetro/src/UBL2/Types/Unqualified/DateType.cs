@@ -11,11 +11,15 @@ namespace Zennetro.UBL2.Types.Unqualified {
         /// dropped.
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
-        public System.DateTime __Value;
+        public System.DateTime __Value {
+            get { return this.valueField; }
+            set { this.valueField = value; this.__ValueSpecified = true; }
+        }
+        private System.DateTime valueField;
 
         /// <summary>
         /// XmlSerializer's "Specified" flag for __Value: while it is false, no date is written.
-        /// Only the Value setter sets it to true.
+        /// The Value and __Value setters (and so reading) set it to true.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool __ValueSpecified;

@@ -11,12 +11,16 @@ namespace Zennetro.UBL2.Types.Unqualified {
         /// element or attribute.
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(typeof(bool))]
-        public bool __Value;
+        public bool __Value {
+            get { return this.valueField; }
+            set { this.valueField = value; this.__ValueSpecified = true; }
+        }
+        private bool valueField;
 
         /// <summary>
         /// XmlSerializer treats this as the "Specified" flag for __Value: when false the value is
-        /// left out on write. Only the Value setter sets it to true; writing __Value directly
-        /// leaves it unchanged.
+        /// left out on write. The Value and __Value setters set it to true, so an indicator read
+        /// from XML is written again.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool __ValueSpecified;

@@ -21,11 +21,15 @@ namespace Zennetro.UBL2.Types.Unqualified
         /// the date part is dropped on write.
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
-        public System.DateTime __Value;
+        public System.DateTime __Value {
+            get { return this.valueField; }
+            set { this.valueField = value; this.__ValueSpecified = true; }
+        }
+        private System.DateTime valueField;
         
         /// <summary>
-        /// This flag marks whether a value was assigned. Writing __Value directly leaves it
-        /// unchanged, so only the Value and ValueUtc setters set it. Nothing shown ever clears it.
+        /// This flag marks whether a value was assigned: the Value, ValueUtc and __Value setters
+        /// (and so reading) set it. Nothing shown ever clears it.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool __ValueSpecified;

@@ -134,7 +134,11 @@ namespace Zennetro.UBL2.Types.Unqualified
   {
     /// <remarks/>
     [System.Xml.Serialization.XmlTextAttribute(DataType="dateTime")]
-    public System.DateTime __Value;
+    public System.DateTime __Value {
+        get { return this.valueField; }
+        set { this.valueField = value; this.__ValueSpecified = true; }
+    }
+    private System.DateTime valueField;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlIgnoreAttribute()]
