@@ -134,7 +134,11 @@ namespace Zennetro.UBL2.Types.Unqualified
   {
     /// <remarks/>
     [System.Xml.Serialization.XmlTextAttribute(DataType="dateTime")]
-    public System.DateTime __Value;
+    public System.DateTime __Value {
+        get { return this.valueField; }
+        set { this.valueField = value; this.__ValueSpecified = true; }
+    }
+    private System.DateTime valueField;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -212,7 +216,6 @@ namespace Zennetro.UBL2.Types.Unqualified
 
 namespace Zennetro.UBL2.Types.Unqualified
 {
-  using Zennetro.UBL2.Common.CodeLists; // Import Code Lists types
 
   /// <summary>
   /// A number, describing an amount, which may consist of decimal digits, optionally preceded by a sign, "+" or "-". If the sign is missing then "+" is assumed. The decimal character is the only formatting character allowed. Other formatting characters such as comma for thousands etc are not permitted. Values are rendered in the canonical form that removes leading zeroes respecting significant digits whilst ensuring at least one digit to the left of a decimal point and exactly one digit to the right.
