@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using Zennetro.SimpleUBL.Common;
 using Zennetro.UBL2.Docs;
-using Zennetro.UBL2.CoreComponents;
 using System.Xml.Serialization;
 using System.IO;
 using System.Xml;

@@ -23,6 +23,9 @@ using Party = Zennetro.SimpleUBL.Common.Party;
 using TradingTerms = Zennetro.SimpleUBL.Common.TradingTerms;
 using Language = Zennetro.SimpleUBL.Common.Language;
 using CataloguePricingUpdateLine = Zennetro.SimpleUBL.Common.CataloguePricingUpdateLine;
+using Text = Zennetro.SimpleUBL.Common.Text;
+using SupplierParty = Zennetro.SimpleUBL.Common.SupplierParty;
+using CustomerParty = Zennetro.SimpleUBL.Common.CustomerParty;
 
 namespace Zennetro.SimpleUBL
 {

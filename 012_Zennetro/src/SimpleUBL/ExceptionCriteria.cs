@@ -9,6 +9,7 @@ using System.Text;
 using System.IO;
 using Zennetro.SimpleUBL.Common;
 using Zennetro.UBL2.Common.BasicComponents;
+using Text = Zennetro.SimpleUBL.Common.Text;
 
 namespace Zennetro.SimpleUBL
 {

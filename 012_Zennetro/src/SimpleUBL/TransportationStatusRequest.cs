@@ -8,6 +8,8 @@ using System.Collections.Generic;
 using Zennetro.SimpleUBL.Common;
 using Zennetro.UBL2.Common.BasicComponents;
 using Zennetro.UBL2.Docs.TransportationStatusRequest;
+using Text = Zennetro.SimpleUBL.Common.Text;
+using Location = Zennetro.SimpleUBL.Common.Location;
 namespace Zennetro.SimpleUBL {
 
     /// <summary>

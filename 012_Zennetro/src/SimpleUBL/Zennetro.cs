@@ -55,7 +55,6 @@ namespace Zennetro.SimpleUBL
 
         internal static void setLicense(String license)
         {
-            m_licenseBase64 = license;
             var licenseXML = Decode(license);
 
             if (!isLicenseValid(licenseXML))
@@ -64,6 +63,7 @@ namespace Zennetro.SimpleUBL
             }
 
             parseLicense(licenseXML);
+            m_licenseBase64 = license;
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Zennetro.SimpleUBL
                 // The licence file sits beside the assembly and shares its base name, for example
                 // C:\lib\SimpleUBL.dll gives C:\lib\SimpleUBL.lic. EscapedCodeBase is a file URI,
                 // and LocalPath turns it back into a file system path.
-                String path = new Uri(String.Format(@"{0}\{1}.lic", Path.GetDirectoryName(codeBase), Path.GetFileNameWithoutExtension(codeBase))).LocalPath;
+                String path = Path.Combine(Path.GetDirectoryName(new Uri(codeBase).LocalPath), Path.GetFileNameWithoutExtension(codeBase) + ".lic");
                 String licenseFileContent =  ReadFile(path); 
                 if (String.IsNullOrEmpty(licenseFileContent))
                 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Zennetro.SimpleUBL.Common;
 using Zennetro.UBL2.Common.BasicComponents;
 using Zennetro.UBL2.Common.AggregateComponents;
-using MiscTools = Zennetro.SimpleUBL.Common.MiscTools;
 
 namespace Zennetro.SimpleUBL.Common
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using UBL2 = Zennetro.UBL2;
 
-using Zennetro.SimpleUBL.IO;
 
 // A reference line in a catalogue
 

@@ -1,18 +1,9 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using Zennetro.SimpleUBL.Exceptions;
-using Zennetro.SimpleUBL.Serializers;
 
 using Zennetro.UBL2.Common.AggregateComponents;
 using Zennetro.UBL2.Common.BasicComponents;
-using Zennetro.UBL2.Common.CommonAggregateComponents;
-using Zennetro.UBL2.Common.CommonBasicComponents;
-using Zennetro.UBL2.Common.CoreComponentTypes;
-using Zennetro.UBL2.Common.Externals;
-using Zennetro.UBL2.Common.SignatureAggregateComponents;
-using Zennetro.UBL2.Common.SignatureBasicComponents;
-using Zennetro.UBL2.Common.UnqualifiedDataTypes;
 
 namespace Zennetro.SimpleUBL.Common
 {

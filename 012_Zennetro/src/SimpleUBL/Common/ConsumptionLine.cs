@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 
-using Zennetro.UBL2.Catalogue;
 using CommonAggregateComponents = Zennetro.UBL2.Common.AggregateComponents;
 using CommonBasicComponents = Zennetro.UBL2.Common.BasicComponents;
 

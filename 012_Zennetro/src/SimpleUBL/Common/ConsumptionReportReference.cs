@@ -100,7 +100,7 @@ namespace Zennetro.SimpleUBL.Common
 
             if (IsConsumptionTypeSet)
             {
-                innerClass.ConsumptionType = new ConsumptionType();
+                innerClass.ConsumptionType = new Zennetro.UBL2.Common.BasicComponents.ConsumptionType();
                 m_ConsumptionType.setInnerClass(innerClass.ConsumptionType);
             }
 

@@ -150,6 +150,7 @@ foreach (ContractingPartyType contractingPartyType1 in m_ContractingPartyType1)
 {
 Zennetro.UBL2.Common.AggregateComponents.ContractingPartyType1 innerClass_ContractingPartyType1 = new Zennetro.UBL2.Common.AggregateComponents.ContractingPartyType1();
 contractingPartyType1.setInnerClass(innerClass_ContractingPartyType1);
+innerClass.ContractingPartyType1.Add(innerClass_ContractingPartyType1);
 }
 
 // Cleared first so repeated calls do not duplicate activities. Order follows
@@ -182,8 +183,9 @@ m_BuyerProfileURI = new Identifier();
 m_BuyerProfileURI.setOuterClass(innerClass.__BuyerProfileURI);
 }
 m_ContractingPartyType1.Clear();
-foreach (Zennetro.UBL2.Common.AggregateComponents.ContractingPartyType innerClass_ContractingPartyType1 in innerClass.__ContractingPartyType)
+foreach (Zennetro.UBL2.Common.AggregateComponents.ContractingPartyType1 innerClass_ContractingPartyType1 in innerClass.__ContractingPartyType)
 {ContractingPartyType contractingPartyType1 = new ContractingPartyType();
+contractingPartyType1.setOuterClass(innerClass_ContractingPartyType1);
 m_ContractingPartyType1.Add(contractingPartyType1);
 }
 // Replaces existing activities with the schema entries, in document order.

@@ -1,5 +1,4 @@
 using System.Xml.Schema;
-using Zennetro.DataDiggerMapping;
 
 namespace Zennetro.SimpleUBL.Common
 {

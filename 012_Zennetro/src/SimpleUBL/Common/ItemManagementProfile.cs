@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 
-using Zennetro.UBL2.Common.Serialization;
 
 namespace Zennetro.SimpleUBL.Common
 {

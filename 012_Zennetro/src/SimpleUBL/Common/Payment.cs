@@ -1,6 +1,4 @@
 using System;
-using Zennetro.CommonLib.Interfaces;
-using Zennetro.XmlBeans.XmlObject;
 using Zennetro.UBL2.Common.AggregateComponents;
 
 namespace Zennetro.SimpleUBL.Common

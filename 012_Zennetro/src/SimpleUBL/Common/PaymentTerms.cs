@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Zennetro.SimpleUBL.Exceptions;
 
 #region UBL2 Types
 

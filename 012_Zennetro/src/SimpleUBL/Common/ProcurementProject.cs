@@ -3,13 +3,8 @@
 using System;
 using System.Collections.Generic;
 using Zennetro.UBL2.Common.AggregateComponents;
-using OasisOpen.Ccts.Schema.Ccts2;
 using Zennetro.UBL2.Common;
-using DateTime = Zennetro.UBL2.Common.BasicComponents.DateTime;
 
-using Real = Zennetro.UBL2.Common.BasicComponents.Double;
-using Integer = Zennetro.UBL2.Common.BasicComponents.Integer;
-using Numeric = Zennetro.UBL2.Common.BasicComponents.Double;
 
 #endregion
 

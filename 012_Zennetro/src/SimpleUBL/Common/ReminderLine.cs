@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using Zennetro.SimpleUBL;
-using Zennetro.SimpleUBL.Exceptions;
 using Zennetro.SimpleUBL.Common;
-using Zennetro.SimpleUBL.Codelist;
-using Zennetro.SimpleUBL.DataType;
-using Zennetro.SimpleUBL.Xml;
 
 namespace Zennetro.SimpleUBL.Common
 {

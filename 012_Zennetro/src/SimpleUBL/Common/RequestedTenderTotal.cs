@@ -1,9 +1,6 @@
 using System;
-using Zennetro.SimpleUBL.Exceptions;
 using System.Collections.Generic;
 using Zennetro.UBL2.Common.AggregateComponents;
-using Zennetro.SimpleUBL.UblExtensions;
-using Zennetro.SimpleUBL.Signatures;
 
 namespace Zennetro.SimpleUBL.Common
 {

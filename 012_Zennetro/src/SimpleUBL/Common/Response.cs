@@ -1,5 +1,4 @@
 using System;
-using Zennetro.SimpleUBL.Exceptions;
 using System.Collections.Generic;
 using Zennetro.UBL2.Common.AggregateComponents;
 

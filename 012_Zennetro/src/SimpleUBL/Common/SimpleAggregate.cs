@@ -1,17 +1,10 @@
 using System.Collections.Generic;
 
-using Zennetro.XMLSchema;
-using Zennetro.XMLSchema.Common;
-using sc=Zennetro.XMLSchema.Common;
 
 using Zennetro.UBL2;
 using Zennetro.UBL2.Common;
 using ac=Zennetro.UBL2.Common.AggregateComponents;
 using bc=Zennetro.UBL2.Common.BasicComponents;
-using ct=Zennetro.UBL2.Common.CommonAggregateTypes;
-using cb=Zennetro.UBL2.Common.CommonBasicTypes;
-using qdt=Zennetro.UBL2.Common.QualifiedDataTypes;
-using udt=Zennetro.UBL2.Common.UnqualifiedDataTypes;
 
 namespace Zennetro.SimpleUBL.Common {
 	/// <summary>

@@ -1,7 +1,4 @@
 using System;
-using Zennetro.CommonLib.Interfaces;
-using Zennetro.XmlBeans.XmlObject;
-using Zennetro.CommonLib.Comparing;
 using Zennetro.UBL2.Types.Unqualified;
 
 namespace Zennetro.SimpleUBL.Common

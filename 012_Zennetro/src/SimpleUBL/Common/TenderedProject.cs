@@ -1,5 +1,3 @@
-using Zennetro.CommonLib.Interfaces;
-using Zennetro.XmlBeans.XmlObject;
 using Zennetro.UBL2.Common.AggregateComponents;
 
 namespace Zennetro.SimpleUBL.Common

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Zennetro.UBL2.Common.AggregateComponents;
 using Zennetro.UBL2.Common.BasicComponents;
-using Zennetro.UBL2.Common.CCTS.CCT;
 using Zennetro.UBL2.Common.CoreComponents;
 
 namespace Zennetro.SimpleUBL.Common

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using Zennetro.UBL2.Common.AggregateComponents;
 using Zennetro.UBL2.Common.BasicComponents;
-using Zennetro.UBL2.Common.CommonComponents;
 using ID=Zennetro.UBL2.Common.BasicComponents.ID;
-using Annotation=Zennetro.UBL2.Common.BasicComponents.Annotation;
 
 namespace Zennetro.SimpleUBL.Common
 {
