@@ -12,6 +12,7 @@ namespace Examples
 
         public static int Run(string[] args)
         {
+            if (args.Length == 2 && args[0] == "simple") return Simple(args[1]);
             if (args.Length < 3) { Console.Error.WriteLine("usage: ubl <kind> <file> <out>"); return 2; }
             string kind = args[0];
             Type type = typeof(Zennetro.UBL2.Docs.Invoice.Invoice).Assembly.GetType("Zennetro.UBL2.Docs." + kind + "." + kind);
@@ -33,6 +34,26 @@ namespace Examples
                 serializer.Serialize(writer, doc, ns);
             Console.WriteLine("written to " + args[2]);
             return 0;
+        }
+
+        /// <summary>ubl simple &lt;file&gt;: reads the Invoice through the UBL2 classes, then tries to build a SimpleUBL Invoice from it; without a licence the check refuses.</summary>
+        static int Simple(string file)
+        {
+            Zennetro.UBL2.Docs.Invoice.Invoice ubl;
+            using (var reader = XmlReader.Create(file)) ubl = (Zennetro.UBL2.Docs.Invoice.Invoice)new XmlSerializer(typeof(Zennetro.UBL2.Docs.Invoice.Invoice)).Deserialize(reader);
+            Console.WriteLine("UBL2 Invoice " + ubl.ID.Value + ", " + ubl.InvoiceLine.Count + " line(s)");
+            try
+            {
+                var invoice = new Zennetro.SimpleUBL.Invoice();
+                invoice.Read(file);
+                Console.WriteLine("SimpleUBL Invoice " + invoice.ID.Value);
+                return 0;
+            }
+            catch (Zennetro.SimpleUBL.LicenseException e)
+            {
+                Console.WriteLine("SimpleUBL licence check: " + e.Message);
+                return 1;
+            }
         }
     }
 }
