@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Ralvaro.Core.Repository.Abstract
 {
-    public interface ISTK_STOKBASLIKRAPOR_Service : IService<STK_STOKBASLIKRAPOR>
+    public interface ISTK_STOKBASLIKRAPOR_Service
     {
         /// <summary>
         /// Dates are passed as strings; DateMonth switches how the range is grouped.

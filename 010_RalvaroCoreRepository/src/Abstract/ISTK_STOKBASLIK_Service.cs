@@ -5,7 +5,7 @@ using System.Linq.Expressions;
 
 namespace Ralvaro.Core.Repository.Abstract
 {
-    public interface ISTK_STOKBASLIK_Service : IService<STK_STOKBASLIK>
+    public interface ISTK_STOKBASLIK_Service
     {
         /// <summary>
         /// A null filter means no filtering, so all headers are returned.

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Common.General;
+using Crpyto = Ralvaro.Classes.RalvaroCryptoHelper;
 using Ralvaro.Core.DataAccess.Abstract;
 using Ralvaro.Core.Entities.Concrete;
 using Ralvaro.Core.Repository.Abstract;

@@ -46,19 +46,19 @@ namespace Ralvaro.Core.Repository.Concrete
                     stkKart = _StkEtichzrtabloDal.Get(s => s.tip == 0 && s.pazaryeri == user.pazaryeri);
                     break;
                 case StockDetailTypes.Pazaryerleri:
-                    stkKart = _StkEtichzrtabloDal.Get(s => s.tip == 1 && s.pazaryeri == user.pazaryeri);
+                    stkKart = _StkEtichzrtabloDal.Get(s => (int)s.tip == 1 && s.pazaryeri == user.pazaryeri);
                     break;
                 case StockDetailTypes.ID_pazar:
-                    stkKart = _StkEtichzrtabloDal.Get(s => s.tip == 2 && s.pazaryeri == user.pazaryeri);
+                    stkKart = _StkEtichzrtabloDal.Get(s => (int)s.tip == 2 && s.pazaryeri == user.pazaryeri);
                     break;
                 case StockDetailTypes.Kategori:
-                    stkKart = _StkEtichzrtabloDal.Get(s => s.tip == 3 && s.IDApi == user.IDApi);
+                    stkKart = _StkEtichzrtabloDal.Get(s => (int)s.tip == 3 && s.IDApi == user.IDApi);
                     break;
                 case StockDetailTypes.Barkod:
-                    stkKart = _StkEtichzrtabloDal.Get(s => s.tip == 4 && s.IDApi == user.IDApi);
+                    stkKart = _StkEtichzrtabloDal.Get(s => (int)s.tip == 4 && s.IDApi == user.IDApi);
                     break;
                 case StockDetailTypes.Algilayıcı_çerez:
-                    stkKart = _StkEtichzrtabloDal.Get(s => s.tip == 5 && s.IDApi == user.IDApi);
+                    stkKart = _StkEtichzrtabloDal.Get(s => (int)s.tip == 5 && s.IDApi == user.IDApi);
                     break;
             }
 

@@ -1,0 +1,6 @@
+namespace Ralvaro.Core.Repository.Abstract
+{
+    public interface IGRP_DEPOYERI_Service : IService<GRP_DEPOYERI>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ralvaro.Core.DataAccess.Abstract
+{
+    public interface IGNL_BAGLANTILARDal : IEntityRepository<GNL_BAGLANTILAR>
+    {
+    }
+}

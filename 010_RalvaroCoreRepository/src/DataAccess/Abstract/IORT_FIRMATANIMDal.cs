@@ -1,0 +1,6 @@
+namespace Ralvaro.Core.DataAccess.Abstract
+{
+    public interface IORT_FIRMATANIMDal : IEntityRepository<ORT_FIRMATANIM>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using Ralvaro.Core.Entities.Concrete;
+using Ralvaro.Core.DataAccess.Abstract;
+using Ralvaro.Core.Entities.Context;
+
+namespace Ralvaro.Core.DataAccess.Concrete.EntityFramework
+{
+    public class EfSTK_ETICSTKIADEDal : EfEntityRepositoryBase<STK_ETICSTKIADE, RalvaroCoreContext>, ISTK_ETICSTKIADEDal
+    {
+    }
+}
