@@ -45,6 +45,8 @@ namespace Ralvaro.Core.Entities.Context
             modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
             // A stock card names its tax rate by IDKDVtablo.
             modelBuilder.Entity<ORT_KDVTABLO>().HasMany(k => k.STK_STOKKART).WithRequired().HasForeignKey(s => s.IDKDVtablo);
+            // The application log is keyed by its stamp, set by the writer.
+            modelBuilder.Entity<GNL_DOTNETLOG>().HasKey(l => l.KayitDamga);
         }
     }
 }
