@@ -2,6 +2,7 @@
 
 namespace Ralvaro.DBS {
     using System.ComponentModel;
+    using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
     // The data types of the e-ledger (DBS) service that its messages carry. Their fields follow the
@@ -95,17 +96,19 @@ namespace Ralvaro.DBS {
     /// <summary>The ticket of the signed-in outside user, sent with every call but the connection test.</summary>
     [System.Serializable]
     [XmlType(Namespace="http://defterbelgebilgi.nps.tnb.org.tr/")]
+    [DataContract(Namespace="http://defterbelgebilgi.nps.tnb.org.tr/")]
     public class DisBiletHeader {
-        [XmlElement(Order=0)] public string Bilet { get; set; }
-        [XmlElement(Order=1)] public NPSIslemTipi IslemTipi { get; set; }
+        [XmlElement(Order=0), DataMember(Order=0)] public string Bilet { get; set; }
+        [XmlElement(Order=1), DataMember(Order=1)] public NPSIslemTipi IslemTipi { get; set; }
     }
 
     /// <summary>The service's error, sent back in a header apart from the result.</summary>
     [System.Serializable]
     [XmlType(Namespace="http://defterbelgebilgi.nps.tnb.org.tr/")]
+    [DataContract(Namespace="http://defterbelgebilgi.nps.tnb.org.tr/")]
     public class ServisHataHeader {
-        [XmlElement(Order=0)] public string HataKodu { get; set; }
-        [XmlElement(Order=1)] public string HataMesaji { get; set; }
+        [XmlElement(Order=0), DataMember(Order=0)] public string HataKodu { get; set; }
+        [XmlElement(Order=1), DataMember(Order=1)] public string HataMesaji { get; set; }
     }
 }
 #pragma warning restore 1591
