@@ -1,7 +1,6 @@
 // Plain stand-in for PdfSharp.Pdf.Printing.PdfFilePrinter, which sent a PDF file to a printer
 // through Adobe Reader. A printer is a device: this stand-in checks the file and records the job
 // in Jobs instead of printing it.
-using System;
 using System.Collections.Generic;
 using System.IO;
 
@@ -27,8 +26,8 @@ namespace PdfSharp.Pdf.Printing
         public void Print()
         {
             if (!File.Exists(PdfFileName)) throw new FileNotFoundException("PDF file not found.", PdfFileName);
-            var printer = string.IsNullOrEmpty(PrinterName) ? DefaultPrinterName : PrinterName;
-            if (string.IsNullOrEmpty(printer)) throw new InvalidOperationException("No printer name given.");
+            // An empty name means the system's default printer.
+            var printer = string.IsNullOrEmpty(PrinterName) ? DefaultPrinterName ?? "" : PrinterName;
             lock (Jobs) Jobs.Add(new KeyValuePair<string, string>(PdfFileName, printer));
         }
     }

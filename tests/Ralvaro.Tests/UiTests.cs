@@ -14,6 +14,7 @@ using Xunit;
 namespace Ralvaro.Tests
 {
     /// <summary>The WinForms jobs; they need a display (run the tests under xvfb-run).</summary>
+    [Collection("ArayuzGizlenecek")] // these tests set the shared ProgramTanimlar<ORTAK>.ArayuzGizlenecek
     public class UiTests
     {
         static void OnUiThread(Action action)
