@@ -200,7 +200,7 @@ namespace Stubs.SoapServices
 
         static T Required<T>(T value, string name) where T : class
         {
-            if (value == null) throw new Refusal("EKSIK_ALAN", $"{name} eksik");
+            if (value == null || value is string text && text.Trim().Length == 0) throw new Refusal("EKSIK_ALAN", $"{name} eksik");
             return value;
         }
 
