@@ -116,7 +116,7 @@ namespace Ralvaro.Tests
             using (var c = new ServiceSoapClient())
             {
                 Assert.Matches("^[0-9a-f]{32}$", c.DisKullaniciKimlikDogrula(new DisKullaniciKimlikDogrulaRequest("mm1", "gizli", DisKullaniciTipi.MaliMusavir)).DisKullaniciKimlikDogrulaResult.Bilet);
-                var reddedilen = c.DisKullaniciKimlikDogrula(new DisKullaniciKimlikDogrulaRequest("mm1", "yanlis", DisKullaniciTipi.MaliMusavir)).DisKullaniciKimlikDogrulaResult;
+                var reddedilen = c.DisKullaniciKimlikDogrulaAsync(new DisKullaniciKimlikDogrulaRequest("mm1", "yanlis", DisKullaniciTipi.MaliMusavir)).Result.DisKullaniciKimlikDogrulaResult;
                 Assert.Null(reddedilen.Bilet);
                 Assert.Equal("mm1", reddedilen.KimlikNO);
             }

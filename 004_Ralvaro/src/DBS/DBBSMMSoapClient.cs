@@ -21,6 +21,9 @@ namespace Ralvaro.DBS {
             foreach (var operation in this.Endpoint.Contract.Operations) operation.Behaviors.Add(new ServisHataHeaderOkuyucu());
         }
         
+        // The Task methods run the synchronous call: Mono's WCF takes a Task method for an operation of its
+        // own (no message contract, no XmlSerializer) instead of pairing it with the synchronous one.
+        
         /// <summary>A basic HTTP binding, with transport security where the address is https.</summary>
         public static BasicHttpBinding Baglanti(string adres) {
             return new BasicHttpBinding(adres.StartsWith("https:", System.StringComparison.OrdinalIgnoreCase) ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };
@@ -31,7 +34,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterListeOlusturResponse> DefterListeOlusturAsync(DefterListeOlusturRequest request) {
-            return base.Channel.DefterListeOlusturAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterListeOlustur(request));
         }
         
         public DefterListeSorgulaResponse DefterListeSorgula(DefterListeSorgulaRequest request) {
@@ -39,7 +42,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterListeSorgulaResponse> DefterListeSorgulaAsync(DefterListeSorgulaRequest request) {
-            return base.Channel.DefterListeSorgulaAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterListeSorgula(request));
         }
         
         public DefterListesiDefterSorgulaResponse DefterListesiDefterSorgula(DefterListesiDefterSorgulaRequest request) {
@@ -47,7 +50,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterListesiDefterSorgulaResponse> DefterListesiDefterSorgulaAsync(DefterListesiDefterSorgulaRequest request) {
-            return base.Channel.DefterListesiDefterSorgulaAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterListesiDefterSorgula(request));
         }
         
         public DefterTakimBildirResponse DefterTakimBildir(DefterTakimBildirRequest request) {
@@ -55,7 +58,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterTakimBildirResponse> DefterTakimBildirAsync(DefterTakimBildirRequest request) {
-            return base.Channel.DefterTakimBildirAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterTakimBildir(request));
         }
         
         public DefterTakimTasiResponse DefterTakimTasi(DefterTakimTasiRequest request) {
@@ -63,7 +66,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterTakimTasiResponse> DefterTakimTasiAsync(DefterTakimTasiRequest request) {
-            return base.Channel.DefterTakimTasiAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterTakimTasi(request));
         }
         
         public DefterGuncelleResponse DefterGuncelle(DefterGuncelleRequest request) {
@@ -71,7 +74,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterGuncelleResponse> DefterGuncelleAsync(DefterGuncelleRequest request) {
-            return base.Channel.DefterGuncelleAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterGuncelle(request));
         }
         
         public DefterListeSilResponse DefterListeSil(DefterListeSilRequest request) {
@@ -79,7 +82,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterListeSilResponse> DefterListeSilAsync(DefterListeSilRequest request) {
-            return base.Channel.DefterListeSilAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterListeSil(request));
         }
         
         public DefterTakimSilResponse DefterTakimSil(DefterTakimSilRequest request) {
@@ -87,7 +90,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterTakimSilResponse> DefterTakimSilAsync(DefterTakimSilRequest request) {
-            return base.Channel.DefterTakimSilAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterTakimSil(request));
         }
         
         public DefterTakimMukellefGuncelleResponse DefterTakimMukellefGuncelle(DefterTakimMukellefGuncelleRequest request) {
@@ -95,7 +98,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterTakimMukellefGuncelleResponse> DefterTakimMukellefGuncelleAsync(DefterTakimMukellefGuncelleRequest request) {
-            return base.Channel.DefterTakimMukellefGuncelleAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterTakimMukellefGuncelle(request));
         }
         
         public DefterSilResponse DefterSil(DefterSilRequest request) {
@@ -103,7 +106,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterSilResponse> DefterSilAsync(DefterSilRequest request) {
-            return base.Channel.DefterSilAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterSil(request));
         }
         
         public DefterListeMesruatBilgiSorgulaResponse DefterListeMesruatBilgiSorgula(DefterListeMesruatBilgiSorgulaRequest request) {
@@ -111,7 +114,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterListeMesruatBilgiSorgulaResponse> DefterListeMesruatBilgiSorgulaAsync(DefterListeMesruatBilgiSorgulaRequest request) {
-            return base.Channel.DefterListeMesruatBilgiSorgulaAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterListeMesruatBilgiSorgula(request));
         }
         
         public DefterTakimMesruatBilgiSorgulaResponse DefterTakimMesruatBilgiSorgula(DefterTakimMesruatBilgiSorgulaRequest request) {
@@ -119,7 +122,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterTakimMesruatBilgiSorgulaResponse> DefterTakimMesruatBilgiSorgulaAsync(DefterTakimMesruatBilgiSorgulaRequest request) {
-            return base.Channel.DefterTakimMesruatBilgiSorgulaAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterTakimMesruatBilgiSorgula(request));
         }
         
         public DefterMesruatBilgiSorgulaResponse DefterMesruatBilgiSorgula(DefterMesruatBilgiSorgulaRequest request) {
@@ -127,7 +130,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterMesruatBilgiSorgulaResponse> DefterMesruatBilgiSorgulaAsync(DefterMesruatBilgiSorgulaRequest request) {
-            return base.Channel.DefterMesruatBilgiSorgulaAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterMesruatBilgiSorgula(request));
         }
         
         public DefterTakimListesiSorgulaResponse DefterTakimListesiSorgula(DefterTakimListesiSorgulaRequest request) {
@@ -135,7 +138,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<DefterTakimListesiSorgulaResponse> DefterTakimListesiSorgulaAsync(DefterTakimListesiSorgulaRequest request) {
-            return base.Channel.DefterTakimListesiSorgulaAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DefterTakimListesiSorgula(request));
         }
         
         public MaliMusavirSorgulaResponse MaliMusavirSorgula(MaliMusavirSorgulaRequest request) {
@@ -143,7 +146,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<MaliMusavirSorgulaResponse> MaliMusavirSorgulaAsync(MaliMusavirSorgulaRequest request) {
-            return base.Channel.MaliMusavirSorgulaAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MaliMusavirSorgula(request));
         }
         
         public MaliMusavirBilgiDuzenleResponse MaliMusavirBilgiDuzenle(MaliMusavirBilgiDuzenleRequest request) {
@@ -151,7 +154,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<MaliMusavirBilgiDuzenleResponse> MaliMusavirBilgiDuzenleAsync(MaliMusavirBilgiDuzenleRequest request) {
-            return base.Channel.MaliMusavirBilgiDuzenleAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.MaliMusavirBilgiDuzenle(request));
         }
         
         public BaglantiTestiResponse BaglantiTesti(BaglantiTestiRequest request) {
@@ -159,7 +162,7 @@ namespace Ralvaro.DBS {
         }
         
         public System.Threading.Tasks.Task<BaglantiTestiResponse> BaglantiTestiAsync(BaglantiTestiRequest request) {
-            return base.Channel.BaglantiTestiAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BaglantiTesti(request));
         }
         
         /// <summary>

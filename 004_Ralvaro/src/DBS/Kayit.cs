@@ -93,6 +93,9 @@ namespace Ralvaro.DBS {
         [XmlArray(Order=3)] public Defter[] Defterler { get; set; }
     }
 
+    // The two headers are data contracts too, of the same XML: Mono's WCF writes and reads message headers
+    // with the DataContractSerializer even where the operation uses the XmlSerializer.
+
     /// <summary>The ticket of the signed-in outside user, sent with every call but the connection test.</summary>
     [System.Serializable]
     [XmlType(Namespace="http://defterbelgebilgi.nps.tnb.org.tr/")]

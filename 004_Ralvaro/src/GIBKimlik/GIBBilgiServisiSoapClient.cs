@@ -18,6 +18,9 @@ namespace Ralvaro.GIBKimlik {
         public GIBBilgiServisiSoapClient(Binding binding, EndpointAddress remoteAddress) : base(binding, remoteAddress) {
         }
         
+        // The Task methods run the synchronous call: Mono's WCF takes a Task method for an operation of its
+        // own (no message contract, no XmlSerializer) instead of pairing it with the synchronous one.
+        
         /// <summary>A basic HTTP binding, with transport security where the address is https.</summary>
         public static BasicHttpBinding Baglanti(string adres) {
             return new BasicHttpBinding(adres.StartsWith("https:", System.StringComparison.OrdinalIgnoreCase) ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };
@@ -28,7 +31,7 @@ namespace Ralvaro.GIBKimlik {
         }
         
         public System.Threading.Tasks.Task<TuzelSahisMukellefMerkezBilgiSorguResponse> TuzelSahisMukellefMerkezBilgiSorguAsync(TuzelSahisMukellefMerkezBilgiSorguRequest request) {
-            return base.Channel.TuzelSahisMukellefMerkezBilgiSorguAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.TuzelSahisMukellefMerkezBilgiSorgu(request));
         }
         
         public GercekSahisMukellefMerkezBilgiSorguResponse GercekSahisMukellefMerkezBilgiSorgu(GercekSahisMukellefMerkezBilgiSorguRequest request) {
@@ -36,7 +39,7 @@ namespace Ralvaro.GIBKimlik {
         }
         
         public System.Threading.Tasks.Task<GercekSahisMukellefMerkezBilgiSorguResponse> GercekSahisMukellefMerkezBilgiSorguAsync(GercekSahisMukellefMerkezBilgiSorguRequest request) {
-            return base.Channel.GercekSahisMukellefMerkezBilgiSorguAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GercekSahisMukellefMerkezBilgiSorgu(request));
         }
         
         public BaglantiTestiResponse BaglantiTesti(BaglantiTestiRequest request) {
@@ -44,7 +47,7 @@ namespace Ralvaro.GIBKimlik {
         }
         
         public System.Threading.Tasks.Task<BaglantiTestiResponse> BaglantiTestiAsync(BaglantiTestiRequest request) {
-            return base.Channel.BaglantiTestiAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BaglantiTesti(request));
         }
     }
 }

@@ -18,6 +18,9 @@ namespace Ralvaro.NPSKimlikDogrulama {
         public ServiceSoapClient(Binding binding, EndpointAddress remoteAddress) : base(binding, remoteAddress) {
         }
         
+        // The Task methods run the synchronous call: Mono's WCF takes a Task method for an operation of its
+        // own (no message contract, no XmlSerializer) instead of pairing it with the synchronous one.
+        
         /// <summary>A basic HTTP binding, with transport security where the address is https.</summary>
         public static BasicHttpBinding Baglanti(string adres) {
             return new BasicHttpBinding(adres.StartsWith("https:", System.StringComparison.OrdinalIgnoreCase) ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };
@@ -28,7 +31,7 @@ namespace Ralvaro.NPSKimlikDogrulama {
         }
         
         public System.Threading.Tasks.Task<DisKullaniciKimlikDogrulaResponse> DisKullaniciKimlikDogrulaAsync(DisKullaniciKimlikDogrulaRequest request) {
-            return base.Channel.DisKullaniciKimlikDogrulaAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DisKullaniciKimlikDogrula(request));
         }
         
         public DisKullaniciKimlikDogrula2Response DisKullaniciKimlikDogrula2(DisKullaniciKimlikDogrula2Request request) {
@@ -36,7 +39,7 @@ namespace Ralvaro.NPSKimlikDogrulama {
         }
         
         public System.Threading.Tasks.Task<DisKullaniciKimlikDogrula2Response> DisKullaniciKimlikDogrula2Async(DisKullaniciKimlikDogrula2Request request) {
-            return base.Channel.DisKullaniciKimlikDogrula2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.DisKullaniciKimlikDogrula2(request));
         }
         
         public BaglantiTestiResponse BaglantiTesti(BaglantiTestiRequest request) {
@@ -44,7 +47,7 @@ namespace Ralvaro.NPSKimlikDogrulama {
         }
         
         public System.Threading.Tasks.Task<BaglantiTestiResponse> BaglantiTestiAsync(BaglantiTestiRequest request) {
-            return base.Channel.BaglantiTestiAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.BaglantiTesti(request));
         }
     }
 }
