@@ -2,6 +2,7 @@
 
 namespace Ralvaro.DBS {
     using System.ComponentModel;
+    using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
     // The data types of the e-ledger (DBS) service that its messages carry. Their fields follow the
@@ -92,20 +93,25 @@ namespace Ralvaro.DBS {
         [XmlArray(Order=3)] public Defter[] Defterler { get; set; }
     }
 
+    // The two headers are data contracts too, of the same XML: Mono's WCF writes and reads message headers
+    // with the DataContractSerializer even where the operation uses the XmlSerializer.
+
     /// <summary>The ticket of the signed-in outside user, sent with every call but the connection test.</summary>
     [System.Serializable]
     [XmlType(Namespace="http://defterbelgebilgi.nps.tnb.org.tr/")]
+    [DataContract(Namespace="http://defterbelgebilgi.nps.tnb.org.tr/")]
     public class DisBiletHeader {
-        [XmlElement(Order=0)] public string Bilet { get; set; }
-        [XmlElement(Order=1)] public NPSIslemTipi IslemTipi { get; set; }
+        [XmlElement(Order=0), DataMember(Order=0)] public string Bilet { get; set; }
+        [XmlElement(Order=1), DataMember(Order=1)] public NPSIslemTipi IslemTipi { get; set; }
     }
 
     /// <summary>The service's error, sent back in a header apart from the result.</summary>
     [System.Serializable]
     [XmlType(Namespace="http://defterbelgebilgi.nps.tnb.org.tr/")]
+    [DataContract(Namespace="http://defterbelgebilgi.nps.tnb.org.tr/")]
     public class ServisHataHeader {
-        [XmlElement(Order=0)] public string HataKodu { get; set; }
-        [XmlElement(Order=1)] public string HataMesaji { get; set; }
+        [XmlElement(Order=0), DataMember(Order=0)] public string HataKodu { get; set; }
+        [XmlElement(Order=1), DataMember(Order=1)] public string HataMesaji { get; set; }
     }
 }
 #pragma warning restore 1591
