@@ -11,6 +11,8 @@ namespace Ralvaro.Classes
 {
     public static class Updater
     {
+        public static string GuncellemeAdresi { get; set; } = "https://updates.example/EDevlet/Version.txt";
+
         public static async Task<bool> StartUpdate(bool forcedUpdate = false)
         {
             try
@@ -23,7 +25,7 @@ namespace Ralvaro.Classes
 
                 var halledecektir = Path.Combine(ProgramTanimlar<ORTAK>.TempDirectory, "Version_" + eMethods.ToStr(Guid.NewGuid()) + ".Ini");
 
-                halledecektir = await DownloadHelper.DownloadFile("https://updates.example/EDevlet/Version.txt", halledecektir, null, 2000);
+                halledecektir = await DownloadHelper.DownloadFile(GuncellemeAdresi, halledecektir, null, 2000);
 
                 var guncellemeYapildi = false;
 
