@@ -1,7 +1,7 @@
 using Ralvaro.Core.Modules.DTO;
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using Ralvaro.Core.Modules.DTO.AdressDTO;
+using static Ralvaro.Core.Modules.DTO.AdressDTO;
 namespace Ralvaro.Core.Modules.Class
 {
     /// <summary>

@@ -107,7 +107,8 @@ namespace Ralvaro.Core.Modules.Class
         [Description("5 Gün Ekle")]
         AddFiveDay = 5,
         [Description("7 Gün Ekle ")]
-        AddSevenDay = 7
+        AddSevenDay = 7,
+        CurrentDate = SameDay
     }
     /// <summary>
     /// Chooses which JSON field of a Trendyol order line is used as the stock code.

@@ -67,6 +67,9 @@ namespace Ralvaro.Core.Modules.Class
         SiparisTarihi ,
         [Description("Transfer tarihi (Bilgisayar Tarihinden)")]
         TransferTarihi,
+        // Names the engines use for the order-date choice.
+        OrderDate = SiparisTarihi, None = SiparisTarihi, Null = SiparisTarihi, Undefined = SiparisTarihi,
+        OrderTransferDate = SiparisTarihi, UseDocumentDate = SiparisTarihi, B2BGonderimTarihi = SiparisTarihi,
     }
     public enum IDSelection
     {

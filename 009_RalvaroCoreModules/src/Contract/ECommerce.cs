@@ -1,10 +1,8 @@
 using Common.General;
-using Ralvaro.Core.Entities.Concrete.Interfaces;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Marketplaces.OpenCart.Class;
 using Ralvaro.Core.Modules.Marketplaces.Trendyol.Class;
 using Ralvaro.Core.Modules.Models;
-using Ralvaro.Core.Modules.Models.Reports.Dashboards;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
@@ -16,7 +14,7 @@ namespace Ralvaro.Core.Modules.Contract
     /// Shared base for marketplace clients: order fetching contract plus a SOAP binding builder and
     /// user holder.
     /// </summary>
-    public abstract class ECommerce : Ralvaro.Core.Modules.Class.IECommerce
+    public abstract class ECommerce : IECommerce
     {
 
         internal ECommerceUser User;

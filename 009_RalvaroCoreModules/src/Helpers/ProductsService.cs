@@ -4,7 +4,6 @@ using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Marketplaces.Entegra.Class;
 using Ralvaro.Core.Modules.Marketplaces.Trendyol.Class;
 using Ralvaro.Core.Modules.Models;
-using Ralvaro.Core.Modules.Models.MODULUser;
 using FenviLin.Class;
 using System;
 using System.Collections.Generic;

@@ -30,9 +30,9 @@ namespace Ralvaro.Core.Modules.Models
         public string Vergi_No { get; set; }
         public string Vergi_Dairesi { get; set; }
         /// <summary>
-        /// Typed as object, so callers must convert before using it as a rate.
+        /// The order's currency rates as the marketplace sends them, read late-bound (Doviz_Kur.EUR[1]).
         /// </summary>
-        public object Doviz_Kur { get; set; }
+        public dynamic Doviz_Kur { get; set; }
         public string E_Mail { get; set; }
         public string FaturaAdres1 { get; set; }
         public string FaturaAdres2 { get; set; }

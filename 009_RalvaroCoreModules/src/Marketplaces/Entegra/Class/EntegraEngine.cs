@@ -15,7 +15,7 @@ using System.Dynamic;
 using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
-using static Common.General.RalvaroException;
+using static Ralvaro.Common.Exceptions.RalvaroException;
 
 #endregion
 

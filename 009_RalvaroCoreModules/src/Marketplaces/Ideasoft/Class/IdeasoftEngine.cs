@@ -7,12 +7,10 @@ using Common.General;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Contract;
 using Ralvaro.Core.Modules.Marketplaces.Ideasoft.Model;
-using static Ralvaro.Core.Modules.Models.CommonApiModels;
 using Ideasoft = Ralvaro.Core.Modules.Marketplaces.Ideasoft;
 using Method = Common.Rest.Methods;
 using Common.Rest;
 using Ralvaro.Core.Entities;
-using Common.General.ExtensionMethods;
 
 namespace Ralvaro.Core.Modules.Marketplaces.Ideasoft.Class
 {

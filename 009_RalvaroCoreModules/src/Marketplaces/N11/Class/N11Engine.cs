@@ -1,9 +1,9 @@
 using Common.General;
 using Common.Rest;
-using Common.Rest.Methods;
+using static Common.Rest.Methods;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Contract;
-using Ralvaro.Core.Modules.N11.Models.N11ModelRows;
+using static Ralvaro.Core.Modules.N11.Models.N11ModelRows;
 using Ralvaro.Core.Modules.N11CategoryService;
 using Ralvaro.Core.Modules.N11Service;
 using Ralvaro.Core.Modules.N11ShipmentService;

@@ -9,7 +9,7 @@ using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Contract;
 using System.Threading.Tasks;
 
-using Ralvaro.Core.Modules.Marketplaces.OpenCart.Model.OpenCartOrders;
+using static Ralvaro.Core.Modules.Marketplaces.OpenCart.Model.OpenCartOrders;
 using Ralvaro.Core.Modules.Models;
 
 using Common.Rest;

@@ -4,7 +4,6 @@ using Ralvaro.Core.Entities;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Models;
 using Ralvaro.Core.Modules.PTTAvmService;
-using Ralvaro.Core.Modules.Response;
 using RestSharp;
 using System;
 using System.Collections.Generic;
@@ -24,9 +23,9 @@ namespace Ralvaro.Core.Modules.Marketplaces.PTTAvm.Class
         public PTTAvmEngine()
         {
             RestClient = new Rest();
-            // The WCF client is built once per engine instance, using a non-basic HTTPS text
-            // binding with certificate verification on.
-            PTTAvmClient = new PTTAvmService.ServiceClient(GetHttpsBinding(useBasic: false, WSMessageEncoding.Text, verifyCertificate: true), PTTAvmBaseUrl);
+            // The WCF client is built once per engine instance, using an HTTPS text binding whose
+            // PTT flag sends the user name credentials with each message.
+            PTTAvmClient = new PTTAvmService.ServiceClient(GetHttpsBinding(false, WSMessageEncoding.Text, true), PTTAvmBaseUrl);
         }
 
         public static PTTAvmEngine Create()

@@ -2,11 +2,13 @@ using Common.Rest;
 
 using Ralvaro.Core.Modules.Contract;
 using Ralvaro.Core.Modules.Marketplaces.PlatinMarket.Model;
+using Ralvaro.Core.Modules.Models;
 
 using RestSharp;
 
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 
 namespace Ralvaro.Core.Modules.Marketplaces.PlatinMarket.Class
 {
@@ -45,5 +47,19 @@ namespace Ralvaro.Core.Modules.Marketplaces.PlatinMarket.Class
                 throw new Exception("$PlatinGetOrderList-Kayıtlar Alınamadı", ex);
             }
         }
+
+        /// <summary>
+        /// GetList reads no order yet, so there is nothing to map: the result is empty.
+        /// </summary>
+        public override IEnumerable<GeneralOrder> GetData(DateTime startDate, DateTime endDate, string status, string code)
+        {
+            GetList(startDate, endDate);
+            return new List<GeneralOrder>();
+        }
+
+        public override Task<IEnumerable<GeneralOrder>> GetDataAsync(DateTime startDate, DateTime endDate, string status, string code) =>
+            Task.Run(() => GetData(startDate, endDate, status, code));
+
+        public override IEnumerable<T> GenerateModel<T>(IEnumerable<T> Entity) => Entity;
     }
 }

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.Threading.Tasks;
 using Common.General;
 using Common.Rest;
-using Ralvaro.Core.Entities.Tables;
 using Ralvaro.Core.Modules.Contract;
 using RestSharp;
 using RestSharp.Extensions;

@@ -1,7 +1,7 @@
 using Common.General;
 using Common.Rest;
 using Common.Rest;
-using Common.Rest.Methods;
+using static Common.Rest.Methods;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Contract;
 using Ralvaro.Core.Modules.Marketplaces.Shopify.Model;

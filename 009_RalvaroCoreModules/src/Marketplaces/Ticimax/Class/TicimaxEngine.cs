@@ -2,7 +2,6 @@ using Common.General;
 using Ralvaro.Core.Entities;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Contract;
-using Ralvaro.Core.Modules.Helper;
 using Ralvaro.Core.Modules.Models;
 using Ralvaro.Core.Modules.TicimaxUrunService;
 using System;

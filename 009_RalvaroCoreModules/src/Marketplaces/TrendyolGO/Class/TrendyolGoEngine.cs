@@ -1,6 +1,5 @@
 using Common.General;
 using Common.Rest;
-using Ralvaro.Core.Entities.Context;
 using Ralvaro.Core.Modules.Marketplaces.TrendyolGO.Model;
 using Ralvaro.Core.Modules.Models;
 using System;

@@ -1,6 +1,5 @@
 using Common.General;
 using Common.Rest;
-using Ralvaro.Core.Modules.Entities;
 using Ralvaro.Core.Modules.Marketplaces.WooCommerce.Model;
 using Ralvaro.Core.Modules.Models;
 using System;
