@@ -1,3 +1,5 @@
+extern alias ralvaro;
+
 using System;
 
 namespace Common.General
@@ -12,7 +14,7 @@ namespace Common.General
         {
             for (Exception e = exception; e != null; e = e.InnerException)
             {
-                if (e is Ralvaro.Common.Exceptions.RalvaroException)
+                if (e is ralvaro::Ralvaro.Common.Exceptions.RalvaroException)
                     return e;
             }
             return exception;

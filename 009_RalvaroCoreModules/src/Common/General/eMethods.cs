@@ -47,7 +47,7 @@ namespace Common.General
         }
 
         /// <summary>Milliseconds since 1970-01-01 UTC of a local (or UTC) time.</summary>
-        public static long DateTimeToUnix(this DateTime date) =>
+        public static long DateTimeToUnix(DateTime date) =>
             (long)(date.ToUniversalTime() - UnixEpoch).TotalMilliseconds;
 
         /// <summary>Local time of a Unix time in milliseconds.</summary>
@@ -117,6 +117,17 @@ namespace Common.General
 
         public static string FirstCharUpper(this string value) =>
             string.IsNullOrEmpty(value) ? value : char.ToUpper(value[0]) + value.Substring(1);
+
+        /// <summary>
+        /// A customer name fit for an invoice, which needs a name and a surname: a one-word name
+        /// gets "." as its surname.
+        /// </summary>
+        public static string CheckForSurname(this string name)
+        {
+            if (string.IsNullOrWhiteSpace(name)) return name;
+            name = name.Trim();
+            return name.IndexOf(' ') < 0 ? name + " ." : name;
+        }
 
         /// <summary>Turkish letters to their plain Latin counterparts.</summary>
         public static string ConvertTurkishChars(this string value)

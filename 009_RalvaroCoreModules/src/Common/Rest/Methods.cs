@@ -1,7 +1,9 @@
+extern alias ralvaro;
+
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Ralvaro.Common.Helpers;
+using ralvaro::Ralvaro.Common.Helpers;
 
 namespace Common.Rest
 {
@@ -18,7 +20,7 @@ namespace Common.Rest
 
             public static List<T> ArrayJsonConverter<T>(string json) => JsonConverter<List<T>>(json);
 
-            public static string ToJson<T>(T value) where T : class => value.ToJson();
+            public static string ToJson<T>(T value) => ((object)value).ToJson();
 
             /// <summary>A JSON text re-indented for reading.</summary>
             public static string ToVisualJson(string json) => JToken.Parse(json).ToString(Formatting.Indented);

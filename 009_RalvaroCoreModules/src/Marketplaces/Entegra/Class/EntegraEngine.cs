@@ -1,3 +1,4 @@
+extern alias ralvaro;
 #region
 
 using Common.General;
@@ -15,7 +16,7 @@ using System.Dynamic;
 using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
-using static Ralvaro.Common.Exceptions.RalvaroException;
+using static ralvaro::Ralvaro.Common.Exceptions.RalvaroException;
 
 #endregion
 
@@ -271,7 +272,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.Entegra.Class
                     FaturaToplam = s.FaturaToplam
                 });
 
-                return result;
+                return (IEnumerable<T>)result;
 
             }
             catch (Exception ex)
