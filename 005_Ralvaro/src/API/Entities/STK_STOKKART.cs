@@ -62,6 +62,12 @@ namespace Ralvaro.API.Entities
         public short satistip { get; set; }
         public bool? rprenvtip { get; set; }
         public int IDKDVtablo { get; set; }
+        /// <summary>
+        /// The VAT row that IDKDVtablo names, set by whoever loads the card (the marketplace
+        /// stock send reads its girisyuzde); not a column.
+        /// </summary>
+        [Dapper.Contrib.Extensions.Computed, System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public ORT_KDVTABLO ORT_KDVTABLO { get; set; }
         public int IDMUHtablo { get; set; }
         public int? IDmarka { get; set; }
         public int? IDmodel { get; set; }

@@ -22,6 +22,14 @@ namespace Ralvaro.Common.Helpers
         {
             return GetEnumDescription((Enum)Enum.ToObject(typeof(T), NumericHelper.toInt(Value)));
         }
+
+        /// <summary>
+        /// The member of T named by the text (case ignored); the zero member when none is.
+        /// </summary>
+        public static T GetEnumValue<T>(string Name) where T : struct, Enum
+        {
+            return Enum.TryParse(Name, true, out T value) ? value : default(T);
+        }
     }
 
     public static class EnumHelper
