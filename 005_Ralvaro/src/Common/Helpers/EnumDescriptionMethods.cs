@@ -34,6 +34,6 @@ namespace Ralvaro.Common.Helpers
 
     public static class EnumHelper
     {
-        public static string GetDescription(Enum Value) => EnumDescriptionMethods.GetEnumDescription(Value);
+        public static string GetDescription(this Enum Value) => EnumDescriptionMethods.GetEnumDescription(Value);
     }
 }
