@@ -59,7 +59,11 @@ namespace Common.Rest
         /// <summary>Sets a JSON text as the body, unchanged.</summary>
         public void SetClearJsonBody(string json) => SetBody(json, "application/json");
 
-        public void ClearBody() => request.Parameters.RemoveAll(p => p.Type == ParameterType.RequestBody);
+        public void ClearBody()
+        {
+            request.Parameters.RemoveAll(p => p.Type == ParameterType.RequestBody);
+            request.Body = null;
+        }
 
         /// <summary>Adds the header, or replaces it when one of that name is set.</summary>
         public void AddHeader(string name, string value)
