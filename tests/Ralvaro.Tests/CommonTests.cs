@@ -78,7 +78,8 @@ namespace Ralvaro.Tests
         {
             var sayac = 0;
             TaskTimer.Run(() => Interlocked.Increment(ref sayac), TimeSpan.FromMilliseconds(20));
-            Thread.Sleep(500);
+            // Within 5 s: the first HTTP request of the process (other tests) holds Mono up to a second.
+            for (var i = 0; i < 100 && sayac < 3; i++) Thread.Sleep(50);
             Assert.True(sayac >= 3, sayac.ToString());
         }
     }

@@ -78,9 +78,16 @@ namespace Ralvaro.Tests
 
         static bool Update(bool forced)
         {
-            var run = Task.Run(() => Updater.StartUpdate(forced));
-            Assert.True(run.Wait(TimeSpan.FromSeconds(60)));
-            return run.Result;
+            // Mono puts a form's synchronization context on the thread that makes it and keeps it there; the update's
+            // forms are made on pool threads here, which the context would spoil for the tests after (browser).
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            try
+            {
+                var run = Task.Run(() => Updater.StartUpdate(forced));
+                Assert.True(run.Wait(TimeSpan.FromSeconds(60)));
+                return run.Result;
+            }
+            finally { WindowsFormsSynchronizationContext.AutoInstall = true; }
         }
 
         string Landed(string file) => File.Exists(Path.Combine(app, file)) ? File.ReadAllText(Path.Combine(app, file)) : null;
