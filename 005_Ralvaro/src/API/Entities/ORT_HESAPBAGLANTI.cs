@@ -15,11 +15,14 @@ namespace Ralvaro.API.Entities
         public int? hesapsira { get; set; }
         public int? islemtipi { get; set; }
         public int kebirkod { get; set; }
+        public string kod { get; set; }
         public int konum { get; set; }
         public string kredikart { get; set; }
         public int? mevduatsira { get; set; }
         public string planadi { get; set; }
         public string posmakina { get; set; }
+        public string subeadi { get; set; }
+        public string subekod { get; set; }
         public int? vade_gun_tipi { get; set; }
         public int? ID102 { get; set; }
         public int? firmnmbr { get; set; }

@@ -38,6 +38,8 @@ namespace Ralvaro.Common.Helpers
 
         public static int toInt(this Enum Deger) => Convert.ToInt32(Deger);
 
+        public static int toInt(this object Deger) => NumericHelper.toInt(Deger);
+
         public static int? toIntN(this Enum Deger) => Deger == null ? (int?)null : Convert.ToInt32(Deger);
 
         public static long ToLong(this string Deger) => Convert.ToInt64(NumericHelper.toDecimal(Deger));

@@ -742,6 +742,40 @@ namespace Ralvaro.Core.Contracts
         }
 
 
+        #region SqlQuery: values as parameters
+
+        public IEnumerable<T> Query<T>(SqlQuery Query, IDbTransaction Transaction = null) =>
+            ConnectionIsActive ? Connection.Query<T>(SetDataBaseNames(Query.Sql), Query.Parameters, Transaction, true, QueryTimeOut) : null;
+
+        public IEnumerable<TReturn> Query<TFirst, TSecond, TReturn>(SqlQuery sql, Func<TFirst, TSecond, TReturn> map, string splitOn = "Id", IDbTransaction Transaction = null) =>
+            Query(sql, new[] { typeof(TFirst), typeof(TSecond) }, o => map((TFirst)o[0], (TSecond)o[1]), splitOn, Transaction);
+
+        public IEnumerable<TReturn> Query<TFirst, TSecond, TThird, TReturn>(SqlQuery sql, Func<TFirst, TSecond, TThird, TReturn> map, string splitOn = "Id", IDbTransaction Transaction = null) =>
+            Query(sql, new[] { typeof(TFirst), typeof(TSecond), typeof(TThird) }, o => map((TFirst)o[0], (TSecond)o[1], (TThird)o[2]), splitOn, Transaction);
+
+        public IEnumerable<TReturn> Query<TFirst, TSecond, TThird, TFourth, TReturn>(SqlQuery sql, Func<TFirst, TSecond, TThird, TFourth, TReturn> map, string splitOn = "Id", IDbTransaction Transaction = null) =>
+            Query(sql, new[] { typeof(TFirst), typeof(TSecond), typeof(TThird), typeof(TFourth) }, o => map((TFirst)o[0], (TSecond)o[1], (TThird)o[2], (TFourth)o[3]), splitOn, Transaction);
+
+        public IEnumerable<TReturn> Query<TFirst, TSecond, TThird, TFourth, TFifth, TReturn>(SqlQuery sql, Func<TFirst, TSecond, TThird, TFourth, TFifth, TReturn> map, string splitOn = "Id", IDbTransaction Transaction = null) =>
+            Query(sql, new[] { typeof(TFirst), typeof(TSecond), typeof(TThird), typeof(TFourth), typeof(TFifth) }, o => map((TFirst)o[0], (TSecond)o[1], (TThird)o[2], (TFourth)o[3], (TFifth)o[4]), splitOn, Transaction);
+
+        public IEnumerable<TReturn> Query<TFirst, TSecond, TThird, TFourth, TFifth, TSixth, TReturn>(SqlQuery sql, Func<TFirst, TSecond, TThird, TFourth, TFifth, TSixth, TReturn> map, string splitOn = "Id", IDbTransaction Transaction = null) =>
+            Query(sql, new[] { typeof(TFirst), typeof(TSecond), typeof(TThird), typeof(TFourth), typeof(TFifth), typeof(TSixth) }, o => map((TFirst)o[0], (TSecond)o[1], (TThird)o[2], (TFourth)o[3], (TFifth)o[4], (TSixth)o[5]), splitOn, Transaction);
+
+        private IEnumerable<TReturn> Query<TReturn>(SqlQuery sql, Type[] types, Func<object[], TReturn> map, string splitOn, IDbTransaction Transaction) =>
+            ConnectionIsActive ? Connection.Query(SetDataBaseNames(sql.Sql), types, map, sql.Parameters, Transaction, true, splitOn, QueryTimeOut) : null;
+
+        public object GetWithQuery(SqlQuery Query, IDbTransaction Transaction = null) =>
+            ConnectionIsActive ? Connection.Query<dynamic>(Query.Sql, Query.Parameters, Transaction, true, QueryTimeOut) : null;
+
+        public Task<int> Exec(SqlQuery Query, List<AdoNetDataParams> oParams = null, IDbTransaction Transaction = null)
+        {
+            oParams?.ForEach(s => Query.Parameters.Add(s.Name, s.Value, s.DataType, s.Direction));
+            return Exec(Query.Sql, Query.Parameters, Transaction);
+        }
+
+        #endregion
+
         public Task<int> Exec(string Query, List<AdoNetDataParams> oParams, IDbTransaction Transaction = null)
         {
             Query = SetDataBaseNames(Query);

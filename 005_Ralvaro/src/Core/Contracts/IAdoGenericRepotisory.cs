@@ -75,6 +75,15 @@ namespace Ralvaro.Core.Contracts
         Task<IEnumerable<TReturn>> QueryAsync<TFirst, TSecond, TThird, TReturn>(string sql, Func<TFirst, TSecond, TThird, TReturn> map, string splitOn = "Id", IDbTransaction transaction = null);
         Task<IEnumerable<TReturn>> QueryAsync<TFirst, TSecond, TReturn>(string sql, Func<TFirst, TSecond, TReturn> map, string splitOn = "Id", IDbTransaction transaction = null);
 
+        IEnumerable<T> Query<T>(Ralvaro.Common.Helpers.SqlQuery query, IDbTransaction transaction = null);
+        IEnumerable<TReturn> Query<TFirst, TSecond, TReturn>(Ralvaro.Common.Helpers.SqlQuery sql, Func<TFirst, TSecond, TReturn> map, string splitOn = "Id", IDbTransaction transaction = null);
+        IEnumerable<TReturn> Query<TFirst, TSecond, TThird, TReturn>(Ralvaro.Common.Helpers.SqlQuery sql, Func<TFirst, TSecond, TThird, TReturn> map, string splitOn = "Id", IDbTransaction transaction = null);
+        IEnumerable<TReturn> Query<TFirst, TSecond, TThird, TFourth, TReturn>(Ralvaro.Common.Helpers.SqlQuery sql, Func<TFirst, TSecond, TThird, TFourth, TReturn> map, string splitOn = "Id", IDbTransaction transaction = null);
+        IEnumerable<TReturn> Query<TFirst, TSecond, TThird, TFourth, TFifth, TReturn>(Ralvaro.Common.Helpers.SqlQuery sql, Func<TFirst, TSecond, TThird, TFourth, TFifth, TReturn> map, string splitOn = "Id", IDbTransaction transaction = null);
+        IEnumerable<TReturn> Query<TFirst, TSecond, TThird, TFourth, TFifth, TSixth, TReturn>(Ralvaro.Common.Helpers.SqlQuery sql, Func<TFirst, TSecond, TThird, TFourth, TFifth, TSixth, TReturn> map, string splitOn = "Id", IDbTransaction transaction = null);
+        object GetWithQuery(Ralvaro.Common.Helpers.SqlQuery Query, IDbTransaction transaction = null);
+        Task<int> Exec(Ralvaro.Common.Helpers.SqlQuery Query, List<AdoNetDataParams> oParams = null, IDbTransaction transaction = null);
+
         Task<int> Exec(string Query, List<AdoNetDataParams> oParams, IDbTransaction transaction = null);
         Task<int> Exec(string Query, IDbTransaction transaction = null);
         Task<int> Exec(string Query, object Params, IDbTransaction transaction = null);

@@ -153,12 +153,16 @@ namespace Ralvaro.Entities.Enums
         [Description("Muavin")] Detay = 6
     }
 
+    /// <summary>
+    /// DefaultValue: the ORT_KDVTABLO row (IDKDVTablo) of the rate, numbered from 1 in the order
+    /// of the rates.
+    /// </summary>
     public enum TIC_KDV_ORANLAR
     {
-        Oran00 = 0,
-        Oran01 = 1,
-        Oran08 = 8,
-        Oran18 = 18
+        [DefaultValue((short)1)] Oran00 = 0,
+        [DefaultValue((short)2)] Oran01 = 1,
+        [DefaultValue((short)3)] Oran08 = 8,
+        [DefaultValue((short)4)] Oran18 = 18
     }
 
     public enum TIC_MUH_BORCALACAK

@@ -20,7 +20,7 @@ namespace Ralvaro.Repository.Contracts
         /// The int in the tuple travels beside the page of results. R defaults to null, and Throw
         /// picks between raising an error and returning quietly on failure.
         /// </summary>
-        Task<(int, IEnumerable<cariKartResponseDTO>)> GetAll(cariKartFilterRequestModel R = null, bool Throw = true);
+        Task<(int TotalCount, IEnumerable<cariKartResponseDTO> Result)> GetAll(cariKartFilterRequestModel R = null, bool Throw = true);
         #endregion
 
         #region CARİ KARTLARI >(Cari Tipi-Cari Grubu-SATIŞ/ALIŞ Fatura yapıldığında)Cari Kartları Görüntüleme-Arama
@@ -28,7 +28,7 @@ namespace Ralvaro.Repository.Contracts
         /// Same shape as GetAll, but meant for the narrower card views, for example by type or
         /// group or while writing an invoice.
         /// </summary>
-        Task<(int, IEnumerable<cariKartResponseDTO>)> Get(cariKartFilterRequestModel R = null, bool Throw = true);
+        Task<(int TotalCount, IEnumerable<cariKartResponseDTO> Result)> Get(cariKartFilterRequestModel R = null, bool Throw = true);
         #endregion
 
         #region Filtreli Cari kart çekme
@@ -48,7 +48,7 @@ namespace Ralvaro.Repository.Contracts
         #endregion
 
         #region BANKA KODLARI listesi
-        Task<(int, IEnumerable<bankaResponseDTO>)> GetAllBanks(bankaFilterRequestModel R);
+        Task<(int TotalCount, IEnumerable<bankaResponseDTO> Result)> GetAllBanks(bankaFilterRequestModel R);
         #endregion
 
         #region BANKA KODLARI EKLEME YAPAR

@@ -54,7 +54,7 @@ namespace Ralvaro.Repository.Contracts
         /// The tuple pairs an int with the list. R may be null, and Throw controls whether errors
         /// are raised.
         /// </summary>
-        Task<(int, IEnumerable<muhasebeResponseDTO>)> Get(muhasebeFilterRequestModel R= null, bool Throw = true);
+        Task<(int TotalCount, IEnumerable<muhasebeResponseDTO> Data)> Get(muhasebeFilterRequestModel R= null, bool Throw = true);
         #endregion
 
 
@@ -62,7 +62,7 @@ namespace Ralvaro.Repository.Contracts
         /// <summary>
         /// Like Get, but each voucher comes back with its lines.
         /// </summary>
-        Task<(int, IEnumerable<muhasebeResponseDTO>)> GetWithRows(muhasebeSatirFilterRequestModel R= null, bool Throw = true);
+        Task<(int TotalCount, IEnumerable<muhasebeResponseDTO> Data)> GetWithRows(muhasebeSatirFilterRequestModel R= null, bool Throw = true);
         #endregion
 
 

@@ -1,7 +1,6 @@
 using Ralvaro.API.Entities;
 using Ralvaro.API.Entities.BYO;
 using Ralvaro.Core.Contracts;
-using Ralvaro.Repository.Attributes;
 using Ralvaro.Repository.Contracts;
 using Ralvaro.Repository.DTOS;
 using Ralvaro.Repository.Strings;
@@ -10,7 +9,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Dapper;
-using Ralvaro.Repository.Helpers;
 using DalnoTra.Contracts.BASE;
 using DalnoTra.Contracts.BYO;
 using Ralvaro.Common.Helpers;

@@ -325,7 +325,7 @@ namespace Ralvaro.Repository.Services
             if (string.IsNullOrEmpty(R.planKod))
             {
                 R.planKod = "120 1";
-                R.planKod = HesapPlaniService.Cari_Koddan_Hesap_Kodu_Ver(R.planKod).Result;
+                R.planKod = HesapPlaniService.Cari_Koddan_Hesap_Kodu_Ver(R.planKod, 0).Result;
             }
             // The true argument is passed to check that the plan code exists, whether it was
             // generated or sent by the caller.

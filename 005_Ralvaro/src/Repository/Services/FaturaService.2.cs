@@ -27,19 +27,8 @@ namespace Ralvaro.Repository.Services
     /// stock and account codes, withholding and condensed tax codes, and tax rates. The header gets
     /// e-document series and numbers, a delivery address ID and the credit risk check.
     /// </summary>
-    public class FaturaService : IFaturaService
+    public partial class FaturaService : IFaturaService
     {
-        private readonly IFirmaTanimlariService FirmaTanimlariService;
-        private readonly IStoklarService StokKartService;
-        private readonly IHesapPlaniService HesapPlaniService;
-        private readonly IGenelTanimService GenelTanimService;
-        private readonly IRaporlarService RaporlarService;
-        private readonly IOrtakService OrtakService;
-        private IAdoGenericRepotisory<STK_STOKBASLIK> STK_STOKBASLIK_Repository { get; set; }
-
-
-        private ORT_FIRMATANIM FirmaTanim { get; set; }
-
         /// <summary>
         /// A blank stock code is allowed. Only a non-blank code that does not resolve to a stock
         /// card is rejected.

@@ -3,16 +3,10 @@ using Ralvaro.API.Entities;
 using Ralvaro.Common.Exceptions;
 using Ralvaro.Common.Helpers;
 using Ralvaro.Core.Contracts;
-using Ralvaro.Core.DLLSearcher;
-using Ralvaro.Entities.Constants;
 using Ralvaro.Entities.Enums;
-using Ralvaro.Logkit;
-using Ralvaro.POSLib.BarkodLib;
-using Ralvaro.POSLib.Source;
 using Ralvaro.Repository.Contracts;
 using Ralvaro.Repository.DTOS;
 using Ralvaro.Repository.Strings;
-using Ralvaro.Repository.Validations;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -20,10 +14,7 @@ using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static Ralvaro.API.Entities.ICE_FATURAKESTUR;
-using static Ralvaro.API.Entities.STK_BARKOD;
 using static Ralvaro.Common.Exceptions.RalvaroException;
-using static Ralvaro.Repository.Helpers;
 
 namespace Ralvaro.Repository.Services
 {

@@ -5,15 +5,11 @@ using Dapper;
 using Ralvaro.API.Entities;
 using Ralvaro.Common.Exceptions;
 using Ralvaro.Common.Helpers;
-using Ralvaro.Common.SystemVariables;
 using Ralvaro.Entities.Enums;
 using Ralvaro.Repository.Contracts;
 using Ralvaro.Repository.DTOS;
-using Ralvaro.Repository.Extensions;
 using static Ralvaro.Common.Exceptions.RalvaroException;
-using Ralvaro.Repository.Models;
 using Ralvaro.API.Entities.STK;
-using Ralvaro.API.Enums;
 using Ralvaro.API.Entities.GNL;
 
 namespace Ralvaro.Repository.Services

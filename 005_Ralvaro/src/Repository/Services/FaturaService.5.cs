@@ -3,7 +3,6 @@ using Ralvaro.API.Entities;
 using Ralvaro.Common.Exceptions;
 using Ralvaro.Common.Helpers;
 using Ralvaro.Entities.Enums;
-using Ralvaro.Public.Classes;
 using Ralvaro.Repository.Contracts;
 using Ralvaro.Repository.DTOS;
 using System;

@@ -1,5 +1,4 @@
 using Ralvaro.API.Entities;
-using Ralvaro.API.IEntegre;
 using Ralvaro.Common.Helpers;
 using Ralvaro.Entities.Enums;
 using Ralvaro.Repository.Contracts;

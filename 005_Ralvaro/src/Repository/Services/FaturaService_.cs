@@ -6,7 +6,6 @@ using Ralvaro.Core.Helpers;
 using Ralvaro.Entities.Enums;
 using Ralvaro.Repository.Contracts;
 using Ralvaro.Repository.DTOS;
-using Ralvaro.Repository.DTOS.ORT;
 using Ralvaro.Repository.DTOS.STK.Models;
 using System;
 using System.Collections.Generic;

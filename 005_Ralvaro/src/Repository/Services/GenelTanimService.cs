@@ -9,16 +9,8 @@ using Ralvaro.API.Entities;
 using Ralvaro.API.Entities.BYO;
 using Ralvaro.API.Entities.GNL;
 using Ralvaro.Common.Helpers;
-using Ralvaro.DataAccess.Tools;
 using Ralvaro.Entities.Enums;
 using Ralvaro.Repository.DTOS;
-using Ralvaro.Repository.Tools;
-using Ralvaro.Repository.DTOS.GNL;
-using static DalnoTra.Strings.DateConvertString;
-using static DalnoTra.Strings.GNL.GnlTatillerString;
-using static DalnoTra.Strings.GNL.GnlKdvBelgeTipleriString;
-using static DalnoTra.Strings.GNL.GnlGelirTurleriString;
-using static DalnoTra.Strings.GNL.GnlTanimlamalarString;
 using static DalnoTra.Strings.GNL.GnlBaglantilarString;
 
 namespace Ralvaro.Repository.Services

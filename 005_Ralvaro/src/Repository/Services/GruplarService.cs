@@ -4,13 +4,10 @@ using Ralvaro.Common.Exceptions;
 using Ralvaro.Core.Attributes;
 using Ralvaro.Core.Contracts;
 using Ralvaro.Core.DTOS;
-using Ralvaro.Core.UnitOfWork;
-using Ralvaro.Core.Utilities;
 using Ralvaro.Entities.Enums;
 using Ralvaro.Repository.DTOS;
 using Ralvaro.Repository.Strings;
 using Ralvaro.Repository.Strings.STK;
-using Ralvaro.Repository.UnitOfWork;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -571,6 +568,40 @@ namespace Ralvaro.Repository.Services
                 }
             });
         }
+        #endregion
+
+        #region UPDATE
+
+        /// <summary>
+        /// The group named by GrupAdi is found by its code and its fields are taken from GRP; its
+        /// ID, code and place in the tree stay.
+        /// </summary>
+        public Task<object> Update(GrupEkleDTO GRP)
+        {
+            return Task.Run(() =>
+            {
+                if (string.IsNullOrEmpty(GRP.GrupAdi))
+                    throw new RalvaroException(RalvaroException.ErrorCodes.SETTING, "(GrupAdi) Grup adı boş olamaz...");
+                Type A = Type.GetType(typeof(GRP_ADRES).AssemblyQualifiedName?.Replace("GRP_ADRES", GRP.GrupAdi.ToUpper()), false);
+                if (A == null)
+                    throw new RalvaroException(RalvaroException.ErrorCodes.General, "Grup adı geçersiz. < Tip bulunamadı >");
+                return GetType().GetMethod(nameof(GrupUpdate), BindingFlags.NonPublic | BindingFlags.Instance).MakeGenericMethod(A).Invoke(this, new object[] { GRP });
+            });
+        }
+
+        private object GrupUpdate<T>(GrupEkleDTO GRP) where T : GRP_BASE
+        {
+            var Repository = (IAdoGenericRepotisory<T>)GetType().GetProperties(BindingFlags.NonPublic | BindingFlags.Instance)
+                .First(p => p.PropertyType == typeof(IAdoGenericRepotisory<T>)).GetValue(this);
+            T Grup = GetByKod<T>(GRP.kod).Result;
+            if (Grup == null)
+                throw new RalvaroException(RalvaroException.ErrorCodes.NOTFOUND, $"{typeof(T).Name} grubunda kayıt yok. ({GRP.kod})");
+            var Eski = (Grup.ID, Grup.kod, Grup.baglidamga, Grup.seviye, Grup.konum, Grup.kayitdamga);
+            RalvaroMapper.Map(GRP, Grup);
+            (Grup.ID, Grup.kod, Grup.baglidamga, Grup.seviye, Grup.konum, Grup.kayitdamga) = Eski;
+            return Repository.UpdateAsync(Grup).Result;
+        }
+
         #endregion
 
         #region Grup Seviye Crud Islemlerinden önce ilgili Üst Gruplar hakkında bilgi doğrulama

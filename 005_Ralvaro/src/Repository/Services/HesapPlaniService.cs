@@ -697,7 +697,7 @@ namespace Ralvaro.Repository.Services
                     throw new RalvaroException(RalvaroException.ErrorCodes.WrongValue, $"({Alan_Adi}) alanı değeri uygun değil,uzunluk 3'den küçük olamaz. ({Gelen_Deger})");
                 }
                 string Kebir_Kodu = Gelen_Deger.Substring(0, 3);
-                if (!StringHelper.IsNumeric(Kebir_Kodu))
+                if (!RalvaroExtensions.IsNumeric(Kebir_Kodu))
                 {
                     throw new RalvaroException(RalvaroException.ErrorCodes.WrongValue, $"({Alan_Adi}) alanı için Kebir kodu hatalı. ({Kebir_Kodu})");
                 }
@@ -1038,7 +1038,7 @@ Ralvaro.Repository.Strings.TicCariKartStrings.CariKartKebir_Gruplari_Getir();
                 {
                     GruplarService.FillModelGroupNames(Z.ORT_PLAN);
                 });
-                return (ORT_BANKAHESAPRepository.Query<int>(Ralvaro.Repository.Strings.OrtHesapPlaniStrings.ORT_BankaHesaplariQuery(R, Select: false)).FirstOrDefault(), List.AsEnumerable());
+                return (ORT_BANKAHESAPRepository.Query<int>(Ralvaro.Repository.Strings.OrtHesapPlaniStrings.ORT_BankaHesaplariQuery(R, Pager: false)).FirstOrDefault(), List.AsEnumerable());
             });
         }
 

@@ -3,14 +3,9 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Dynamic;
 using Ralvaro.API.Entities;
-using Ralvaro.API.Models;
-using Ralvaro.Common.General;
-using Ralvaro.Common.Managers;
 using Ralvaro.Common.Variables;
 using Ralvaro.Core.Contracts;
-using Ralvaro.Database;
 using Ralvaro.Repository.Contracts;
-using Ralvaro.Core.Providers;
 using System.Linq.Expressions;
 
 namespace Ralvaro.Repository.Services

@@ -605,7 +605,7 @@ namespace Ralvaro.Repository.Services
                     karsihesapkodu = Model.ORT_FISBASLIK.karsihesapkodu
                 };
 
-                Sirala.kdvbelgetipi = (short?)(s.kdvBelgeTipi ?? 0);
+                Sirala.kdvbelgetipi = (short)(s.kdvBelgeTipi ?? 0);
                 Sirala.fisbelgetipi = Convert.ToInt16(s.belgeTipi);
                 Sirala.fisbelgetarihi = s.belgeTarihi;
                 // Each line field falls back to the header when the line leaves it empty: due
@@ -778,7 +778,7 @@ WHERE hesapkodu= '{HesapKodu?.Replace("'", "''")}' AND FB.fistipi >= 1 ").FirstO
         /// </summary>
         private void CariKartLoad(muhasebeBaslikRecordRequestModel s)
         {
-            var K = HesapPlaniService.Get(new cariKartFilterRequestModel { cariHesapKodu = s.karsiHesapKodu }).Result.Data.FirstOrDefault();
+            var K = HesapPlaniService.Get(new cariKartFilterRequestModel { cariHesapKodu = s.karsiHesapKodu }).Result.Result.FirstOrDefault();
             if (K == null)
                 throw new RalvaroException(RalvaroException.ErrorCodes._100001, $"(baslik.karsiHesapKodu) Hesap planı kodu bulunamadı..  ({s.karsiHesapKodu})");
 
@@ -786,7 +786,7 @@ WHERE hesapkodu= '{HesapKodu?.Replace("'", "''")}' AND FB.fistipi >= 1 ").FirstO
         }
         private void CariKartLoad(muhasebeFisSatirlarDetay s)
         {
-            var K = HesapPlaniService.Get(new cariKartFilterRequestModel { cariHesapKodu = s.hesapKodu }).Result.Data.FirstOrDefault();
+            var K = HesapPlaniService.Get(new cariKartFilterRequestModel { cariHesapKodu = s.hesapKodu }).Result.Result.FirstOrDefault();
             if (K == null)
                 throw new RalvaroException(RalvaroException.ErrorCodes._100001, $"(satir.hesapKodu) Hesap planı kodu bulunamadı..  ({s.hesapKodu})");
 

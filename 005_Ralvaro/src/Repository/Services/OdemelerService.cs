@@ -272,6 +272,32 @@ namespace Ralvaro.Repository.Services
             });
         }
 
+        public Task<bool> Delete(int ID) => Delete(ICE_ODEMEBASLIKRepository.GetById(ID));
+
+        public Task<bool> Delete(string Guid) => Delete(ICE_ODEMEBASLIKRepository.GetByGuid(Guid));
+
+        /// <summary>
+        /// Removes what AddOdeme wrote: the payment, its cheque/note rows and its voucher. False
+        /// when the payment is not found.
+        /// </summary>
+        Task<bool> Delete(ICE_ODEMEBASLIK Model)
+        {
+            return Task.Run(() =>
+            {
+                if (Model == null || !ICE_ODEMEBASLIKRepository.DeleteById(Model.ID))
+                    return false;
+                if (Model.IDfisbaslik > 0)
+                {
+                    foreach (var C in ICE_CSVBASLIKRepository.GetWithFilter(s => s.IDfisbaslik == Model.IDfisbaslik))
+                        ICE_CSVBASLIKRepository.DeleteById(C.ID);
+                    foreach (var C in ICE_CSVGIRISRepository.GetWithFilter(s => s.IDfisbaslik == Model.IDfisbaslik))
+                        ICE_CSVGIRISRepository.DeleteById(C.ID);
+                    _ = MuhasebeService.DeleteByID(Model.IDfisbaslik.Value).Result;
+                }
+                return true;
+            });
+        }
+
         public void Dispose()
         {
         }

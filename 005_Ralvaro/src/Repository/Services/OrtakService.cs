@@ -10,7 +10,6 @@ using Ralvaro.Core.Contracts;
 using Ralvaro.Core.Helpers;
 using Ralvaro.Repository.Contracts;
 using Ralvaro.Repository.DTOS;
-using Ralvaro.Repository.Reports.Reports.ViewModels;
 
 using System;
 using System.Collections.Generic;
@@ -128,7 +127,7 @@ namespace Ralvaro.Repository.Services
             R.IDkayit = kontrol.ID;
             // The first four characters of plankod must parse as an integer, or Convert.ToInt32
             // throws. For example, a plankod of "1530001" gives kebirkod 1530.
-            R.kebirkod = Convert.ToInt32(StringHelper.Left(kontrol.plankod, 4));
+            R.kebirkod = Convert.ToInt32(RalvaroExtensions.Left(kontrol.plankod, 4));
             R.nitelik = kontrol.IDbelgenitelik;
             R.kayitkod = kontrol.plankod;
         }

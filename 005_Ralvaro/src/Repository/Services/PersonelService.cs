@@ -2,23 +2,19 @@ using Dapper;
 using Newtonsoft.Json;
 using Ralvaro.API.Entities;
 using Ralvaro.API.Entities.PUB;
-using Ralvaro.API.Entities.TIC;
 using Ralvaro.Common.Exceptions;
 using Ralvaro.Common.Helpers;
 using Ralvaro.Core.Contracts;
 using Ralvaro.Core.DTOS;
 using Ralvaro.Core.Entities;
-using Ralvaro.Core.Entities.TIC;
 using Ralvaro.Core.Helpers;
 using Ralvaro.Core.Helpers.AdoNet;
-using Ralvaro.Core.Helpers.MsSQLHelper.Repositories;
 using Ralvaro.Core.Models;
 using Ralvaro.Entities.Enums;
 using Ralvaro.Repository.Contracts;
 using Ralvaro.Repository.DTOS;
 using Ralvaro.Repository.DTOS.PUB;
 using Ralvaro.Repository.DTOS.TIC;
-using Ralvaro.Repository.Models;
 using Ralvaro.Repository.Strings;
 using System;
 using System.Collections.Generic;
@@ -251,7 +247,7 @@ namespace Ralvaro.Repository.Services
                 {
                     M.Personel.PersonelResim = null;
 
-                    string query = PersonelStrings.Ozet.Bordro_Sorgu(tcKimlikNo);
+                    var query = PersonelStrings.Ozet.Bordro_Sorgu(tcKimlikNo);
                     var BORDRO = this.PUB_ISEGIRISCIKIS_Repository.GetWithQuery(query);
                     M.OzetBordro = BORDRO;
 
@@ -413,7 +409,7 @@ namespace Ralvaro.Repository.Services
 
                 }
 
-                string query = PersonelStrings.Personel_Izin_Raporu_HakEdilen(FirmaTanim.donembasla.Value, DateTime.Now, Bilgiler.isegiriscikis_kayitdamga, Bilgiler.tcKimlikNo);
+                var query = PersonelStrings.Personel_Izin_Raporu_HakEdilen(FirmaTanim.donembasla.Value, DateTime.Now, Bilgiler.isegiriscikis_kayitdamga, Bilgiler.tcKimlikNo);
                 this.PUBKIMLIKLER_Repository.Query<PUB_KIMLIKLER, object, IzinList>(query,
                     (PUB_KIMLIKLER, IZIN) =>
                     {
@@ -594,7 +590,7 @@ namespace Ralvaro.Repository.Services
                                     , new List<AdoNetDataParams>()
                                     {
                                         new AdoNetDataParams(){Value=Data,Name="@resim",DataType=System.Data.DbType.Binary,Direction=System.Data.ParameterDirection.Input},
-                                        new AdoNetDataParams(){Value=Data,Name="@firmano",DataType=System.Data.DbType.String,Direction=System.Data.ParameterDirection.Input},
+                                        new AdoNetDataParams(){Value=FirmaTanim.firmnmbr,Name="@firmano",DataType=System.Data.DbType.Int32,Direction=System.Data.ParameterDirection.Input},
                                         new AdoNetDataParams(){Value=60018,Name="@tablo",DataType=System.Data.DbType.Int32,Direction=System.Data.ParameterDirection.Input},
                                         new AdoNetDataParams(){Value=kimlik.tckimliknr,Name="@kod",DataType=System.Data.DbType.String,Direction=System.Data.ParameterDirection.Input},
                                         new AdoNetDataParams(){Value=String.Join(" ",kimlik.adi,kimlik.soyadi),Name="@aciklama",DataType=System.Data.DbType.String,Direction=System.Data.ParameterDirection.Input},
@@ -893,7 +889,7 @@ namespace Ralvaro.Repository.Services
         }
         public void PDKS_HareketTipi_Kontrol(Ralvaro.Core.DTOS.Pdks_Satır P)
         {
-            if (PDKS_Hareket_Listesi().Result.FirstOrDefault(s => s.calismaharekettipi == P.hareketTipi).toIntN() <= 0)
+            if ((PDKS_Hareket_Listesi().Result.FirstOrDefault(s => s.calismaharekettipi == P.hareketTipi)?.ID ?? 0) <= 0)
             {
                 throw new RalvaroException(RalvaroException.ErrorCodes.EksikBilgiGonderildi, $"(hareketTipi) hatalı.({P.hareketTipi})");
             }

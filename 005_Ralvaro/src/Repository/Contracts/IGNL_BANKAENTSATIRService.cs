@@ -1,0 +1,9 @@
+using Ralvaro.API.Entities;
+using Ralvaro.Repository.Contracts;
+
+namespace Ralvaro.Contracts.GNL
+{
+    public interface IGNL_BANKAENTSATIRService : IService<GNL_BANKAENTSATIR>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ralvaro.Repository.Contracts
+{
+    public interface IKKOdemeTalebiService<T> : IService<T>
+    {
+    }
+}
