@@ -45,7 +45,7 @@ namespace SqlServerStandIn
                 Tables[Table] = table = new DataTable(Table);
             foreach (var row in Rows)
             {
-                var props = row.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0 && IsColumn(p.PropertyType)).ToList();
+                var props = row.GetType().GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && IsColumn(p.PropertyType)).ToList();
                 foreach (var p in props.Where(p => !table.Columns.Contains(p.Name)))
                     table.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
                 var r = table.NewRow();

@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Dapper.Contrib.Extensions;
+using DalnoTra.Core;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Ralvaro.Core.Contracts;
+using Ralvaro.Repository.Contracts;
+using Ralvaro.Repository.DTOS;
+using Ralvaro.Repository.Services;
+using SqlServerStandIn;
+
+namespace Examples
+{
+    /// <summary>
+    /// erp &lt;job&gt; &lt;input.json&gt;: runs one ERP job against the SQL Server stand-in and prints the
+    /// commands it sent. The input holds "rows" (table name: rows the job reads) and "request".
+    /// </summary>
+    static class ErpExample
+    {
+        public const string Part = "erp";
+
+        private static readonly Dictionary<string, Func<RalvaroServisleri, JToken, object>> Jobs = new Dictionary<string, Func<RalvaroServisleri, JToken, object>>
+        {
+            ["invoice"] = (s, r) => s.Get<IFaturaService>().Add(r.ToObject<FaturaBaslikRecordRequestModel>()),
+            ["voucher"] = (s, r) => s.Get<IMuhasebeService>().Add(r.ToObject<muhasebeBaslikRecordRequestModel>()).Result,
+            ["payment"] = (s, r) => s.Get<IOdemelerService>().AddOdeme(r.ToObject<odemelerRecordRequestModel>()).Result,
+            ["customer"] = (s, r) => s.Get<IHesapPlaniService>().Add(r.ToObject<CariKartPlanKodCreateModel>()).Result,
+        };
+
+        public static int Run(string[] args)
+        {
+            if (args.Length < 2 || !Jobs.ContainsKey(args[0])) { Console.Error.WriteLine("usage: erp <" + string.Join("|", Jobs.Keys) + "> <input.json>"); return 2; }
+            var input = JObject.Parse(File.ReadAllText(args[1]));
+
+            var firma = new RecordingConnection(LastIdentity: 100);
+            var genel = new RecordingConnection(LastIdentity: 100);
+            var buro = new RecordingConnection(LastIdentity: 100);
+            var entities = typeof(RalvaroEntity).Assembly.GetTypes().Concat(typeof(RalvaroServisleri).Assembly.GetTypes())
+                .Where(t => typeof(RalvaroEntity).IsAssignableFrom(t) && !t.IsAbstract)
+                .ToLookup(t => ((TableAttribute)Attribute.GetCustomAttribute(t, typeof(TableAttribute)))?.Name ?? t.Name);
+            foreach (var table in (JObject)input["rows"] ?? new JObject())
+            {
+                var rows = table.Value.Select(r => r.ToObject(entities[table.Key].First())).ToArray();
+                foreach (var db in new[] { firma, genel, buro })
+                    db.AddRows(table.Key, rows);
+            }
+
+            var connections = new RalvaroConnectionService("Data Source=127.0.0.1", "FIRMA", "ORKAGENELTANIM", "ORKABURO", "ORKARESIMLER", "ORKATEMP")
+            { con_firma = firma, con_genel = genel, con_buro = buro };
+            var services = new RalvaroServisleri(connections);
+            int code = 0;
+            try
+            {
+                var result = Jobs[args[0]](services, input["request"]);
+                Console.WriteLine(JsonConvert.SerializeObject(result, Formatting.Indented, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore, ReferenceLoopHandling = ReferenceLoopHandling.Ignore }));
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("refused: " + (e.InnerException ?? e).Message);
+                code = 1;
+            }
+            Console.WriteLine("-- commands sent to SQL Server:");
+            foreach (var c in new[] { firma, genel, buro }.SelectMany(d => d.Commands))
+                Console.WriteLine(c);
+            return code;
+        }
+    }
+}
