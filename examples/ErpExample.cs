@@ -16,7 +16,9 @@ namespace Examples
 {
     /// <summary>
     /// erp &lt;job&gt; &lt;input.json&gt;: runs one ERP job against the SQL Server stand-in and prints the
-    /// commands it sent. The input holds "rows" (table name: rows the job reads) and "request".
+    /// commands it sent. The input holds "rows" (table name: rows the job reads), "answers" (table
+    /// name: the answers, in turn, to the queries that read it; each row its records by table)
+    /// and "request".
     /// </summary>
     static class ErpExample
     {
@@ -48,6 +50,14 @@ namespace Examples
                     db.AddRows(table.Key, rows);
             }
 
+            foreach (var table in (JObject)input["answers"] ?? new JObject())
+                foreach (var answer in table.Value)
+                {
+                    var rows = answer.Select(r => ((JObject)r).Properties().Select(t => t.Value.ToObject(entities[t.Name].First())).ToArray()).ToArray();
+                    foreach (var db in new[] { firma, genel, buro })
+                        db.AddAnswer(table.Key, rows);
+                }
+
             var connections = new RalvaroConnectionService("Data Source=127.0.0.1", "FIRMA", "ORKAGENELTANIM", "ORKABURO", "ORKARESIMLER", "ORKATEMP")
             { con_firma = firma, con_genel = genel, con_buro = buro };
             var services = new RalvaroServisleri(connections);
@@ -59,7 +69,7 @@ namespace Examples
             }
             catch (Exception e)
             {
-                Console.WriteLine("refused: " + (e.InnerException ?? e).Message);
+                Console.WriteLine("refused: " + (e.InnerException ?? e).Message); if (Environment.GetEnvironmentVariable("ERP_TRACE") != null) Console.WriteLine(e);
                 code = 1;
             }
             Console.WriteLine("-- commands sent to SQL Server:");

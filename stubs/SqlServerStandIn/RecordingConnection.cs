@@ -1,7 +1,7 @@
 // Stand-in for a SQL Server connection (SQL Server can't run here): it records each command
 // with its database and parameters, answers a query with the rows the caller put in for the
-// table it reads (none otherwise) and a query for SCOPE_IDENTITY() with a new number. It
-// evaluates no SQL.
+// table it reads (none otherwise; where the caller put in answers for the table, the next of them)
+// and a query for SCOPE_IDENTITY() with a new number. It evaluates no SQL.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -45,7 +45,7 @@ namespace SqlServerStandIn
                 Tables[Table] = table = new DataTable(Table);
             foreach (var row in Rows)
             {
-                var props = row.GetType().GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && IsColumn(p.PropertyType)).ToList();
+                var props = Columns(row);
                 foreach (var p in props.Where(p => !table.Columns.Contains(p.Name)))
                     table.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
                 var r = table.NewRow();
@@ -54,6 +54,24 @@ namespace SqlServerStandIn
                 table.Rows.Add(r);
             }
         }
+
+        /// <summary>
+        /// The answer to the next query that reads this table (a count aside): each row the
+        /// records of the tables it selects, in the order it selects them (their columns side by
+        /// side); no rows for an empty answer. Answers are given in the order they were put in;
+        /// the last one stays.
+        /// </summary>
+        public void AddAnswer(string Table, params object[][] Rows)
+        {
+            if (!Answers.TryGetValue(Table, out var answers))
+                Answers[Table] = answers = new Queue<List<object[]>>();
+            answers.Enqueue(Rows.ToList());
+        }
+
+        private readonly Dictionary<string, Queue<List<object[]>>> Answers = new Dictionary<string, Queue<List<object[]>>>(StringComparer.OrdinalIgnoreCase);
+
+        internal static List<System.Reflection.PropertyInfo> Columns(object row) =>
+            row.GetType().GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && IsColumn(p.PropertyType)).ToList();
 
         public override string ConnectionString { get; set; }
         public override string Database => database;
@@ -65,6 +83,17 @@ namespace SqlServerStandIn
         public override void Close() => state = ConnectionState.Closed;
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => new StandInTransaction(this, isolationLevel);
         protected override DbCommand CreateDbCommand() => new RecordingCommand { Connection = this };
+
+        internal DbDataReader Read(RecordingCommand command)
+        {
+            var read = Regex.Match(command.CommandText, @"\bFROM\s+(?:\[?\w+\]?\.)*\[?(\w+)\]?", RegexOptions.IgnoreCase);
+            if (read.Success && !Regex.IsMatch(command.CommandText, @"^\s*SELECT\s+COUNT\(", RegexOptions.IgnoreCase) && Answers.TryGetValue(read.Groups[1].Value, out var answers))
+            {
+                Answer(command);
+                return new AnswersReader(answers.Count > 1 ? answers.Dequeue() : answers.Peek());
+            }
+            return Answer(command).CreateDataReader();
+        }
 
         internal DataTable Answer(RecordingCommand command)
         {
@@ -123,11 +152,11 @@ namespace SqlServerStandIn
 
         public override object ExecuteScalar()
         {
-            var table = Recorder.Answer(this);
-            return table.Rows.Count > 0 ? table.Rows[0][0] : null;
+            using (var reader = Recorder.Read(this))
+                return reader.Read() ? reader.GetValue(0) : null;
         }
 
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => Recorder.Answer(this).CreateDataReader();
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => Recorder.Read(this);
     }
 
     public class StandInTransaction : DbTransaction
@@ -145,5 +174,58 @@ namespace SqlServerStandIn
         public bool? Committed { get; private set; }
         public override void Commit() => Committed = true;
         public override void Rollback() => Committed = false;
+    }
+
+    /// <summary>An answer's rows: the columns of each record side by side, names repeating (ID, …).</summary>
+    public class AnswersReader : DbDataReader
+    {
+        private readonly List<(string Name, Type Type, Func<object[], object> Value)> columns;
+        private readonly List<object[]> rows;
+        private int at = -1;
+
+        public AnswersReader(List<object[]> rows)
+        {
+            this.rows = rows;
+            columns = rows.Count == 0 ? new List<(string, Type, Func<object[], object>)>() :
+                rows[0].SelectMany((part, i) => RecordingConnection.Columns(part).Select(p =>
+                    (p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType, (Func<object[], object>)(r => p.GetValue(r[i]) ?? DBNull.Value)))).ToList();
+        }
+
+        public override int FieldCount => columns.Count;
+        public override bool HasRows => rows.Count > 0;
+        public override bool IsClosed => false;
+        public override int RecordsAffected => -1;
+        public override int Depth => 0;
+        public override object this[int ordinal] => GetValue(ordinal);
+        public override object this[string name] => GetValue(GetOrdinal(name));
+        public override bool Read() => ++at < rows.Count;
+        public override bool NextResult() => false;
+        public override string GetName(int ordinal) => columns[ordinal].Name;
+        public override int GetOrdinal(string name) => columns.FindIndex(c => string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase));
+        public override Type GetFieldType(int ordinal) => columns[ordinal].Type;
+        public override string GetDataTypeName(int ordinal) => GetFieldType(ordinal).Name;
+        public override object GetValue(int ordinal) => columns[ordinal].Value(rows[at]);
+        public override bool IsDBNull(int ordinal) => GetValue(ordinal) is DBNull;
+        public override int GetValues(object[] values)
+        {
+            int n = Math.Min(values.Length, FieldCount);
+            for (int i = 0; i < n; i++) values[i] = GetValue(i);
+            return n;
+        }
+        public override bool GetBoolean(int ordinal) => (bool)GetValue(ordinal);
+        public override byte GetByte(int ordinal) => Convert.ToByte(GetValue(ordinal));
+        public override char GetChar(int ordinal) => Convert.ToChar(GetValue(ordinal));
+        public override DateTime GetDateTime(int ordinal) => (DateTime)GetValue(ordinal);
+        public override decimal GetDecimal(int ordinal) => Convert.ToDecimal(GetValue(ordinal));
+        public override double GetDouble(int ordinal) => Convert.ToDouble(GetValue(ordinal));
+        public override float GetFloat(int ordinal) => Convert.ToSingle(GetValue(ordinal));
+        public override Guid GetGuid(int ordinal) => (Guid)GetValue(ordinal);
+        public override short GetInt16(int ordinal) => Convert.ToInt16(GetValue(ordinal));
+        public override int GetInt32(int ordinal) => Convert.ToInt32(GetValue(ordinal));
+        public override long GetInt64(int ordinal) => Convert.ToInt64(GetValue(ordinal));
+        public override string GetString(int ordinal) => (string)GetValue(ordinal);
+        public override long GetBytes(int ordinal, long dataOffset, byte[] buffer, int bufferOffset, int length) => throw new NotSupportedException();
+        public override long GetChars(int ordinal, long dataOffset, char[] buffer, int bufferOffset, int length) => throw new NotSupportedException();
+        public override System.Collections.IEnumerator GetEnumerator() => throw new NotSupportedException();
     }
 }
