@@ -17,7 +17,8 @@ namespace Examples
     /// <summary>
     /// erp &lt;job&gt; &lt;input.json&gt;: runs one ERP job against the SQL Server stand-in and prints the
     /// commands it sent. The input holds "rows" (table name: rows the job reads), "answers" (table
-    /// name: the answers, in turn, to the queries that read it; each row its records by table)
+    /// name: the answers, in turn, to the queries that read it; each row its records by table,
+    /// null where a join found none)
     /// and "request".
     /// </summary>
     static class ErpExample
@@ -53,7 +54,7 @@ namespace Examples
             foreach (var table in (JObject)input["answers"] ?? new JObject())
                 foreach (var answer in table.Value)
                 {
-                    var rows = answer.Select(r => ((JObject)r).Properties().Select(t => t.Value.ToObject(entities[t.Name].First())).ToArray()).ToArray();
+                    var rows = answer.Select(r => ((JObject)r).Properties().Select(t => t.Value.Type == JTokenType.Null ? entities[t.Name].First() : t.Value.ToObject(entities[t.Name].First())).ToArray()).ToArray();
                     foreach (var db in new[] { firma, genel, buro })
                         db.AddAnswer(table.Key, rows);
                 }

@@ -58,8 +58,8 @@ namespace SqlServerStandIn
         /// <summary>
         /// The answer to the next query that reads this table (a count aside): each row the
         /// records of the tables it selects, in the order it selects them (their columns side by
-        /// side); no rows for an empty answer. Answers are given in the order they were put in;
-        /// the last one stays.
+        /// side; a record's type alone for a join that found none: its columns NULL); no rows for
+        /// an empty answer. Answers are given in the order they were put in; the last one stays.
         /// </summary>
         public void AddAnswer(string Table, params object[][] Rows)
         {
@@ -71,7 +71,7 @@ namespace SqlServerStandIn
         private readonly Dictionary<string, Queue<List<object[]>>> Answers = new Dictionary<string, Queue<List<object[]>>>(StringComparer.OrdinalIgnoreCase);
 
         internal static List<System.Reflection.PropertyInfo> Columns(object row) =>
-            row.GetType().GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && IsColumn(p.PropertyType)).ToList();
+            (row as Type ?? row.GetType()).GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && IsColumn(p.PropertyType)).ToList();
 
         public override string ConnectionString { get; set; }
         public override string Database => database;
@@ -188,7 +188,7 @@ namespace SqlServerStandIn
             this.rows = rows;
             columns = rows.Count == 0 ? new List<(string, Type, Func<object[], object>)>() :
                 rows[0].SelectMany((part, i) => RecordingConnection.Columns(part).Select(p =>
-                    (p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType, (Func<object[], object>)(r => p.GetValue(r[i]) ?? DBNull.Value)))).ToList();
+                    (p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType, (Func<object[], object>)(r => r[i] is Type ? DBNull.Value : p.GetValue(r[i]) ?? DBNull.Value)))).ToList();
         }
 
         public override int FieldCount => columns.Count;
