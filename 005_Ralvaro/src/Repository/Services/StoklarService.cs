@@ -67,7 +67,7 @@ namespace Ralvaro.Repository.Services
             R.ModelKontrolu(true);
             if (Get_STK_STOKKART(R.stokKodu).Result != null)
                 throw new RalvaroException(RalvaroException.ErrorCodes.RecordAlreadyExist, $"(stokKodu) ile zaten kayıt yapılmış.({R.stokKodu})");
-            var Kart = STK_STOKKART_Repository.Insert(Yukle(R, new STK_STOKKART { kodaktif = true }));
+            var Kart = STK_STOKKART_Repository.Insert(Yukle(R, new STK_STOKKART(true) { kodaktif = true, konum = 100000 }));
             return new[] { new StokListDTO { UQ = R.stokUQ, STK_STOKKART = Kart, STK_STOKFIYAT = new List<STK_STOKFIYAT>() } };
         }
 
