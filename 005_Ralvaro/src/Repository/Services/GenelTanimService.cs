@@ -409,15 +409,15 @@ namespace Ralvaro.Repository.Services
 		public Task<IEnumerable<GNL_DOVIZLER_00>> GetAll_GNL_DOVIZKUR(DateTime startDate, DateTime endDate)
 		{
 			return GNL_DovizlerRepository.GetWithFilterAsync(
-						string.Format("doviztarih >= CONVERT(DATETIME,'{0}',103)  AND" +
-										"\tdoviztarih <= CONVERT(DATETIME,'{1}',103) ",
+						string.Format("doviztarih >= CONVERT(DATETIME,'{0:dd.MM.yyyy}',103)  AND" +
+										"\tdoviztarih <= CONVERT(DATETIME,'{1:dd.MM.yyyy}',103) ",
 										startDate.Date, endDate.Date), 1);
 		}
 		public Task<IEnumerable<GNL_DOVIZLER_00>> GetAll_GNL_DOVIZKUR(TIC_DOVIZ_CINSLERI Doviz, DateTime startDate, DateTime endDate)
 		{
 			return GNL_DovizlerRepository.GetWithFilterAsync(
-						string.Format("doviztarih >= CONVERT(DATETIME,'{0}',103)  AND" +
-										"\tdoviztarih <= CONVERT(DATETIME,'{1}',103)" +
+						string.Format("doviztarih >= CONVERT(DATETIME,'{0:dd.MM.yyyy}',103)  AND" +
+										"\tdoviztarih <= CONVERT(DATETIME,'{1:dd.MM.yyyy}',103)" +
 										" AND dovizno = {2}",
 										startDate.Date, endDate.Date, Doviz.toInt()), 1);
 		}

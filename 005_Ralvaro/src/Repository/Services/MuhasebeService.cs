@@ -764,7 +764,7 @@ WHERE hesapkodu= '{HesapKodu?.Replace("'", "''")}' AND FB.fistipi >= 1 ").FirstO
                 // returns true whether or not anything was deleted.
                 var R = ORT_FISBASLIKRepository.DeleteByIdAsync(ID);
                 if (R.Result)
-                    ORT_FISSATIRRepository.DeleteWithFilter($"and IDFisbaslik = {ID}");
+                    ORT_FISSATIRRepository.DeleteWithFilter($"IDFisbaslik = {ID}");
                 return true;
             });
         }

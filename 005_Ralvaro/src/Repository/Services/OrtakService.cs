@@ -348,7 +348,7 @@ namespace Ralvaro.Repository.Services
                 // The record is found by its own Guid, and then deleted by its dosya_kayitdamga.
                 if (this.DOSYALAR_Repository.DeleteByGuid(REKORD.dosya_kayitdamga.toStr()))
                 {
-                    this.DOSYALAR_Repository.DeleteWithFilterAsync($"dosya_kayitdamga = {REKORD.dosya_kayitdamga}");
+                    this.DOSYALAR_Repository.DeleteWithFilterAsync($"dosya_kayitdamga = '{REKORD.dosya_kayitdamga}'");
                 }
 
                 return true;

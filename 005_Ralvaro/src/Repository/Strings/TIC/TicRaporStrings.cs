@@ -71,12 +71,12 @@ WHERE B.plankod = @HesapKodu AND B.belgetipi = @Irsaliye AND IsNull(S.donusum,0)
             .Param("HesapKodu", HesapKodu).Param("Irsaliye", (int)TIC_BELGE_TIPLERI._Irsaliye_);
 
         /// <summary>
-        /// The account's ledger lines in the date range (GrupNo: the voucher), then ORT_PLAN,
+        /// The account's ledger lines in the date range (GrupNo: the account), then ORT_PLAN,
         /// ICE_CARIKART, ICE_CARIADRES, ICE_EGITIMKIMLIK; with Select false their count.
         /// </summary>
         public static SqlQuery cariHesap_Ekstresi_Query(cariEkstreFilterRequestModel R, ORT_FIRMATANIM F, bool Select)
         {
-            var q = new SqlQuery($@"SELECT {(Select ? @"FS.IDFisbaslik AS GrupNo, FS.fisbelgetarihi, FS.fisbelgeno, FS.fisaciklamasi, FS.tlborctutar, FS.tlalactutar, FS.dvborctutar, FS.dvalactutar,
+            var q = new SqlQuery($@"SELECT {(Select ? @"ORT_PLAN.ID AS GrupNo, FS.fisbelgetarihi, FS.fisbelgeno, FS.fisaciklamasi, FS.tlborctutar, FS.tlalactutar, FS.dvborctutar, FS.dvalactutar,
  ORT_PLAN.*, ICE_CARIKART.*, ICE_CARIADRES.*, ICE_EGITIMKIMLIK.*" : "COUNT(*)")}
 FROM ORT_FISSATIR FS WITH(NOLOCK)
 INNER JOIN ORT_PLAN WITH(NOLOCK) ON ORT_PLAN.plankod = FS.hesapkodu{CARI}
@@ -92,7 +92,8 @@ WHERE FS.fisbelgetarihi >= @DonemBasi");
         /// </summary>
         public static SqlQuery cariHesap_OdenmemisBelgeler_Query(odenmemisFaturalarFilterRequestModel R, ORT_FIRMATANIM F)
         {
-            var q = new SqlQuery($@"SELECT ORT_PLAN.plankod AS GrupNo, A.ID AS ACIK_ID, A.belgetarihi, A.vadetarihi, A.belgeserino, A.nettutar, A.netdvtutar,
+            var q = new SqlQuery($@"SELECT ORT_PLAN.plankod AS GrupNo, A.ID AS ACIK_ID, A.belgetarihi AS ACIK_belgetarihi, A.vadetarihi AS ACIK_belgevadesi, A.belgeserino AS ACIK_belgeserino,
+ A.nettutar AS ACIK_tutar, A.netdvtutar AS ACIK_dvtutar,
  ORT_PLAN.*, ICE_CARIKART.*, ICE_CARIADRES.*, ICE_EGITIMKIMLIK.*
 FROM STK_ACIKTUTARLAR A WITH(NOLOCK)
 INNER JOIN ORT_PLAN WITH(NOLOCK) ON ORT_PLAN.plankod = A.plankod{CARI}
