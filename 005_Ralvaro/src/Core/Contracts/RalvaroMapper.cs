@@ -6,8 +6,9 @@ namespace Ralvaro.Core.Contracts
 {
     /// <summary>
     /// Copies the public properties that source and destination share by name and type. Map takes
-    /// every value; MapChanged starts from the stored record (source) and takes from the new one
-    /// (desc) each value it sets that differs, so unset fields such as the key keep their stored value.
+    /// every value (into a new destination where none is given); MapChanged starts from the stored record (source) and takes from the new one
+    /// (desc) each value it sets that differs, so unset fields keep their stored value, and the key
+    /// and stamp ([Key], [GuidColumn]) always do.
     /// </summary>
     public class RalvaroMapper : IRalvaroMapper
     {
@@ -15,8 +16,10 @@ namespace Ralvaro.Core.Contracts
 
         public TDestination Map<TSource, TDestination>(TSource source, TDestination desc)
         {
-            if (source == null || desc == null)
+            if (source == null)
                 return desc;
+            if (desc == null)
+                desc = Activator.CreateInstance<TDestination>();
             foreach (var (From, To) in Pairs(source.GetType(), desc.GetType()))
                 To.SetValue(desc, From.GetValue(source));
             return desc;
@@ -31,7 +34,7 @@ namespace Ralvaro.Core.Contracts
             var Result = Map<TSource, TDestination>(source);
             if (desc == null)
                 return Result;
-            foreach (var (From, To) in Pairs(desc.GetType(), Result.GetType()))
+            foreach (var (From, To) in Pairs(desc.GetType(), Result.GetType()).Where(t => !Kimlik(t.Item2)))
             {
                 var Value = From.GetValue(desc);
                 if (Value != null && !Value.Equals(Default(From.PropertyType)) && !Value.Equals(To.GetValue(Result)))
@@ -39,6 +42,10 @@ namespace Ralvaro.Core.Contracts
             }
             return Result;
         }
+
+        /// <summary>The stored record's key and stamp, which a rebuilt record (a new Guid) does not change.</summary>
+        private static bool Kimlik(PropertyInfo p) =>
+            p.IsDefined(typeof(Dapper.Contrib.Extensions.KeyAttribute), true) || p.IsDefined(typeof(Ralvaro.Common.Attributes.GuidColumnAttribute), true);
 
         private static object Default(Type type) => type.IsValueType ? Activator.CreateInstance(type) : null;
 
