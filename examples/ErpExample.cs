@@ -32,7 +32,6 @@ namespace Examples
             ["voucher"] = (s, r) => s.Get<IMuhasebeService>().Add(r.ToObject<muhasebeBaslikRecordRequestModel>()).Result,
             ["payment"] = (s, r) => s.Get<IOdemelerService>().AddOdeme(r.ToObject<odemelerRecordRequestModel>()).Result,
             ["customer"] = (s, r) => s.Get<IHesapPlaniService>().Add(r.ToObject<CariKartPlanKodCreateModel>()).Result,
-            ["student"] = (s, r) => s.Get<IEgitimKurumlariService>().OgrenciEkle(r.ToObject<egitimKurumOgrenciRecordRequest>()).Result,
             ["note"] = (s, r) => s.Get<IOrtakService>().AddNote(r.ToObject<belgeNotRecordRequestModel>()),
             ["group"] = (s, r) => s.Get<IGruplarService>().Add(r.ToObject<GrupEkleDTO>()).Result is Task t ? t.GetType().GetProperty("Result").GetValue(t) : null,
             ["stock"] = (s, r) => s.Get<StoklarService>().Add(r.ToObject<StokKartiRecordRequestModel>()),
