@@ -494,8 +494,6 @@ namespace Ralvaro.Api.Tests
             FisTanim.sonkayitaykontrol = Kilit == "ay";
             if (Kilit == "yevmiye")
                 Firma.sonyevmiyetarih = new DateTime(2024, 3, 31);
-            else if (Kilit != "gun" && Kilit != "ay")
-                FisTanim.sonkayittarihi = new DateTime(2024, 1, 1);
             var ayarlar = Service<IFirmaTanimlariService>();
 
             if (Reddedilir)
