@@ -28,7 +28,8 @@ namespace Ralvaro.Core.Modules.Contract
         /// </summary>
         public BasicHttpsBinding GetHttpsBinding(bool SSL = true, WSMessageEncoding ME = WSMessageEncoding.Text, bool PTT = false)
         {
-            BasicHttpsBinding HttpsBinding = new BasicHttpsBinding();
+            // Under the host setting (Rest.HostRewrite) the calls go over plain HTTP to the address it maps.
+            BasicHttpsBinding HttpsBinding = Common.Rest.Rest.HostRewrite == null ? new BasicHttpsBinding() : new HostMappedBinding();
 
             HttpsBinding.Name = "SOAP";
             // Open, close and send allow 20 minutes and receive one hour, so slow marketplace

@@ -16,13 +16,31 @@ namespace Common.Rest
         private readonly RestRequest request = new RestRequest(Method.GET);
         private string userAgent;
 
+        /// <summary>
+        /// The host setting: the base address of a stand-in (http://127.0.0.1:port/) that takes the
+        /// calls meant for every marketplace host, https://host/path going to base/host/path
+        /// (MapUrl). Null, the default, sends each call to the host its URL names.
+        /// </summary>
+        public static string HostRewrite { get; set; }
+
+        /// <summary>The URL a call goes to under HostRewrite: unchanged when it is off or the URL is already on its host.</summary>
+        public static string MapUrl(string url)
+        {
+            if (string.IsNullOrEmpty(HostRewrite) || !Uri.TryCreate(url, UriKind.Absolute, out var uri) || !uri.Scheme.StartsWith("http"))
+                return url;
+            var target = new Uri(HostRewrite);
+            if (uri.Host == target.Host && uri.Port == target.Port)
+                return url;
+            return target.GetLeftPart(UriPartial.Authority) + "/" + uri.Host + uri.PathAndQuery;
+        }
+
         /// <summary>Sends the request to the URL and returns the response text.</summary>
         public string GetData(string url) => GetDataWithResponseHeader(url).Content;
 
         /// <summary>Sends the request to the URL and returns the whole response, headers included.</summary>
         public IRestResponse GetDataWithResponseHeader(string url)
         {
-            var client = new RestClient(url);
+            var client = new RestClient(MapUrl(url));
             if (userAgent != null)
                 client.UserAgent = userAgent;
             return client.Execute(request);
