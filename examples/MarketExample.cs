@@ -18,6 +18,20 @@ using Ralvaro.Core.Modules.Marketplaces.Ikas.Class;
 using Ralvaro.Core.Modules.Marketplaces.Pazarama.Class;
 using Ralvaro.Core.Modules.Marketplaces.Trendyol.Class;
 using Ralvaro.Core.Modules.Marketplaces.TrendyolGO.Class;
+using Ralvaro.Core.Modules.Marketplaces.Agesoft.Class;
+using Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Class;
+using Ralvaro.Core.Modules.Marketplaces.Ideasoft.Class;
+using Ralvaro.Core.Modules.Marketplaces.N11.Class;
+using Ralvaro.Core.Modules.Marketplaces.OmniETicaret.Class;
+using Ralvaro.Core.Modules.Marketplaces.OpenCart.Class;
+using Ralvaro.Core.Modules.Marketplaces.PlatinMarket.Class;
+using Ralvaro.Core.Modules.Marketplaces.PTTAvm.Class;
+using Ralvaro.Core.Modules.Marketplaces.ShopPHP.Class;
+using Ralvaro.Core.Modules.Marketplaces.Shopify.Class;
+using Ralvaro.Core.Modules.Marketplaces.TicariTi.Class;
+using Ralvaro.Core.Modules.Marketplaces.Ticimax.Class;
+using Ralvaro.Core.Modules.Marketplaces.Tsoft.Class;
+using Ralvaro.Core.Modules.Marketplaces.WooCommerce.Class;
 
 namespace Examples
 {
@@ -52,6 +66,22 @@ namespace Examples
             ["pazarama"] = new Engine { Create = _ => PazaramaEngine.Create(), Role = "1001" },
             ["entegra"] = new Engine { Create = _ => EntegraEngine.Create(), Code = Marketplace.Entegra, Role = "1001" },
             ["ikas"] = new Engine { Create = _ => IkasEngine.Create(), Code = Marketplace.Ikas, Role = "https://demo.myikas.com/api/admin/oauth/token" },
+            // Shops whose base address is the connection's RoleName: the stand-in answers for <name>.shop.example.
+            ["ideasoft"] = new Engine { Create = _ => IdeasoftEngine.Create(), Code = Marketplace.Ideasoft, Role = "https://ideasoft.shop.example" },
+            ["shopify"] = new Engine { Create = _ => ShopifyEngine.Create(), Code = Marketplace.Shopify, Role = "https://shopify.shop.example" },
+            ["woocommerce"] = new Engine { Create = _ => WooCommerceEngine.Create(), Code = Marketplace.WooCommerce, Role = "https://woocommerce.shop.example" },
+            ["tsoft"] = new Engine { Create = _ => TsoftEngine.Create(), Code = Marketplace.Tsoft, Role = "https://tsoft.shop.example" },
+            ["opencart"] = new Engine { Create = _ => OpenCartEngine.Create(), Code = Marketplace.OpenCart, Role = "https://opencart.shop.example" },
+            ["omnieticaret"] = new Engine { Create = _ => OmniETicaretEngine.Create(), Code = Marketplace.OmniTicaret, Role = "https://omnieticaret.shop.example" },
+            ["agesoft"] = new Engine { Create = _ => AgesoftEngine.Create(), Code = Marketplace.Agesoft, Role = "https://agesoft.shop.example" },
+            ["ticariti"] = new Engine { Create = _ => TicariTiEngine.Create(), Code = Marketplace.TicariTi, Role = "1001" },
+            ["shopphp"] = new Engine { Create = _ => ShopPHPEngine.Create(), Role = "https://shopphp.shop.example" },
+            ["platinmarket"] = new Engine { Create = _ => PlatinEngine.Create(), Role = "https://platinmarket.shop.example" },
+            // SOAP services.
+            ["n11"] = new Engine { Create = _ => N11Engine.Create(), Code = Marketplace.N11, Role = "1001" },
+            ["gittigidiyor"] = new Engine { Create = _ => GGEngine.Create(), Code = Marketplace.GittiGidiyor, Role = "1001" },
+            ["pttavm"] = new Engine { Create = _ => PTTAvmEngine.Create(), Code = Marketplace.PTTAvm, Role = "1001" },
+            ["ticimax"] = new Engine { Create = url => TicimaxEngine.Create(url), Code = Marketplace.Ticimax, Role = "https://ticimax.shop.example/Servis/SiparisServis.svc" },
         };
 
         /// <summary>"engine job" → what it runs with the engine, its connection and the arguments after the job's name.</summary>

@@ -23,15 +23,14 @@ namespace Common.Rest
         /// </summary>
         public static string HostRewrite { get; set; }
 
-        /// <summary>The URL a call goes to under HostRewrite: unchanged when it is off or the URL is already on its host.</summary>
+        /// <summary>The URL a call goes to under HostRewrite: unchanged when it is off or the URL is already on this machine.</summary>
         public static string MapUrl(string url)
         {
             if (string.IsNullOrEmpty(HostRewrite) || !Uri.TryCreate(url, UriKind.Absolute, out var uri) || !uri.Scheme.StartsWith("http"))
                 return url;
-            var target = new Uri(HostRewrite);
-            if (uri.Host == target.Host && uri.Port == target.Port)
+            if (uri.IsLoopback)
                 return url;
-            return target.GetLeftPart(UriPartial.Authority) + "/" + uri.Host + uri.PathAndQuery;
+            return new Uri(HostRewrite).GetLeftPart(UriPartial.Authority) + "/" + uri.Host + uri.PathAndQuery;
         }
 
         /// <summary>Sends the request to the URL and returns the response text.</summary>
