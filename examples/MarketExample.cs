@@ -65,7 +65,7 @@ namespace Examples
             ["ciceksepeti"] = new Engine { Create = _ => CicekSepetiEngine.Create(), Code = Marketplace.CicekSepeti, Role = "1001" },
             ["pazarama"] = new Engine { Create = _ => PazaramaEngine.Create(), Role = "1001" },
             ["entegra"] = new Engine { Create = _ => EntegraEngine.Create(), Code = Marketplace.Entegra, Role = "1001" },
-            ["ikas"] = new Engine { Create = _ => IkasEngine.Create(), Code = Marketplace.Ikas, Role = "https://demo.myikas.com/api/admin/oauth/token" },
+            ["ikas"] = new Engine { Create = _ => IkasEngine.Create(), Code = Marketplace.Ikas, Role = "https://demo.myikas.com" },
             // Shops whose base address is the connection's RoleName: the stand-in answers for <name>.shop.example.
             ["ideasoft"] = new Engine { Create = _ => IdeasoftEngine.Create(), Code = Marketplace.Ideasoft, Role = "https://ideasoft.shop.example" },
             ["shopify"] = new Engine { Create = _ => ShopifyEngine.Create(), Code = Marketplace.Shopify, Role = "https://shopify.shop.example" },

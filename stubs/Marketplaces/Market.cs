@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -20,7 +21,8 @@ namespace Stubs.Marketplaces
     /// </summary>
     public abstract class Market
     {
-        static readonly string Root = Path.Combine(Path.GetDirectoryName(typeof(Market).Assembly.Location), "marketplaces");
+        // CodeBase: where the assembly was loaded from, not the shadow copy a test runner may run.
+        static readonly string Root = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Market).Assembly.CodeBase).LocalPath), "marketplaces");
         readonly Dictionary<string, string> issued = new Dictionary<string, string>();
 
         protected Market(params string[] hosts) { Hosts = hosts; }
@@ -40,6 +42,19 @@ namespace Stubs.Marketplaces
         }
 
         protected XElement Xml(string name) => XElement.Load(DataFile(name));
+
+        JObject account;
+
+        /// <summary>
+        /// account.json: the seller's id, key and secret this marketplace knows, and pageSize, the
+        /// most items it serves a page (fewer than an engine asks for, as a server may cap it).
+        /// </summary>
+        protected JObject Account => account ?? (account = (JObject)Json("account.json"));
+
+        protected int Served(int asked) => Math.Max(1, Math.Min(asked, (int?)Account["pageSize"] ?? asked));
+
+        /// <summary>Where the stand-in tells what it was sent to change (the exe writes it to the console).</summary>
+        public Action<string> Log { get; set; } = _ => { };
 
         /// <summary>A new token for the holder (a user or seller), good until the server stops.</summary>
         protected string Issue(string holder)
@@ -83,9 +98,17 @@ namespace Stubs.Marketplaces
         /// <summary>The body's form fields (application/x-www-form-urlencoded).</summary>
         public NameValueCollection Form => System.Web.HttpUtility.ParseQueryString(Body);
 
-        public bool Is(string method, string path) => Method == method && string.Equals(Path.TrimEnd('/'), path.TrimEnd('/'), StringComparison.OrdinalIgnoreCase);
+                /// <summary>A query parameter; sent twice, its last value (as most web frameworks read it).</summary>
+        public string Q(string name) => Query.GetValues(name)?.LastOrDefault();
 
-        public int Int(string name, int otherwise) => int.TryParse(Query[name], out var n) ? n : otherwise;
+        public int Int(string name, int otherwise) => int.TryParse(Q(name), out var n) ? n : otherwise;
+
+        /// <summary>The groups of the path (its escapes undone) matched whole by the pattern, or null when the method or path differ.</summary>
+        public string[] Route(string method, string pattern)
+        {
+            var m = Regex.Match(Uri.UnescapeDataString(Path), "^" + pattern + "/?$", RegexOptions.IgnoreCase);
+            return Method == method && m.Success ? m.Groups.Cast<Group>().Skip(1).Select(g => g.Value).ToArray() : null;
+        }
 
         /// <summary>The user and password of a Basic Authorization header, or null.</summary>
         public Tuple<string, string> Basic

@@ -114,7 +114,10 @@ namespace Stubs.Marketplaces
             using (var server = MarketServer.Start(port))
             {
                 foreach (var market in server.Markets)
+                {
+                    market.Log = text => Console.WriteLine($"{market.GetType().Name}: {text}");
                     Console.WriteLine($"{market.GetType().Name}: {server.Address}{{{string.Join("|", market.Hosts)}}}/…");
+                }
                 Thread.Sleep(Timeout.Infinite);
             }
             return 0;
