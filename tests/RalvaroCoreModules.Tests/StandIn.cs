@@ -4,6 +4,7 @@ using System.Net.Sockets;
 using Common.Rest;
 using Ralvaro.API.Entities.GNL;
 using Ralvaro.Core.Modules.Class;
+using Ralvaro.Core.Modules.Contract;
 using Stubs.Marketplaces;
 using Xunit;
 
@@ -58,5 +59,15 @@ namespace RalvaroCoreModules.Tests
                 ayarlar = SettingsCreator.CreateSettingsJson(settings ?? new CustomSettings()),
             },
         };
+    }
+
+    static class Engines
+    {
+        /// <summary>The engine with the connection set, as the program hands it over (UserSet).</summary>
+        public static T With<T>(this T engine, ECommerceUser user) where T : ECommerce
+        {
+            engine.UserSet(user);
+            return engine;
+        }
     }
 }
