@@ -80,10 +80,10 @@ namespace Ralvaro.Core.Modules.Marketplaces.CicekSepeti.Class
                         RequestBody.startDate = _beforeDate.Value;
                         RequestBody.endDate = _date;
 
-                        // GetPageCount sends the page 0 request and reads pageCount from it. It
-                        // puts that response into result only when there is exactly one page.
+                        // GetPageCount sends the page 0 request, leaves that page in result and
+                        // returns pageCount; the first page's orders are kept whatever the count.
                         var pcount = GetPageCount(ref result, RequestBody);
-                        if (pcount == 1)
+                        if (pcount >= 1)
                         {
                             r.AddRange(result.supplierOrderListWithBranch);
                         }
