@@ -44,10 +44,10 @@ namespace RalvaroCoreModules.Tests
         protected StandIn StandIn { get; }
 
         /// <summary>A connection as the program builds it: the stand-in's demo account unless given, settings JSON through SettingsCreator.</summary>
-        protected static ECommerceUser User(Marketplace code, string role = "1001", string key = "demo-key", string secret = "demo-secret", CustomSettings settings = null) => new ECommerceUser
+        protected static ECommerceUser User(Marketplace? code = null, string role = "1001", string key = "demo-key", string secret = "demo-secret", CustomSettings settings = null) => new ECommerceUser
         {
             ID = 1,
-            ApiName = code.ToString(),
+            ApiName = code?.ToString() ?? "Mağaza",
             ApiKey = key,
             ApiSecretKey = secret,
             RoleName = role,
@@ -55,7 +55,7 @@ namespace RalvaroCoreModules.Tests
             Depo = "01",
             GNL_BAGLANTILAR = new GNL_BAGLANTILAR
             {
-                baglanti_01 = ((int)code).ToString(),
+                baglanti_01 = code == null ? null : ((int)code).ToString(),
                 ayarlar = SettingsCreator.CreateSettingsJson(settings ?? new CustomSettings()),
             },
         };
