@@ -519,6 +519,8 @@ namespace Ralvaro.Core.Modules.Marketplaces.Entegra.Class
             RestClient.ClearBody();
 
             RestClient.CreateBearerAuth(Token, "JWT");
+            // The token request left the client on POST; the list is read with GET.
+            RestClient.RequestGet();
 
             // Only the first category page is requested, so categories beyond that page are never
             // returned.
