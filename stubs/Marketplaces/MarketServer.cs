@@ -69,7 +69,8 @@ namespace Stubs.Marketplaces
                 var path = context.Request.Url.AbsolutePath;
                 int slash = path.IndexOf('/', 1);
                 var host = slash < 0 ? path.Substring(1) : path.Substring(1, slash - 1);
-                if (!byHost.TryGetValue(host, out var market))
+                // A host written "*.domain" answers for every name under that domain (a shop's own).
+                if (!byHost.TryGetValue(host, out var market) && !(host.IndexOf('.') is int dot && dot > 0 && byHost.TryGetValue("*" + host.Substring(dot), out market)))
                     reply = Reply.Json(new { error = "no stand-in for host " + host }, 404);
                 else
                 {
