@@ -40,7 +40,8 @@ namespace Examples
     /// range, through GetData, printed one line an order and one a row; market &lt;engine&gt; &lt;job&gt; …
     /// for its other jobs (Jobs below). The connection is built as the program builds it: an
     /// ECommerceUser whose settings JSON SettingsCreator writes, its keys from MARKET_KEY,
-    /// MARKET_SECRET, MARKET_ROLE and MARKET_ROLEPASS (by default the stand-in's demo account).
+    /// MARKET_SECRET, MARKET_ROLE and MARKET_ROLEPASS (by default the stand-in's demo account), its
+    /// settings from MARKET_SETTINGS (CustomSettings JSON, such as {"hBListingType":1}) when set.
     /// Every marketplace host is sent to the stand-in at MARKET_ADRES (default
     /// http://127.0.0.1:8095/, where stubs/Marketplaces listens when started with that port)
     /// through the engines' host setting; MARKET_ADRES=off calls the real hosts.
@@ -94,6 +95,7 @@ namespace Examples
             ["trendyol shipments"] = (e, u, a) => new ProductsService(u).GetCargo(),
             ["trendyol addresses"] = (e, u, a) => ((TrendyolEngine)e).GetDataAddress(a.Length > 0 ? (AdressTypes)Enum.Parse(typeof(AdressTypes), a[0], true) : AdressTypes.Shipment),
             ["ciceksepeti claims"] = (e, u, a) => ((CicekSepetiEngine)e).GetDataClaims(Day(a[0]), Day(a[1]), null, null),
+            ["pazarama orders"] = (e, u, a) => ((PazaramaEngine)e).GetOrders(Day(a[0]), Day(a[1])),
             ["entegra categories"] = (e, u, a) => new ProductsService(u).GetCategories(),
             ["entegra sendstock"] = (e, u, a) => new[] { SendStock(u, a[0]) },
         };
@@ -122,7 +124,8 @@ namespace Examples
                 GNL_BAGLANTILAR = new GNL_BAGLANTILAR
                 {
                     baglanti_01 = engine.Code == null ? null : ((int)engine.Code).ToString(),
-                    ayarlar = SettingsCreator.CreateSettingsJson(new CustomSettings { StorageCode = "01", CurrentCode = "120", CurrentGroup = "ETIC" }),
+                    ayarlar = SettingsCreator.CreateSettingsJson(Environment.GetEnvironmentVariable("MARKET_SETTINGS") is string json
+                        ? SettingsCreator.ReadSettingsJson(json) : new CustomSettings { StorageCode = "01", CurrentCode = "120", CurrentGroup = "ETIC" }),
                 },
             };
             var ecommerce = engine.Create(user.RoleName);
@@ -136,7 +139,13 @@ namespace Examples
                     return 0;
                 }
                 if (args.Length < 3) { Console.Error.WriteLine(string.Format(Usage, string.Join(" ", Engines.Keys), string.Join(", ", Jobs.Keys))); return 2; }
-                var orders = ecommerce.GetData(Day(args[1]), Day(args[2]), args.Length > 3 ? args[3] : null, null).ToList();
+                var data = ecommerce.GetData(Day(args[1]), Day(args[2]), args.Length > 3 ? args[3] : null, null);
+                if (data == null)
+                {
+                    Console.WriteLine("GetData returned no list (the engine maps none of its orders)");
+                    return 0;
+                }
+                var orders = data.ToList();
                 foreach (var o in orders)
                 {
                     Console.WriteLine($"{o.Siparis_No}\t{o.Siparis_Tarihi:yyyy-MM-dd HH:mm}\t{o.Siparis_Durumu}\t{o.Cari_Adi}\t{o.KargoIl}\t{o.FaturaToplam}");
