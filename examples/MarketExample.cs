@@ -71,7 +71,7 @@ namespace Examples
             ["shopify"] = new Engine { Create = _ => ShopifyEngine.Create(), Code = Marketplace.Shopify, Role = "https://shopify.shop.example" },
             ["woocommerce"] = new Engine { Create = _ => WooCommerceEngine.Create(), Code = Marketplace.WooCommerce, Role = "https://woocommerce.shop.example" },
             ["tsoft"] = new Engine { Create = _ => TsoftEngine.Create(), Code = Marketplace.Tsoft, Role = "https://tsoft.shop.example" },
-            ["opencart"] = new Engine { Create = _ => OpenCartEngine.Create(), Code = Marketplace.OpenCart, Role = "https://opencart.shop.example" },
+            ["opencart"] = new Engine { Create = _ => OpenCartEngine.Create(), Code = Marketplace.OpenCart, Role = "https://minetra.shop.example/index.php" },
             ["omnieticaret"] = new Engine { Create = _ => OmniETicaretEngine.Create(), Code = Marketplace.OmniTicaret, Role = "https://omnieticaret.shop.example" },
             ["agesoft"] = new Engine { Create = _ => AgesoftEngine.Create(), Code = Marketplace.Agesoft, Role = "https://agesoft.shop.example" },
             ["ticariti"] = new Engine { Create = _ => TicariTiEngine.Create(), Code = Marketplace.TicariTi, Role = "1001" },
@@ -136,11 +136,13 @@ namespace Examples
                     return 0;
                 }
                 if (args.Length < 3) { Console.Error.WriteLine(string.Format(Usage, string.Join(" ", Engines.Keys), string.Join(", ", Jobs.Keys))); return 2; }
-                var orders = ecommerce.GetData(Day(args[1]), Day(args[2]), args.Length > 3 ? args[3] : null, null).ToList();
+                // Ideasoft's orders need the code its authorize page (MakeUrl) hands the callback once the shop's owner signs in.
+                var code = Environment.GetEnvironmentVariable("MARKET_CODE") ?? (ecommerce is IdeasoftEngine ideasoft ? Authorize(ideasoft.MakeUrl()) : null);
+                var orders = (ecommerce.GetData(Day(args[1]), Day(args[2]), args.Length > 3 ? args[3] : null, code) ?? new List<Ralvaro.Core.Modules.Models.GeneralOrder>()).ToList();
                 foreach (var o in orders)
                 {
                     Console.WriteLine($"{o.Siparis_No}\t{o.Siparis_Tarihi:yyyy-MM-dd HH:mm}\t{o.Siparis_Durumu}\t{o.Cari_Adi}\t{o.KargoIl}\t{o.FaturaToplam}");
-                    foreach (var r in o.Rows)
+                    foreach (var r in o.Rows ?? new List<Ralvaro.Core.Modules.Models.GeneralOrder.OrderRows>())
                         Console.WriteLine($"\t{r.Stok_Kod}\t{r.Barkod}\t{r.Stok_Adi}\t{r.Miktar} x {r.Fiyat}\tKDV {r.Kdv_Orani}\t{r.Tutar}");
                 }
                 Console.WriteLine($"{orders.Count} orders");
@@ -152,6 +154,15 @@ namespace Examples
                     Console.Error.WriteLine($"{x.GetType().Name}: {x.Message}");
                 return 1;
             }
+        }
+
+        /// <summary>The code in the callback address the authorize page redirects to.</summary>
+        static string Authorize(string url)
+        {
+            var request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(Rest.MapUrl(url));
+            request.AllowAutoRedirect = false;
+            using (var response = request.GetResponse())
+                return System.Text.RegularExpressions.Regex.Match(response.Headers["Location"], "[?&]code=([^&]*)").Groups[1].Value;
         }
 
         static DateTime Day(string text) => DateTime.ParseExact(text, new[] { "yyyy-MM-dd", "yyyy-MM-ddTHH:mm", "yyyy-MM-ddTHH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None);

@@ -304,6 +304,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.Agesoft.Class
 
                 lGeneralList.ForEach(s =>
                 {
+                    var rowsTotal = s.Rows.Sum(ps => ps.Tutar);
                     s.Rows.ForEach(RowFor =>
                     {
                         // Only orders flagged in GetData get a discount spread. Null counts as
@@ -312,9 +313,8 @@ namespace Ralvaro.Core.Modules.Marketplaces.Agesoft.Class
                         {
                             // The document discount is spread over the rows by each row's share of
                             // the order total. Example: rows 60 and 40 with a discount of 10 give
-                            // the first row 60/100 * 10 = 6. The sum is taken again for each row,
-                            // after earlier rows have already been reduced.
-                            var indirim_orani = RowFor.Tutar / s.Rows.Sum(ps => ps.Tutar);
+                            // the first row 60/100 * 10 = 6, the second 40/100 * 10 = 4.
+                            var indirim_orani = RowFor.Tutar / rowsTotal;
                             var Indirim_Tutar = s.Belge_Indirim_Tutar * indirim_orani;
 
                             if (Indirim_Tutar.HasValue)

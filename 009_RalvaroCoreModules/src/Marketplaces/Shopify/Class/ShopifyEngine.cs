@@ -113,7 +113,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.Shopify.Class
                     if (headerLink != null)
                     {
                         link = GetNextUrl(Convert.ToString(headerLink));
-                        url = link + "; rel=\"next\"";
+                        url = link;
                     }
                     reqcount += 1;
                     // The body is regex-unescaped before it is deserialized, so escape sequences
