@@ -9,26 +9,24 @@ namespace Stubs.Marketplaces
 {
     public class Agesoft : Market
     {
-        const string ApiKey = "demo-key", ApiSecret = "demo-secret";
-        /// <summary>Orders of the shop as their detail replies give them (data/agesoft/orders.json).</summary>
+        /// <summary>Orders of the shop as their detail replies give them (data/agesoft/orders.json); its API key is in account.json.</summary>
         public readonly JArray Orders;
 
         public Agesoft() : base("agesoft.shop.example") { Orders = (JArray)Json("orders.json"); }
 
         public override Reply Answer(Call call)
         {
-            if (call.Method != "GET" || !call.Path.StartsWith("/api/v2/order/"))
+            var route = call.Route("GET", "/api/v2/order/(lists|show/[^/]+)");
+            if (route == null)
                 return null;
-            if (call.Headers["apikey"] != ApiKey || call.Headers["apisecret"] != ApiSecret)
+            if (call.Headers["apikey"] != (string)Account["apiKey"] || call.Headers["apisecret"] != (string)Account["apiSecret"])
                 return Reply.Json(new { code = "UNAUTHORIZED", message = "apikey veya apisecret hatalı" }, 401);
-            if (call.Path.StartsWith("/api/v2/order/show/"))
+            if (route[0] != "lists")
             {
-                var order = Orders.FirstOrDefault(o => (string)o["order"]["id"] == call.Path.Substring("/api/v2/order/show/".Length));
+                var order = Orders.FirstOrDefault(o => "show/" + (string)o["order"]["id"] == route[0]);
                 return order == null ? Reply.Json(new { code = "ORDER_NOT_FOUND", message = "Sipariş bulunamadı" }, 404) : Reply.Json(new JObject { ["code"] = "SUCCESS", ["result"] = order });
             }
-            if (!call.Is("GET", "/api/v2/order/lists"))
-                return null;
-            DateTime start = Dates.Parse(call.Query["startDate"]), end = Dates.Parse(call.Query["endDate"]).AddDays(1).AddTicks(-1);
+            DateTime start = Dates.Parse(call.Q("startDate")), end = Dates.Parse(call.Q("endDate")).AddDays(1).AddTicks(-1);
             var found = Orders.Select(o => o["order"]).Where(o => Dates.InRange(Dates.Parse((string)o["createdAt"]), start, end)).ToList();
             int first = call.Int("pageStart", 0), last = call.Int("pageSize", first + 99);
             var list = found.Skip(first).Take(Math.Max(0, last - first + 1)).Select(o => new JObject

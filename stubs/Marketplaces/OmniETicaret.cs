@@ -11,28 +11,27 @@ namespace Stubs.Marketplaces
 {
     public class OmniETicaret : Market
     {
-        const string Email = "demo-key", Password = "demo-secret";
-        /// <summary>Orders of the shop (data/omnieticaret/orders.json).</summary>
+        /// <summary>Orders of the shop (data/omnieticaret/orders.json); its API user is in account.json.</summary>
         public readonly JArray Orders;
 
         public OmniETicaret() : base("omnieticaret.shop.example") { Orders = (JArray)Json("orders.json"); }
 
         public override Reply Answer(Call call)
         {
-            if (call.Is("POST", "/api/token/create"))
+            if (call.Route("POST", "/api/token/create") != null)
             {
                 string password;
                 try { password = Encoding.UTF8.GetString(Convert.FromBase64String((string)call.Json?["Password"] ?? "")); }
                 catch (FormatException) { password = null; }
-                if ((string)call.Json?["Email"] != Email || password != Password)
+                if ((string)call.Json?["Email"] != (string)Account["email"] || password != (string)Account["password"])
                     return Reply.Json(new { Status = 401, Errors = new { EList = new[] { "E-posta adresi veya şifre hatalı." } } }, 401);
-                return new Reply { ContentType = "text/plain; charset=utf-8", Body = Issue(Email) };
+                return new Reply { ContentType = "text/plain; charset=utf-8", Body = Issue((string)Account["email"]) };
             }
-            if (!call.Is("GET", "/odata/order"))
+            if (call.Route("GET", "/odata/order") == null)
                 return null;
             if (Holder(call.Credential("Bearer")) == null)
                 return new Reply { Status = 401, Body = "" };
-            var filter = Regex.Match(call.Query["$filter"] ?? "", @"^CreatedOnUtc ge (\S+) and CreatedOnUtc le (\S+)$");
+            var filter = Regex.Match(call.Q("$filter") ?? "", @"^CreatedOnUtc ge (\S+) and CreatedOnUtc le (\S+)$");
             if (!filter.Success || !DateTime.TryParse(filter.Groups[1].Value, out _) || !DateTime.TryParse(filter.Groups[2].Value, out _))
                 return Reply.Json(new { error = new { code = "", message = "The query specified in the URI is not valid. Could not parse $filter." } }, 400);
             DateTime start = Dates.Parse(filter.Groups[1].Value), end = Dates.Parse(filter.Groups[2].Value);

@@ -14,12 +14,12 @@ namespace Stubs.Marketplaces
 
         public override Reply Answer(Call call)
         {
-            if (!call.Is("GET", "/index.php") || call.Query["route"] != "entegre/tarih")
+            if (call.Route("GET", @"/index\.php") == null || call.Q("route") != "entegre/tarih")
                 return null;
-            if (call.Query["baslangic"] == null || call.Query["bitis"] == null)
+            if (call.Q("baslangic") == null || call.Q("bitis") == null)
                 return Reply.Json(new { error = "baslangic ve bitis gerekli" }, 400);
-            var start = Dates.Parse(call.Query["baslangic"]);
-            var end = Dates.Parse(call.Query["bitis"]).AddDays(1).AddTicks(-1);
+            var start = Dates.Parse(call.Q("baslangic"));
+            var end = Dates.Parse(call.Q("bitis")).AddDays(1).AddTicks(-1);
             return Reply.Json(new JObject { ["orders"] = new JArray(Orders.Where(o => Dates.InRange(Dates.Parse((string)o["date_added"]), start, end))) });
         }
     }

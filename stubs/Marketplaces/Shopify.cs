@@ -2,33 +2,32 @@
 // cursor (page_info) in the Link header as Shopify pages it.
 using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
 
 namespace Stubs.Marketplaces
 {
     public class Shopify : Market
     {
-        const string AccessToken = "demo-key", OrdersPath = "/admin/api/2024-04/orders.json";
-        /// <summary>Orders of the shop (data/shopify/orders.json).</summary>
+        const string OrdersPath = "/admin/api/2024-04/orders.json";
+        /// <summary>Orders of the shop (data/shopify/orders.json); its access token is in account.json.</summary>
         public readonly JArray Orders;
-        /// <summary>Orders a page holds when the call gives no limit.</summary>
-        public int PageSize = 50;
 
         public Shopify() : base("shopify.shop.example") { Orders = (JArray)Json("orders.json"); }
 
         public override Reply Answer(Call call)
         {
-            if (!call.Is("GET", OrdersPath))
+            if (call.Route("GET", Regex.Escape(OrdersPath)) == null)
                 return null;
-            if (call.Headers["X-Shopify-Access-Token"] != AccessToken)
+            if (call.Headers["X-Shopify-Access-Token"] != (string)Account["accessToken"])
                 return Reply.Json(new { errors = "[API] Invalid API key or access token (unrecognized login or wrong password)" }, 401);
             // The cursor carries the filter of the first page: min|max|status|offset.
-            var cursor = call.Query["page_info"] == null
-                ? new[] { call.Query["created_at_min"], call.Query["created_at_max"], call.Query.GetValues("status")?[0] ?? "open", "0" }
-                : call.Query["page_info"].Split('|');
+            var cursor = call.Q("page_info") == null
+                ? new[] { call.Q("created_at_min"), call.Q("created_at_max"), call.Q("status") ?? "open", "0" }
+                : call.Q("page_info").Split('|');
             DateTime? min = cursor[0] == "" || cursor[0] == null ? (DateTime?)null : Dates.Parse(cursor[0]),
                       max = cursor[1] == "" || cursor[1] == null ? (DateTime?)null : Dates.Parse(cursor[1]);
-            int limit = call.Int("limit", PageSize), offset = int.Parse(cursor[3]);
+            int limit = Served(call.Int("limit", 50)), offset = int.Parse(cursor[3]);
             var found = Orders.Where(o => Dates.InRange(Dates.Parse((string)o["created_at"]), min, max)
                 && (cursor[2] == "any" || o["cancelled_at"] == null)).ToList();
             var reply = Reply.Json(new JObject { ["orders"] = new JArray(found.Skip(offset).Take(limit)) });

@@ -14,11 +14,11 @@ namespace Stubs.Marketplaces
 
         public override Reply Answer(Call call)
         {
-            if (!call.Is("GET", "/"))
+            if (call.Route("GET", "") == null)
                 return null;
-            if (!long.TryParse(call.Query["startDate"], out var start) || !long.TryParse(call.Query["endDate"], out var end) || start > end)
+            if (!long.TryParse(call.Q("startDate"), out var start) || !long.TryParse(call.Q("endDate"), out var end) || start > end)
                 return Reply.Json(new { Basarili = false, mesaj = "startDate ve endDate (Unix ms) gerekli." });
-            var statuses = (call.Query["Status"] ?? "").Split(',');
+            var statuses = (call.Q("Status") ?? "").Split(',');
             var found = Invoices.Where(i => Dates.InRange(Dates.Parse((string)i["CreatedAt"]), Dates.FromUnixMs(start), Dates.FromUnixMs(end))
                 && statuses.Contains((string)i["Status"])).ToList();
             return Reply.Json(new JObject

@@ -9,8 +9,7 @@ namespace Stubs.Marketplaces
 {
     public class Tsoft : Market
     {
-        const string User = "demo-key", Pass = "demo-secret";
-        /// <summary>Orders of the shop (data/tsoft/orders.json).</summary>
+        /// <summary>Orders of the shop (data/tsoft/orders.json); its web service user is in account.json.</summary>
         public readonly JArray Orders;
 
         public Tsoft() : base("tsoft.shop.example") { Orders = (JArray)Json("orders.json"); }
@@ -21,13 +20,15 @@ namespace Stubs.Marketplaces
         public override Reply Answer(Call call)
         {
             var form = call.Form;
-            if (call.Method == "POST" && call.Path.StartsWith("/rest1/auth/login/"))
+            var login = call.Route("POST", "/rest1/auth/login/([^/]+)");
+            if (login != null)
             {
-                if (call.Path.Substring("/rest1/auth/login/".Length) != form["user"] || form["user"] != User || form["pass"] != Pass)
+                string user = (string)Account["user"];
+                if (login[0] != form["user"] || form["user"] != user || form["pass"] != (string)Account["pass"])
                     return Failed("AUE001", "Kullanıcı adı veya şifre hatalı.");
-                return Reply.Json(new { success = true, message = new[] { new { type = 0, code = "AUI001", text = new[] { "Giriş başarılı." } } }, data = new[] { new { token = Issue(User) } } });
+                return Reply.Json(new { success = true, message = new[] { new { type = 0, code = "AUI001", text = new[] { "Giriş başarılı." } } }, data = new[] { new { token = Issue(user) } } });
             }
-            if (!call.Is("POST", "/rest1/order/get"))
+            if (call.Route("POST", "/rest1/order/get") == null)
                 return null;
             if (Holder(form["token"]) == null)
                 return Failed("AUE006", "Token geçersiz veya süresi dolmuş.");

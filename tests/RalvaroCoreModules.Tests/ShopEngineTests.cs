@@ -39,16 +39,6 @@ namespace RalvaroCoreModules.Tests
 
         static Codes Refused(Action get) => Assert.IsAssignableFrom<Ralvaro.Common.Exceptions.RalvaroException>(Record.Exception(get)).ErrorCode;
 
-        /// <summary>Runs the job with the market's page size set to one order, so two orders take two pages.</summary>
-        void OnePerPage<T>(Action job) where T : Market
-        {
-            var field = typeof(T).GetField("PageSize");
-            var market = StandIn.Server.Market<T>();
-            var size = field.GetValue(market);
-            field.SetValue(market, 1);
-            try { job(); } finally { field.SetValue(market, size); }
-        }
-
         /// <summary>Adds n copies of the market's first order, dated in July 2024, for the job; they are taken out after it.</summary>
         static void WithJulyOrders(JArray orders, int n, Action<JObject, int> renumber, Action job)
         {
@@ -69,16 +59,14 @@ namespace RalvaroCoreModules.Tests
             using (var response = request.GetResponse())
                 code = System.Text.RegularExpressions.Regex.Match(response.Headers["Location"], "[?&]code=([^&]*)").Groups[1].Value;
 
-            OnePerPage<Ideasoft>(() =>
-            {
-                var orders = Get(engine, User(Marketplace.Ideasoft, "https://ideasoft.shop.example"), code);
-                Assert.Equal(new[] { "5001", "5002" }, orders.Select(o => o.Siparis_No));
-                Assert.Equal("Onaylandı", orders[0].Siparis_Durumu);
-                Assert.Equal(new[] { "EK0001", "KLM-1" }, orders[0].Rows.Select(r => r.Stok_Kod));
-                Assert.Equal(30m, orders[0].Rows[0].Tutar);
-                // A EUR row at the order's selling rate, less the money-order discount: (3 - 0.5) * 35.50.
-                Assert.Equal(88.75m, orders[1].Rows.Single().Fiyat);
-            });
+            // A page holds one order (data/ideasoft/account.json), so the second comes from page 2.
+            var orders = Get(engine, User(Marketplace.Ideasoft, "https://ideasoft.shop.example"), code);
+            Assert.Equal(new[] { "5001", "5002" }, orders.Select(o => o.Siparis_No));
+            Assert.Equal("Onaylandı", orders[0].Siparis_Durumu);
+            Assert.Equal(new[] { "EK0001", "KLM-1" }, orders[0].Rows.Select(r => r.Stok_Kod));
+            Assert.Equal(30m, orders[0].Rows[0].Tutar);
+            // A EUR row at the order's selling rate, less the money-order discount: (3 - 0.5) * 35.50.
+            Assert.Equal(88.75m, orders[1].Rows.Single().Fiyat);
             var e = Record.Exception(() => Get(IdeasoftEngine.Create(), User(Marketplace.Ideasoft, "https://ideasoft.shop.example"), "not-a-code"));
             Assert.StartsWith("$IdeasoftGetData", e.Message);
         }
@@ -86,29 +74,23 @@ namespace RalvaroCoreModules.Tests
         [Fact]
         public void Shopify_OrdersFollowTheLinkHeader()
         {
-            OnePerPage<Shopify>(() =>
-            {
-                var orders = Get(ShopifyEngine.Create(), User(Marketplace.Shopify, "https://shopify.shop.example"));
-                Assert.Equal(new[] { "1001", "1002" }, orders.Select(o => o.Siparis_No));
-                Assert.Equal("İade Edilmiş", orders[1].Siparis_Durumu);
-                var kalem = orders[0].Rows.Single(r => r.Stok_Kod == "KLM-1");
-                Assert.Equal(20m, kalem.Kdv_Orani);
-                Assert.Equal(100m, kalem.Tutar);
-            });
+            var orders = Get(ShopifyEngine.Create(), User(Marketplace.Shopify, "https://shopify.shop.example"));
+            Assert.Equal(new[] { "1001", "1002" }, orders.Select(o => o.Siparis_No));
+            Assert.Equal("İade Edilmiş", orders[1].Siparis_Durumu);
+            var kalem = orders[0].Rows.Single(r => r.Stok_Kod == "KLM-1");
+            Assert.Equal(20m, kalem.Kdv_Orani);
+            Assert.Equal(100m, kalem.Tutar);
             Assert.Equal(Codes.SIPARIS_ALINIRKEN_HATA_OLUSTU, Refused(() => Get(ShopifyEngine.Create(), User(Marketplace.Shopify, "https://shopify.shop.example", key: "wrong"))));
         }
 
         [Fact]
         public void WooCommerce_OrdersPageByPage()
         {
-            OnePerPage<WooCommerce>(() =>
-            {
-                var orders = Get(WooCommerceEngine.Create(), User(Marketplace.WooCommerce, "https://woocommerce.shop.example"));
-                Assert.Equal(new[] { "3001", "3002" }, orders.Select(o => o.Siparis_No));
-                Assert.Equal(new[] { "EK0001", "EK0002", "KLM-1" }, orders[0].Rows.Select(r => r.Stok_Kod));
-                Assert.Equal("3001", orders[0].Cari_No);
-                Assert.Equal("1234567890", orders[1].Vergi_No);
-            });
+            var orders = Get(WooCommerceEngine.Create(), User(Marketplace.WooCommerce, "https://woocommerce.shop.example"));
+            Assert.Equal(new[] { "3001", "3002" }, orders.Select(o => o.Siparis_No));
+            Assert.Equal(new[] { "EK0001", "EK0002", "KLM-1" }, orders[0].Rows.Select(r => r.Stok_Kod));
+            Assert.Equal("3001", orders[0].Cari_No);
+            Assert.Equal("1234567890", orders[1].Vergi_No);
             Assert.Equal(Codes.EX_CONNECTION_FAILED, Refused(() => Get(WooCommerceEngine.Create(), User(Marketplace.WooCommerce, "https://woocommerce.shop.example", secret: "wrong"))));
         }
 
