@@ -13,6 +13,7 @@ namespace Ralvaro.Core.Modules.GGCargoService
     [XmlSerializerFormat(SupportFaults = true)]
     public interface IndividualCargoService
     {
+        [XmlSerializerFormat(SupportFaults = true)]
         [OperationContract(Action = "", ReplyAction = "*")]
         [return: MessageParameter(Name = "return")]
         cargoCompanyResponse getCargoCompany(string apiKey, string sign, long time, string lang);

@@ -101,6 +101,7 @@ namespace Ralvaro.Core.Modules.GGService
         [return: MessageParameter(Name = "return")]
         System.Threading.Tasks.Task<saleServicePagingResponse> getSalesAsync(string apiKey, string sign, long time, bool withData, string byStatus, string byUser, string orderBy, string orderType, int pageNumber, int pageSize, string lang);
 
+        [XmlSerializerFormat(SupportFaults = true)]
         [OperationContract(Action = "", ReplyAction = "*")]
         [return: MessageParameter(Name = "return")]
         saleServicePagingResponse getSalesByDateRange(string apiKey, string sign, long time, bool withData, string byStatus, string byUser, string orderBy, string orderType, string startDate, string endDate, int pageNumber, int pageSize, string lang);

@@ -13,6 +13,7 @@ namespace Ralvaro.Core.Modules.N11Service
     [XmlSerializerFormat(SupportFaults = true)]
     public interface OrderServicePort
     {
+        [XmlSerializerFormat(SupportFaults = true)]
         [OperationContract(Action = "", ReplyAction = "*")]
         OrderListResponse1 OrderList(OrderListRequest1 request);
     }
@@ -29,14 +30,14 @@ namespace Ralvaro.Core.Modules.N11Service
             ((OrderServicePort)this).OrderList(new OrderListRequest1 { OrderListRequest = OrderListRequest }).OrderListResponse;
     }
 
-    [MessageContract(IsWrapped = false)]
+    [MessageContract(IsWrapped = false, WrapperNamespace = "http://www.n11.com/ws/schemas")]
     public class OrderListRequest1
     {
         [MessageBodyMember(Namespace = "http://www.n11.com/ws/schemas", Order = 0)]
         public OrderListRequest OrderListRequest;
     }
 
-    [MessageContract(IsWrapped = false)]
+    [MessageContract(IsWrapped = false, WrapperNamespace = "http://www.n11.com/ws/schemas")]
     public class OrderListResponse1
     {
         [MessageBodyMember(Namespace = "http://www.n11.com/ws/schemas", Order = 0)]

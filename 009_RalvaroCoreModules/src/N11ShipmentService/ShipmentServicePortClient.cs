@@ -12,6 +12,7 @@ namespace Ralvaro.Core.Modules.N11ShipmentService
     [XmlSerializerFormat(SupportFaults = true)]
     public interface ShipmentServicePort
     {
+        [XmlSerializerFormat(SupportFaults = true)]
         [OperationContract(Action = "", ReplyAction = "*")]
         GetShipmentTemplateListResponse1 GetShipmentTemplateList(GetShipmentTemplateListRequest1 request);
     }
@@ -30,14 +31,14 @@ namespace Ralvaro.Core.Modules.N11ShipmentService
                 .GetShipmentTemplateListResponse;
     }
 
-    [MessageContract(IsWrapped = false)]
+    [MessageContract(IsWrapped = false, WrapperNamespace = "http://www.n11.com/ws/schemas")]
     public class GetShipmentTemplateListRequest1
     {
         [MessageBodyMember(Namespace = "http://www.n11.com/ws/schemas", Order = 0)]
         public GetShipmentTemplateListRequest GetShipmentTemplateListRequest;
     }
 
-    [MessageContract(IsWrapped = false)]
+    [MessageContract(IsWrapped = false, WrapperNamespace = "http://www.n11.com/ws/schemas")]
     public class GetShipmentTemplateListResponse1
     {
         [MessageBodyMember(Namespace = "http://www.n11.com/ws/schemas", Order = 0)]
