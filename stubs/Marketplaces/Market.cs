@@ -20,7 +20,7 @@ namespace Stubs.Marketplaces
     /// </summary>
     public abstract class Market
     {
-        static readonly string Root = Path.Combine(Path.GetDirectoryName(typeof(Market).Assembly.Location), "marketplaces");
+        static readonly string Root = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Market).Assembly.CodeBase).LocalPath), "marketplaces");
         readonly Dictionary<string, string> issued = new Dictionary<string, string>();
 
         protected Market(params string[] hosts) { Hosts = hosts; }

@@ -1,0 +1,47 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using Common.General;
+using Ralvaro.Core.Modules.Class;
+using Ralvaro.Core.Modules.Marketplaces.N11.Class;
+using Xunit;
+
+namespace RalvaroCoreModules.Tests
+{
+    /// <summary>The SOAP engines (N11, GittiGidiyor, PTTAvm, Ticimax) against the stand-in.</summary>
+    public class SoapEngineTests : MarketTest
+    {
+        public SoapEngineTests(StandIn standIn) : base(standIn) { }
+
+        static readonly DateTime January = new DateTime(2024, 1, 1), JanuaryEnd = new DateTime(2024, 1, 31, 23, 59, 59);
+
+        /// <summary>Runs the job under the culture of the program's users: N11 and GittiGidiyor write their dates dd/MM/yyyy.</summary>
+        static T Turkish<T>(Func<T> job)
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+            try { return job(); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        [Fact]
+        public void N11OrdersOfTheDaysComeBackMappedOverTwoListPages()
+        {
+            var engine = N11Engine.Create();
+            engine.UserSet(User(Marketplace.N11));
+
+            var orders = Turkish(() => engine.GetData(January, JanuaryEnd, null, null).ToList());
+
+            Assert.Equal(new[] { "205000000101", "205000000102", "205000000103" }, orders.Select(o => o.Siparis_No));
+            Assert.Equal(new[] { "Gönderim Bekleyen", "Teslim Edilen", "İptal Edilen" }, orders.Select(o => o.Siparis_Durumu));
+            var o2 = orders[1];
+            Assert.Equal(new DateTime(2024, 1, 10, 16, 40, 0), o2.Siparis_Tarihi);
+            Assert.Equal("Deniz Ticaret Ltd.", o2.Cari_Adi);
+            Assert.Equal(new[] { "DEF-A5", "STK-KLM" }, o2.Rows.Select(r => r.Stok_Kod));
+            Assert.Equal(165.5m, o2.FaturaToplam);
+            Assert.Equal(165.5m, o2.Matrah00);
+            Assert.Equal("Yurtiçi Kargo", orders[0].KargoFirmasi);
+        }
+    }
+}
