@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using Common.General;
 using Ralvaro.Core.Modules.Class;
+using Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Class;
 using Ralvaro.Core.Modules.Marketplaces.N11.Class;
 using Xunit;
 
@@ -42,6 +43,41 @@ namespace RalvaroCoreModules.Tests
             Assert.Equal(165.5m, o2.FaturaToplam);
             Assert.Equal(165.5m, o2.Matrah00);
             Assert.Equal("Yurtiçi Kargo", orders[0].KargoFirmasi);
+        }
+
+        [Fact]
+        public void GittiGidiyorSalesOfTheDaysAndStatusComeBackMappedOverTwoPages()
+        {
+            var engine = GGEngine.Create();
+            engine.UserSet(User(Marketplace.GittiGidiyor));
+
+            var orders = Turkish(() => engine.GetData(January, JanuaryEnd, null, null).ToList());
+
+            Assert.Equal(new[] { "20240001", "20240002", "20240004" }, orders.Select(o => o.Siparis_No));
+            var o = orders[0];
+            Assert.Equal(new DateTime(2024, 1, 4, 11, 20, 0), o.Siparis_Tarihi);
+            Assert.Equal("Ayşe Yılmaz", o.Cari_Adi);
+            Assert.Equal("5551234", o.Cari_No);
+            Assert.Equal("11111111111", o.Tc_No);
+            Assert.StartsWith("05321112233-Atatürk Cad.", o.FaturaAdres1);
+            Assert.Equal(240m, o.FaturaToplam);
+            Assert.Equal(("55501", 2, 240m), (o.Rows[0].Stok_Kod, o.Rows[0].Miktar, o.Rows[0].Tutar));
+            Assert.Equal(("1234567890", "Çankaya"), (orders[1].Vergi_No, orders[1].Vergi_Dairesi));
+        }
+
+        [Fact]
+        public void GittiGidiyorCargoCompaniesComeBackAndAWrongSecretIsTheServicesError()
+        {
+            var engine = GGEngine.Create();
+            engine.UserSet(User(Marketplace.GittiGidiyor));
+            Assert.Equal(new[] { "Aras Kargo", "Yurtiçi Kargo", "MNG Kargo" }, engine.GetShipment().Select(c => c.name));
+
+            var refused = GGEngine.Create();
+            refused.UserSet(User(Marketplace.GittiGidiyor, secret: "wrong"));
+            var e = Assert.Throws<RalvaroException>(() => refused.GetData(January, JanuaryEnd, null, null));
+            Assert.Equal(RalvaroException.ErrorCodes.GittiGidiyorGetOrdersError, e.ErrorCode);
+            Assert.Contains("sign", e.Message);
+            Assert.Null(refused.GetShipment());
         }
     }
 }
