@@ -6,6 +6,7 @@ using Common.General;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Class;
 using Ralvaro.Core.Modules.Marketplaces.N11.Class;
+using Ralvaro.Core.Modules.Marketplaces.PTTAvm.Class;
 using Xunit;
 
 namespace RalvaroCoreModules.Tests
@@ -78,6 +79,35 @@ namespace RalvaroCoreModules.Tests
             Assert.Equal(RalvaroException.ErrorCodes.GittiGidiyorGetOrdersError, e.ErrorCode);
             Assert.Contains("sign", e.Message);
             Assert.Null(refused.GetShipment());
+        }
+
+        [Fact]
+        public void PttAvmLinesOfTheDaysComeBackAsOrdersWithVatTotals()
+        {
+            var engine = PTTAvmEngine.Create();
+            engine.UserSet(User(Marketplace.PTTAvm));
+
+            var orders = engine.GetData(January, JanuaryEnd, null, null).ToList();
+
+            Assert.Equal(new[] { "PTT-90001", "PTT-90002" }, orders.Select(o => o.Siparis_No));
+            var o = orders[0];
+            Assert.Equal(("Ayşe Yılmaz", "Yeni sipariş", "11111111111", "PTT Kargo"), (o.Cari_Adi, o.Siparis_Durumu, o.Tc_No, o.KargoFirmasi));
+            Assert.Equal(new[] { "KUPA-350", "8690000000028" }, o.Rows.Select(r => r.Stok_Kod));
+            Assert.Equal((100m, 240m), (o.Rows[0].Fiyat, o.Rows[0].Tutar));
+            Assert.Equal((200m, 40m, 50m, 5m, 295m), (o.Matrah20, o.Kdv20, o.Matrah10, o.Kdv10, o.FaturaToplam));
+        }
+
+        [Fact]
+        public void PttAvmRefusesAWrongPasswordAndFindsNoLinesOnAnEmptyDay()
+        {
+            var refused = PTTAvmEngine.Create();
+            refused.UserSet(User(Marketplace.PTTAvm, secret: "wrong"));
+            Assert.Contains("şifre hatalı", Assert.ThrowsAny<Exception>(() => refused.GetData(January, JanuaryEnd, null, null)).Message);
+
+            var engine = PTTAvmEngine.Create();
+            engine.UserSet(User(Marketplace.PTTAvm));
+            Assert.Equal(RalvaroException.ErrorCodes.KayitBulunamadi,
+                Assert.Throws<RalvaroException>(() => engine.GetData(new DateTime(2023, 6, 1), new DateTime(2023, 6, 2), null, null)).ErrorCode);
         }
     }
 }
