@@ -7,6 +7,7 @@ using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Class;
 using Ralvaro.Core.Modules.Marketplaces.N11.Class;
 using Ralvaro.Core.Modules.Marketplaces.PTTAvm.Class;
+using Ralvaro.Core.Modules.Marketplaces.Ticimax.Class;
 using Xunit;
 
 namespace RalvaroCoreModules.Tests
@@ -108,6 +109,49 @@ namespace RalvaroCoreModules.Tests
             engine.UserSet(User(Marketplace.PTTAvm));
             Assert.Equal(RalvaroException.ErrorCodes.KayitBulunamadi,
                 Assert.Throws<RalvaroException>(() => engine.GetData(new DateTime(2023, 6, 1), new DateTime(2023, 6, 2), null, null)).ErrorCode);
+        }
+
+        static TicimaxEngine Ticimax(string key = "demo-key")
+        {
+            var engine = TicimaxEngine.Create("https://ticimax.shop.example/Servis/SiparisServis.svc");
+            engine.UserSet(User(Marketplace.Ticimax, key: key));
+            return engine;
+        }
+
+        [Fact]
+        public void TicimaxPaidOrdersOfTheDaysComeBackWithCargoRowAndNetDiscounts()
+        {
+            var orders = Ticimax().GetData(January, JanuaryEnd, null, null).ToList();
+
+            Assert.Equal(new[] { "5001", "5002", "5003" }, orders.Select(o => o.Siparis_No));
+            var o = orders[0];
+            Assert.Equal(("Onaylandı", "12345678901", "301"), (o.Siparis_Durumu, o.Tc_No, o.Cari_No));
+            Assert.Equal(new[] { "EK0001", "KUPA-350", "DEF-A5" }, o.Rows.Select(r => r.Stok_Kod));
+            Assert.Equal((120m, 240m, 5m), (o.Rows[1].Fiyat, o.Rows[1].Tutar, o.Rows[2].Indirim_Tutari));
+            Assert.Equal((225m, 45m, 45m, 4.5m, 319.5m), (o.Matrah20, o.Kdv20, o.Matrah10, o.Kdv10, o.FaturaToplam));
+            var voucher = orders[1];
+            Assert.Equal(("Deniz Ticaret Ltd.", "1234567890", ""), (voucher.Cari_Adi, voucher.Vergi_No, voucher.Tc_No));
+            Assert.Equal(10m, voucher.Rows.Single().Indirim_Tutari);
+        }
+
+        [Fact]
+        public void TicimaxClaimsAreTheReturnedOrders()
+        {
+            var claim = Ticimax().GetDataClaims(January, JanuaryEnd, null, null).Single();
+
+            Assert.Equal(("5003", new DateTime(2024, 1, 20, 11, 0, 0)), (claim.Siparis_No, claim.Iade_Tarihi));
+            var row = claim.Rows.Single();
+            Assert.Equal((25m, 50m, "Ürün hasarlı geldi"), (row.Fiyat, row.Tutar, row.Iade_Nedeni));
+            Assert.Equal((50m, 5m, 55m), (claim.Matrah10, claim.Kdv10, claim.FaturaToplam));
+        }
+
+        [Fact]
+        public void TicimaxCargoOptionsComeBackAndAWrongKeyOrAnEmptyDayFails()
+        {
+            Assert.Equal(2, Ticimax().GetShop().Count);
+            Assert.Contains("Üye kodu geçersiz", Assert.ThrowsAny<Exception>(() => Ticimax("wrong").GetData(January, JanuaryEnd, null, null)).ToString());
+            Assert.Equal(RalvaroException.ErrorCodes.WherenotFoundAtBrand,
+                Assert.Throws<RalvaroException>(() => Ticimax().GetData(new DateTime(2023, 6, 1), new DateTime(2023, 6, 2), null, null)).ErrorCode);
         }
     }
 }
