@@ -48,6 +48,21 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
+        public void N11ShipmentTemplatesComeBackAndAWrongSecretOrAnEmptyPeriodIsRefused()
+        {
+            var engine = N11Engine.Create();
+            engine.UserSet(User(Marketplace.N11));
+            Assert.Equal(new[] { "Standart Kargo", "Ücretsiz Kargo" }, engine.GetShipments().Select(t => t.templateName));
+            Assert.Equal(RalvaroException.ErrorCodes.LogisytNotFoundData,
+                Assert.Throws<RalvaroException>(() => engine.GetData(new DateTime(2023, 6, 1), new DateTime(2023, 6, 2), null, null)).ErrorCode);
+
+            var refused = N11Engine.Create();
+            refused.UserSet(User(Marketplace.N11, secret: "wrong"));
+            Assert.Equal(RalvaroException.ErrorCodes.LogisytInvalidApi, Assert.Throws<RalvaroException>(() => refused.GetData(January, JanuaryEnd, null, null)).ErrorCode);
+            Assert.Null(refused.GetShipments());
+        }
+
+        [Fact]
         public void GittiGidiyorSalesOfTheDaysAndStatusComeBackMappedOverTwoPages()
         {
             var engine = GGEngine.Create();
