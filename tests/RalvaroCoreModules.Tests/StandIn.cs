@@ -4,6 +4,7 @@ using System.Net.Sockets;
 using Common.Rest;
 using Ralvaro.API.Entities.GNL;
 using Ralvaro.Core.Modules.Class;
+using Ralvaro.Core.Modules.Contract;
 using Stubs.Marketplaces;
 using Xunit;
 
@@ -43,10 +44,10 @@ namespace RalvaroCoreModules.Tests
         protected StandIn StandIn { get; }
 
         /// <summary>A connection as the program builds it: the stand-in's demo account unless given, settings JSON through SettingsCreator.</summary>
-        protected static ECommerceUser User(Marketplace code, string role = "1001", string key = "demo-key", string secret = "demo-secret", CustomSettings settings = null) => new ECommerceUser
+        protected static ECommerceUser User(Marketplace? code = null, string role = "1001", string key = "demo-key", string secret = "demo-secret", CustomSettings settings = null) => new ECommerceUser
         {
             ID = 1,
-            ApiName = code.ToString(),
+            ApiName = code?.ToString() ?? "Mağaza",
             ApiKey = key,
             ApiSecretKey = secret,
             RoleName = role,
@@ -54,9 +55,19 @@ namespace RalvaroCoreModules.Tests
             Depo = "01",
             GNL_BAGLANTILAR = new GNL_BAGLANTILAR
             {
-                baglanti_01 = ((int)code).ToString(),
+                baglanti_01 = code == null ? null : ((int)code).ToString(),
                 ayarlar = SettingsCreator.CreateSettingsJson(settings ?? new CustomSettings()),
             },
         };
+    }
+
+    static class Engines
+    {
+        /// <summary>The engine with the connection set, as the program hands it over (UserSet).</summary>
+        public static T With<T>(this T engine, ECommerceUser user) where T : ECommerce
+        {
+            engine.UserSet(user);
+            return engine;
+        }
     }
 }
