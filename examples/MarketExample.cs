@@ -96,6 +96,10 @@ namespace Examples
             ["ciceksepeti claims"] = (e, u, a) => ((CicekSepetiEngine)e).GetDataClaims(Day(a[0]), Day(a[1]), null, null),
             ["entegra categories"] = (e, u, a) => new ProductsService(u).GetCategories(),
             ["entegra sendstock"] = (e, u, a) => new[] { SendStock(u, a[0]) },
+            ["n11 shipments"] = (e, u, a) => ((N11Engine)e).GetShipments(),
+            ["gittigidiyor cargo"] = (e, u, a) => ((GGEngine)e).GetShipment(),
+            ["ticimax claims"] = (e, u, a) => ((TicimaxEngine)e).GetDataClaims(Day(a[0]), Day(a[1]), null, null),
+            ["ticimax cargo"] = (e, u, a) => ((TicimaxEngine)e).GetShop(),
         };
 
         const string Usage = "usage: market <engine> <start yyyy-MM-dd> <end yyyy-MM-dd> [status]  |  market <engine> <job> <args…>\n  engines: {0}\n  jobs: {1}";

@@ -34,8 +34,8 @@ namespace Stubs.Marketplaces
 
         protected override XElement Answer(Call call, XElement header, XElement request)
         {
-            XNamespace ns = call.Is("POST", "/listingapi/ws/IndividualSaleService") && request.Name == Sale + "getSalesByDateRange" ? Sale
-                : call.Is("POST", "/listingapi/ws/IndividualCargoService") && request.Name == Cargo + "getCargoCompany" ? Cargo : null;
+            XNamespace ns = At(call, "/listingapi/ws/IndividualSaleService") && request.Name == Sale + "getSalesByDateRange" ? Sale
+                : At(call, "/listingapi/ws/IndividualCargoService") && request.Name == Cargo + "getCargoCompany" ? Cargo : null;
             if (ns == null) return null;
             var error = SignError(request);
             object content = error != null ? new object[] { error, ns == Sale ? new XElement("saleCount", 0) : null }

@@ -32,9 +32,9 @@ namespace Stubs.Marketplaces
             var auth = Child(request, "auth");
             var signedIn = Text(auth, "appKey") == (string)data.Attribute("appKey") && Text(auth, "appSecret") == (string)data.Attribute("appSecret");
             var failure = signedIn ? null : Result("failure", "SELLER_API.authenticationFailed", "Geçersiz appKey veya appSecret");
-            if (call.Is("POST", "/ws/OrderService.wsdl") && op == "OrderListRequest")
+            if (At(call, "/ws/OrderService.wsdl") && op == "OrderListRequest")
                 return Response(ns, "OrderListResponse", failure ?? (object)OrderList(Child(request, "searchData"), Child(request, "pagingData")));
-            if (call.Is("POST", "/ws/OrderService.wsdl") && op == "OrderDetailRequest")
+            if (At(call, "/ws/OrderService.wsdl") && op == "OrderDetailRequest")
             {
                 var id = Text(Child(request, "orderRequest"), "id");
                 var order = data.Elements("orderDetail").FirstOrDefault(o => (string)o.Element("id") == id);
@@ -42,7 +42,7 @@ namespace Stubs.Marketplaces
                     ? (object)Result("failure", "SELLER_API.orderNotFound", $"{id} numaralı sipariş bulunamadı")
                     : new object[] { Result("success"), order }));
             }
-            if (call.Is("POST", "/ws/ShipmentService.wsdl") && op == "GetShipmentTemplateListRequest")
+            if (At(call, "/ws/ShipmentService.wsdl") && op == "GetShipmentTemplateListRequest")
                 return Response(ns, "GetShipmentTemplateListResponse", failure ?? (object)templates);
             return null;
         }

@@ -23,7 +23,7 @@ namespace Stubs.Marketplaces
 
         protected override XElement Answer(Call call, XElement header, XElement request)
         {
-            if (!call.Is("POST", "/service.svc") || request.Name != Tempuri + "SiparisKontrolListesi") return null;
+            if (!At(call, "/service.svc") || request.Name != Tempuri + "SiparisKontrolListesi") return null;
             var token = header?.Element(Wsse + "Security")?.Element(Wsse + "UsernameToken");
             if ((string)token?.Element(Wsse + "Username") != (string)data.Attribute("username") || (string)token?.Element(Wsse + "Password") != (string)data.Attribute("password"))
                 throw new SoapFault("Client", "Kullanıcı adı veya şifre hatalı");

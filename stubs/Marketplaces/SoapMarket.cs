@@ -42,6 +42,9 @@ namespace Stubs.Marketplaces
         static Reply Fault(string code, string text) =>
             Reply.Xml(Envelope(new XElement(Soap + "Fault", new XElement("faultcode", "s:" + code), new XElement("faultstring", text))), 500);
 
+        /// <summary>Whether the call is to the service at that path (the SOAP address, its query aside).</summary>
+        protected static bool At(Call call, string path) => string.Equals(call.Path.TrimEnd('/'), path, StringComparison.OrdinalIgnoreCase);
+
         /// <summary>The child of that local name, whatever its namespace (clients qualify members differently).</summary>
         protected static XElement Child(XElement parent, string name) => parent?.Elements().FirstOrDefault(e => e.Name.LocalName == name);
 

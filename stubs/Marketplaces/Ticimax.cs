@@ -28,7 +28,7 @@ namespace Stubs.Marketplaces
         protected override XElement Answer(Call call, XElement header, XElement request)
         {
             var op = request.Name.LocalName;
-            if (!call.Is("POST", "/Servis/SiparisServis.svc") || request.Name.Namespace != Tempuri || (op != "SelectSiparis" && op != "GetKargoSecenek")) return null;
+            if (!At(call, "/Servis/SiparisServis.svc") || request.Name.Namespace != Tempuri || (op != "SelectSiparis" && op != "GetKargoSecenek")) return null;
             if (Text(request, "UyeKodu") != (string)data.Attribute("uyeKodu"))
                 throw new SoapFault("Client", "Üye kodu geçersiz");
             IEnumerable<XElement> result;
