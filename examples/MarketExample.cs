@@ -98,6 +98,10 @@ namespace Examples
             ["pazarama orders"] = (e, u, a) => ((PazaramaEngine)e).GetOrders(Day(a[0]), Day(a[1])),
             ["entegra categories"] = (e, u, a) => new ProductsService(u).GetCategories(),
             ["entegra sendstock"] = (e, u, a) => new[] { SendStock(u, a[0]) },
+            ["n11 shipments"] = (e, u, a) => ((N11Engine)e).GetShipments(),
+            ["gittigidiyor cargo"] = (e, u, a) => ((GGEngine)e).GetShipment(),
+            ["ticimax claims"] = (e, u, a) => ((TicimaxEngine)e).GetDataClaims(Day(a[0]), Day(a[1]), null, null),
+            ["ticimax cargo"] = (e, u, a) => ((TicimaxEngine)e).GetShop(),
         };
 
         const string Usage = "usage: market <engine> <start yyyy-MM-dd> <end yyyy-MM-dd> [status]  |  market <engine> <job> <args…>\n  engines: {0}\n  jobs: {1}";
