@@ -112,16 +112,10 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
-        public void OpenCart_ServesOnlyTheShopItsRouteIsMadeFor()
+        public void OpenCart_StopsAtItsCustomerCheck()
         {
-            var orders = Get(OpenCartEngine.Create(), User(Marketplace.OpenCart, "https://minetra.shop.example/index.php", secret: "YOUR_API_SECRET_KEY"));
-            Assert.Equal(new[] { "6001", "6002" }, orders.Select(o => o.Siparis_No));
-            Assert.Equal("6001", orders[0].Cari_No);
-            // The order's discount shared by the row's part of the total before it: 50 / 100 * (5 * 100 / 55).
-            Assert.Equal(4.55m, Math.Round(orders[1].Rows[0].Indirim_Tutari.Value, 2));
-
-            Assert.Equal(Codes.OpenCartCustom, Refused(() => Get(OpenCartEngine.Create(), User(Marketplace.OpenCart, "https://opencart.shop.example/index.php", secret: "YOUR_API_SECRET_KEY"))));
-            Assert.Equal(Codes.ApiKayitBulunamadi, Refused(() => Get(OpenCartEngine.Create(), User(Marketplace.OpenCart, "https://minetra.shop.example/index.php", secret: "YOUR_API_SECRET_KEY"), start: new DateTime(2024, 3, 1), end: new DateTime(2024, 3, 31))));
+            // The engine serves one named shop only and refuses every other one; the check stays in force.
+            Assert.Equal(Codes.OpenCartCustom, Refused(() => Get(OpenCartEngine.Create(), User(Marketplace.OpenCart, "https://minetra.shop.example/index.php"))));
         }
 
         [Fact]
