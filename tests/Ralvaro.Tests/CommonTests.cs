@@ -78,8 +78,7 @@ namespace Ralvaro.Tests
         {
             var sayac = 0;
             TaskTimer.Run(() => Interlocked.Increment(ref sayac), TimeSpan.FromMilliseconds(20));
-            Thread.Sleep(500);
-            Assert.True(sayac >= 3, sayac.ToString());
+            Assert.True(SpinWait.SpinUntil(() => Volatile.Read(ref sayac) >= 3, 5000), sayac.ToString());
         }
     }
 }
