@@ -28,6 +28,7 @@ namespace Ralvaro.API.Entities
         public int? IDgenel { get; set; }
         public int? IDhazirlayanpersonel { get; set; }
         public int? IDistatistik { get; set; }
+        public int IDMUHtablo { get; set; }
         public int? IDnakliye { get; set; }
         public int? IDplankod { get; set; }
         public int? IDplasiyer { get; set; }
@@ -75,6 +76,7 @@ namespace Ralvaro.API.Entities
         public int efaturasenaryo { get; set; }
         public int? eklentigurubu { get; set; }
         public DateTime? envantertarihi { get; set; }
+        public string evrakseri { get; set; }
         public int? firmnmbr { get; set; }
         public int? firmyear { get; set; }
         public DateTime? firstdate { get; set; }

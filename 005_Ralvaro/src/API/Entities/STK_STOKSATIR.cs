@@ -356,5 +356,11 @@ namespace Ralvaro.API.Entities
         public string adi_IDprojehizmet { get; set; }
         [ComputedAttribute]
         public string adi_IDdepo { get; set; }
+        /// <summary>
+        /// Not a column: 5 on the lines MuhasebeFisiSatirlariBul groups for the voucher, the
+        /// lines MuhasebeFisiOlustur(FaturaModel) builds voucher rows for.
+        /// </summary>
+        [ComputedAttribute]
+        public int? stkIsKod { get; set; }
     }
 }

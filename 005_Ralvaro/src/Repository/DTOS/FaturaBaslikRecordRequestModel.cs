@@ -73,6 +73,12 @@ namespace Ralvaro.Repository.DTOS
         public int? fiyatgrubu { get; set; }
         public int? indirimgrubu { get; set; }
 
+        /// <summary>
+        /// The stock document and its lines grouped for the ledger, whose voucher rows
+        /// MuhasebeFisiOlustur makes; internal, so never bound from a request.
+        /// </summary>
+        internal FaturaListDTO FaturaDetay { get; set; }
+
         public override void ModelKontrolu()
         {
             // Base checks run first. After that, order matters wherever a later step reads a

@@ -20,6 +20,13 @@ namespace Ralvaro.Repository.DTOS
         public GRUPLARBaseModel Gruplar { get; set; }
         public List<muhasebeFisSatirlarDetay> satirlar { get; set; }
 
+        /// <summary>
+        /// The time a stock document's voucher was made and the ID of the document
+        /// (FaturaService); internal, so never bound from a request.
+        /// </summary>
+        internal string saat { get; set; }
+        internal int? sourceIndexRef { get; set; }
+
 
         /// <summary>
         /// Muhasebe Fiş para cinsi

@@ -17,10 +17,10 @@ namespace Ralvaro.Repository.Services
     public partial class FaturaService : IFaturaService
     {
         /// <summary>
-        /// Posts a single summary voucher line for a stock invoice: all grouped line totals go to
-        /// the header's account code. The side is debit for sales and credit otherwise, and the VAT
-        /// rate is fixed at zero. Returns the first response from the add, or null if none comes
-        /// back.
+        /// Posts the voucher of a stock invoice: the rows MuhasebeFisiOlustur(FaturaModel) makes
+        /// for the grouped lines, then one row of their signed total on the header's account code.
+        /// That row's side is debit for sales and credit otherwise, and its VAT rate is fixed at
+        /// zero. Returns the first response from the add, or null if none comes back.
         /// </summary>
         private muhasebeResponseDTO MuhasebeFisiOlustur(FaturaBaslikRecordRequestModel FaturaModel, STK_STOKBASLIK Baslik, List<STK_STOKSATIR> Satirlar)
         {
@@ -41,26 +41,15 @@ namespace Ralvaro.Repository.Services
                 satirlar = new List<muhasebeFisSatirlarDetay>()
             };
 
-            decimal Toplam = 0m;
-            decimal DovizToplam = 0m;
-            double? Adet = 0.0;
-
-            var MuhasebeTabloBasliklari = FirmaTanimlariService.GetAll_ORT_MUHTABLOBAS().Result;
-
-            // Every group falls into the default case, so Toplam and DovizToplam add up the net
-            // amounts of all groups. Adet is overwritten on each pass and ends with the last
-            // group's quantity.
-            MuhasebeFisiSatirlariBul(Baslik, Satirlar).ForEach(s =>
-            {
-                switch (s.IDMUHtablo)
-                {
-                    default:
-                        Toplam += CurrencyHelper.toDecimal(s.nettutar);
-                        DovizToplam += CurrencyHelper.toDecimal(s.netdvtutar);
-                        Adet = s.adet;
-                        break;
-                }
-            });
+            // The rows of the groups (revenue or cost, VAT, withholding, ÖİV, ÖTV, stopaj,
+            // deductions) with their signed totals, their voucher series and date, and the rate of
+            // a foreign-currency invoice. Adet is the last group's quantity.
+            FaturaModel.FaturaDetay = new FaturaListDTO { STK_STOKBASLIK = Baslik, STK_STOKSATIR = MuhasebeFisiSatirlariBul(Baslik, Satirlar) };
+            var (Satirlari, Toplam, DovizToplam, Adet) = MuhasebeFisiOlustur(FaturaModel);
+            Fis.satirlar.AddRange(Satirlari.satirlar);
+            Fis.seriNo = Satirlari.seriNo;
+            Fis.belgeTarihi = Satirlari.belgeTarihi;
+            Fis.fisDovizKur = Satirlari.fisDovizKur;
 
             muhasebeFisSatirlarDetay FisSatiri = new muhasebeFisSatirlarDetay
             {
@@ -103,6 +92,7 @@ namespace Ralvaro.Repository.Services
         /// </summary>
         private List<STK_STOKSATIR> MuhasebeFisiSatirlariBul(STK_STOKBASLIK B, List<STK_STOKSATIR> S) => S.GroupBy(s => new { s.durum, s.belgetarihi, s.IDMUHtablo, s.IDKDVTablo, s.IDOTVTablo, s.IDOIVTablo, s.kdvmuafiyetkodu, s.KDVorani, s.tevkdvislturu, s.tevkifatno, s.taksitsayisi, s.dvcinsi, s.dovizkuru, s.turkodu, s.IDdepartman, s.IDplasiyer, s.IDprojehizmet, s.IDadres, s.IDcari, s.IDgelirler, s.IDgenel, s.IDistatistik, s.IDsatisyeri, s.IDnakliye, s.matrah_plankod }).Select(gs => new STK_STOKSATIR
         {
+            stkIsKod = 5,
             durum = gs.Key.durum,
             belgetarihi = gs.Key.belgetarihi,
             IDMUHtablo = gs.Key.IDMUHtablo,

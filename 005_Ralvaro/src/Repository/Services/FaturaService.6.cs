@@ -11,14 +11,19 @@ namespace Ralvaro.Repository.Services
 {
     public partial class FaturaService : IFaturaService
     {
-        public bool MuhasebeFisiOlustur(FaturaBaslikRecordRequestModel FaturaModel)
+        /// <summary>
+        /// The voucher rows of the document in FaturaModel.FaturaDetay, a group of its lines at a
+        /// time, with their signed totals; MuhasebeFisiOlustur(FaturaModel, Baslik, Satirlar)
+        /// adds the customer's row for the totals and posts the voucher.
+        /// </summary>
+        public (muhasebeBaslikRecordRequestModel Fis, decimal Toplam, decimal DovizToplam, double? Adet) MuhasebeFisiOlustur(FaturaBaslikRecordRequestModel FaturaModel)
         {
            
-            // These are the accounting tables for the header's table id. A line's table is used
-            // for account lookup only if it appears here.
-            IEnumerable<ORT_MUHTABLOBAS> MuhasebeTabloBasliklari = FirmaTanimlariService.GetById_ORT_MUHTABLOBAS(FaturaModel.FaturaDetay.Baslik.IDMUHtablo).Result;
+            // These are the accounting tables for the header's table id (none when it has no
+            // table). A line's table is used for account lookup only if it appears here.
+            IEnumerable<ORT_MUHTABLOBAS> MuhasebeTabloBasliklari = new[] { FirmaTanimlariService.GetById_ORT_MUHTABLOBAS(FaturaModel.FaturaDetay.STK_STOKBASLIK.IDMUHtablo).Result }.Where(b => b != null);
 
-            STK_STOKBASLIK Baslik = FaturaModel.FaturaDetay.Baslik;
+            STK_STOKBASLIK Baslik = FaturaModel.FaturaDetay.STK_STOKBASLIK;
 
             // Toplam and DovizToplam are running signed sums of the line amounts in local and
             // foreign currency. Withholding credits lower them and net, VAT and installment rows
@@ -31,13 +36,13 @@ namespace Ralvaro.Repository.Services
 
             muhasebeBaslikRecordRequestModel Fis = new muhasebeBaslikRecordRequestModel
             {
-                belgeno = Baslik.belgeno,
-                belgeserino = Baslik.belgeserino,
-                belgetarihi = Baslik.belgetarihi,
+                belgeNo = Baslik.belgeno,
+                seriNo = Baslik.belgeserino,
+                belgeTarihi = Baslik.belgetarihi,
                 saat = DateTime.Now.ToString("HH:mm:ss"),
                 sourceIndexRef = Baslik.ID,
-                aciklama = Baslik.belgeaciklamasi,
-                belgetipi = FaturaModel.belgeTipi,
+                fisaciklama = Baslik.belgeaciklamasi,
+                belgeTipi = FaturaModel.belgeTipi,
                 satirlar = new List<muhasebeFisSatirlarDetay>()
             };
 
@@ -45,14 +50,14 @@ namespace Ralvaro.Repository.Services
             {
                 // Producer receipts take their voucher series from evrakseri instead of
                 // belgeserino.
-                Fis.belgeserino = FaturaModel.FaturaDetay.Baslik.evrakseri;
+                Fis.seriNo = FaturaModel.FaturaDetay.STK_STOKBASLIK.evrakseri;
             }
 
             // Rows are built only when at least one line has stkIsKod 5. Otherwise Fis stays empty
             // and nothing below runs.
-            if (FaturaModel.FaturaDetay.Satirlar.Where(k => k.stkIsKod == 5).Any())
+            if (FaturaModel.FaturaDetay.STK_STOKSATIR.Where(k => k.stkIsKod == 5).Any())
             {
-                foreach (var s in FaturaModel.FaturaDetay.Satirlar)
+                foreach (var s in FaturaModel.FaturaDetay.STK_STOKSATIR)
                 {
                     // Lines with a null or zero net amount are skipped before any account lookup,
                     // so they add no rows and leave both totals unchanged.
@@ -301,7 +306,7 @@ namespace Ralvaro.Repository.Services
                     {
                         if (s.OIVtutari > 0)
                         {
-                            GNL_OIVLISTE KayitVarMi = GenelTanimService.GetAll_GNL_OIVLISTE().Result.FirstOrDefault(b => b.IDOIV == s.IDOIVTablo);
+                            GNL_OIVLISTE KayitVarMi = GenelTanimService.GetAll_GNL_OIVLISTE().Result.FirstOrDefault(b => b.ID == s.IDOIVTablo);
                             int? oivNo = KayitVarMi?.OIVno;
                             string oivHesapKodu = FirmaTanimlariService.Get_ORT_FISTANIM().Result.OIVsatishesapkodu;
                             // The communication tax account is the firm's configured sales code
@@ -435,6 +440,10 @@ namespace Ralvaro.Repository.Services
                         string SatisStopajMuhKod = "193 04";
                         string AlisStopajMuhKod = "360 02";
                         STP();
+
+                        // The stopaj the buyer withholds: a sale debits the seller's prepaid tax,
+                        // a purchase credits the tax payable; either lowers the totals.
+                        void STP() => vergiEkHesap(FaturaModel.alisSatis == TIC_IODURUM.Satis ? SatisStopajMuhKod : AlisStopajMuhKod, s.STPtutari ?? 0, s.STPdvtutari, true);
                     }
 
                     // This local function captures the current line s, Grup and tevkifatTipi. Each
@@ -477,12 +486,54 @@ namespace Ralvaro.Repository.Services
 
                     }
 
+                    // ÖİV and ÖTV rows stand on the line's side and raise the totals, as the VAT
+                    // row does; the producer-receipt deductions the buyer keeps (and the stopaj)
+                    // stand on the other side and lower them, as the withheld VAT does.
+                    void oivEkHesap(string hesapkodu) => vergiEkHesap(hesapkodu, s.OIVtutari ?? 0, s.OIVdvtutari, false);
+
+                    void otvEkHesap(string hesapkodu) => vergiEkHesap(hesapkodu, s.OTVtutari ?? 0, s.OTVdvtutari, false);
+
+                    void kesintiEkHesap(string hesapkodu, decimal tutar) => vergiEkHesap(hesapkodu, tutar, null, true);
+
+                    void vergiEkHesap(string hesapkodu, decimal tutar, decimal? dovizTutar, bool karsiTaraf)
+                    {
+                        muhasebeFisSatirlarDetay Vergi_Hesap = new muhasebeFisSatirlarDetay
+                        {
+                            tevkifatTipi = tevkifatTipi,
+                            tevkifatTuruKodu = s.tevkdvislturu,
+                            kdvBelgeTipi = FaturaModel.kdvBelgeTipi,
+                            paraCinsi = FaturaModel.paraCinsi,
+                            dovizKuru = FaturaModel.dovizKuru,
+                            dovizTutar = NumericHelper.Round(dovizTutar ?? 0, 2),
+                            belgeNo = Baslik.belgeno,
+                            belgeTipi = FaturaModel.belgeTipi,
+                            belgeTarihi = Baslik.belgetarihi,
+                            seriNo = Baslik.belgeserino,
+                            kdvOrani = (TIC_KDV_ORANLAR)(s.KDVorani ?? 0),
+                            belgeaciklama = Baslik.belgeaciklamasi,
+                            Gruplar = Grup,
+                            borcAlacak = (FaturaModel.alisSatis == TIC_IODURUM.Satis) != karsiTaraf ? TIC_MUH_BORCALACAK.Alacak : TIC_MUH_BORCALACAK.Borc,
+                            tutar = NumericHelper.Round(tutar, 2),
+                            hesapKodu = hesapkodu,
+                            hesapMiktar = s.adet
+                        };
+
+                        Toplam += karsiTaraf ? -Vergi_Hesap.tutar : Vergi_Hesap.tutar;
+
+                        DovizToplam += karsiTaraf ? -(Vergi_Hesap.dovizTutar ?? 0) : Vergi_Hesap.dovizTutar ?? 0;
+
+                        if (Vergi_Hesap.tutar > 0)
+                        {
+                            Fis.satirlar.Add(Vergi_Hesap);
+                        }
+                    }
+
 
                 }
             
             }
 
-            return false;
+            return (Fis, Toplam, DovizToplam, Adet);
         }
 
 
