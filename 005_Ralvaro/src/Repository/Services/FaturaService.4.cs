@@ -20,7 +20,7 @@ namespace Ralvaro.Repository.Services
 
         /// <summary>
         /// Computes one invoice line in place on Satir, and may also change Baslik.dovizKuru. The
-        /// steps run in this order: discounts, ÖTV, added cost, net amount, VAT, withholding,
+        /// steps run in this order: discounts, added cost, net amount, ÖTV, VAT, withholding,
         /// producer-receipt deductions, ÖİV, stopaj, then currency conversion. Each step reads
         /// values that earlier steps wrote, so reordering changes the results.
         /// </summary>
@@ -174,6 +174,18 @@ namespace Ralvaro.Repository.Services
 
             #region Hesaplamalar
 
+            // MaliyetineEkle puts the additional cost into the net amount and so into the VAT
+            // base. RaporFiyatinaEkle keeps it only in ilaveTutar, outside nettutar.
+            if (Baslik.EkMaliyetYontemi == TIC_STOK_MALIYET_HESAPLAMA_YONTEMI.MaliyetineEkle)
+
+                Satir.matrahilaveTutar = Satir.EkTutar;
+
+            if (Baslik.EkMaliyetYontemi == TIC_STOK_MALIYET_HESAPLAMA_YONTEMI.RaporFiyatinaEkle)
+
+                Satir.ilaveTutar = Satir.EkTutar;
+
+            Satir.nettutar = NumericHelper.toDecimal(Satir.tutar - Satir.Indirim.Indr_tutar_toplam + (Satir.matrahilaveTutar ?? 0));
+
             var otvid = StokKod.IDOTV;
 
             // ÖTV is computed only when the stock card has an ÖTV id. A rate or quantity already
@@ -246,17 +258,6 @@ namespace Ralvaro.Repository.Services
             }
 
 
-            // MaliyetineEkle puts the additional cost into the net amount and so into the VAT
-            // base. RaporFiyatinaEkle keeps it only in ilaveTutar, outside nettutar.
-            if (Baslik.EkMaliyetYontemi == TIC_STOK_MALIYET_HESAPLAMA_YONTEMI.MaliyetineEkle)
-
-                Satir.matrahilaveTutar = Satir.EkTutar;
-
-            if (Baslik.EkMaliyetYontemi == TIC_STOK_MALIYET_HESAPLAMA_YONTEMI.RaporFiyatinaEkle)
-
-                Satir.ilaveTutar = Satir.EkTutar;
-
-            Satir.nettutar = NumericHelper.toDecimal(Satir.tutar - Satir.Indirim.Indr_tutar_toplam + (Satir.matrahilaveTutar ?? 0));
             // The VAT base includes ÖTV, so ÖTV has to be computed before this line.
             Satir.kdvMatrah = Satir.nettutar + (Satir.otvTutar ?? 0);
 
@@ -437,7 +438,7 @@ namespace Ralvaro.Repository.Services
                 Satir.otvdvTutar = Satir.otvTutar;
                 Satir.otvMatrah = Satir.otvMatrah;
 
-                Satir.stopaj_tutar = Satir.stopaj_tutar;
+                Satir.stopajdv_tutar = Satir.stopaj_tutar;
 
                 Satir.matrahdvilaveTutar = Satir.matrahilaveTutar;
                 Satir.ilavedvTutar = Satir.ilaveTutar;

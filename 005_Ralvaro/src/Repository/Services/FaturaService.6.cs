@@ -133,10 +133,11 @@ namespace Ralvaro.Repository.Services
 
                         if (FaturaModel.alisSatis == TIC_IODURUM.Satis)
                         {
-                            // The template share is offset by 10 before it is matched against
-                            // cikispay. For example, tevkifpay 17 matches the row whose cikispay
-                            // is 7. If no template or no row matches, tevkifatTipi becomes null.
-                            tevkifatTipi = KdvAktarimTevkifatKoduBul.FirstOrDefault(k => k.cikispay == TevkifatKdvSablon?.tevkifpay - 10)?.ID;
+                            // The row's cikispay is the share of the VAT left to the seller, out of
+                            // 10. For example, tevkifpay 7 (7/10 withheld) matches the row whose
+                            // cikispay is 3. If no template or no row matches, tevkifatTipi becomes
+                            // null.
+                            tevkifatTipi = KdvAktarimTevkifatKoduBul.FirstOrDefault(k => k.cikispay == 10 - TevkifatKdvSablon?.tevkifpay)?.ID;
 
                             if (!Plan)
                             {
@@ -152,7 +153,7 @@ namespace Ralvaro.Repository.Services
 
                         if (FaturaModel.alisSatis == TIC_IODURUM.Alis)
                         {
-                            int? cikispay = TevkifatKdvSablon?.tevkifpay - 10;
+                            int? cikispay = 10 - TevkifatKdvSablon?.tevkifpay;
 
 
                             // For purchases, tevkifatTipi is matched the same way as for sales.
@@ -170,7 +171,7 @@ namespace Ralvaro.Repository.Services
                                 kdvBelgeTipi = FaturaModel.kdvBelgeTipi,
                                 paraCinsi = FaturaModel.paraCinsi,
                                 dovizKuru = FaturaModel.dovizKuru,
-                                dovizTutar = NumericHelper.Round(s.dvtutar ?? 0, 2),
+                                dovizTutar = NumericHelper.Round(s.KDVdvtevkifat ?? 0, 2),
                                 belgeNo = Baslik.belgeno,
                                 belgeTipi = FaturaModel.belgeTipi,
                                 belgeTarihi = Baslik.belgetarihi,
@@ -230,7 +231,7 @@ namespace Ralvaro.Repository.Services
                         SatisFaturaHesapSatir.kdvBelgeTipi = FaturaModel.kdvBelgeTipi;
                         SatisFaturaHesapSatir.paraCinsi = FaturaModel.paraCinsi;
                         SatisFaturaHesapSatir.dovizKuru = FaturaModel.dovizKuru;
-                        SatisFaturaHesapSatir.dovizTutar = NumericHelper.Round(s.dvtutar ?? 0, 2);
+                        SatisFaturaHesapSatir.dovizTutar = NumericHelper.Round(s.netdvtutar ?? 0, 2);
                         SatisFaturaHesapSatir.belgeNo = Baslik.belgeno;
                         SatisFaturaHesapSatir.belgeTipi = FaturaModel.belgeTipi;
                         SatisFaturaHesapSatir.belgeTarihi = Baslik.belgetarihi;
@@ -397,7 +398,7 @@ namespace Ralvaro.Repository.Services
                             kdvBelgeTipi = FaturaModel.kdvBelgeTipi,
                             paraCinsi = FaturaModel.paraCinsi,
                             dovizKuru = FaturaModel.dovizKuru,
-                            dovizTutar = NumericHelper.Round(s.KDVdvtutari ?? 0, 2),
+                            dovizTutar = NumericHelper.Round(s.KDVdvtutari ?? 0, 2) - NumericHelper.Round(s.KDVdvtevkifat ?? 0, 2),
                             belgeNo = Baslik.belgeno,
                             belgeTipi = (TIC_BELGE_TIPLERI)Baslik.belgetipi,
                             belgeTarihi = Baslik.belgetarihi,

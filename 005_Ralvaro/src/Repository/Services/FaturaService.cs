@@ -145,11 +145,10 @@ namespace Ralvaro.Repository.Services
             // Withheld KDV is not paid to the seller, so it comes off the gross line total before
             // the other additions and deductions.
             var temelTutar = toplamlar.satirTutar - toplamlar.kdvtevkifTutar;
-            // Payable amount: line totals (net + KDV + ÖTV) minus withheld KDV, plus ÖİV and ÖTV,
-            // minus stopaj and the five deductions. ÖTV is added here even though satirTutar
-            // already includes it per line. Example: satirTutar 1180, tevkifat 36, ÖİV 0, ÖTV 0,
+            // Payable amount: line totals (net + KDV + ÖTV) minus withheld KDV, plus ÖİV, minus
+            // stopaj and the five deductions. Example: satirTutar 1180, tevkifat 36, ÖİV 0,
             // stopaj 0, deductions 0 gives 1144.
-            var kalan = temelTutar + toplamlar.oiv_tutar + toplamlar.otv_tutar - toplamlar.stopaj_tutar - toplamlar.ksnt_tutar1 - toplamlar.ksnt_tutar2 - toplamlar.ksnt_tutar3 - toplamlar.ksnt_tutar4 - toplamlar.ksnt_tutar5;
+            var kalan = temelTutar + toplamlar.oiv_tutar - toplamlar.stopaj_tutar - toplamlar.ksnt_tutar1 - toplamlar.ksnt_tutar2 - toplamlar.ksnt_tutar3 - toplamlar.ksnt_tutar4 - toplamlar.ksnt_tutar5;
 
             // Defaults written back into R here (konum 100000, series "A", due and delivery dates
             // equal to the document date, warehouse 100010001) are reused by the lines built
@@ -317,8 +316,10 @@ namespace Ralvaro.Repository.Services
                     dvcinsi = (short)R.paraCinsi.Value,
                     dovizkuru = R.dovizKuru,
                     dvtutar = s.dovizTutar,
-                    satirdvtutar = s.dovizTutar + s.kdvDvTutar,
+                    satirdvtutar = s.netdvtutar + (s.kdvDvTutar ?? 0) + (s.otvdvTutar ?? 0),
                     KDVdvtutari = s.kdvDvTutar,
+                    KDVdvtevkifat = s.kdvDvtevkifTutar,
+                    KDVdvtahsil = s.kdvDvtahsilTutar,
                     ulkekodu = "TR",
                     teslimattarihi = R.belgeTarihi,
                     envantertarihi = R.belgeTarihi,
@@ -372,6 +373,7 @@ namespace Ralvaro.Repository.Services
                     OTVorani = s.otvOran,
                     OTVmatrahi = s.otvMatrah,
                     OTVtutari = s.otvTutar,
+                    OTVdvtutari = s.otvdvTutar,
                     OTVmiktar = s.otvMiktar.ToDouble(),
                     STPtutari = s.stopaj_tutar,
                     STPdvtutari = s.stopajdv_tutar,
