@@ -78,9 +78,7 @@ namespace Ralvaro.Tests
         {
             var sayac = 0;
             TaskTimer.Run(() => Interlocked.Increment(ref sayac), TimeSpan.FromMilliseconds(20));
-            // Within 5 s: the first HTTP request of the process (other tests) holds Mono up to a second.
-            for (var i = 0; i < 100 && sayac < 3; i++) Thread.Sleep(50);
-            Assert.True(sayac >= 3, sayac.ToString());
+            Assert.True(SpinWait.SpinUntil(() => Volatile.Read(ref sayac) >= 3, 5000), sayac.ToString());
         }
     }
 }

@@ -10,7 +10,6 @@ using Ralvaro.Core.Contracts;
 using Ralvaro.Core.Helpers;
 using Ralvaro.Repository.Contracts;
 using Ralvaro.Repository.DTOS;
-using Ralvaro.Repository.Reports.Reports.ViewModels;
 
 using System;
 using System.Collections.Generic;
@@ -128,7 +127,7 @@ namespace Ralvaro.Repository.Services
             R.IDkayit = kontrol.ID;
             // The first four characters of plankod must parse as an integer, or Convert.ToInt32
             // throws. For example, a plankod of "1530001" gives kebirkod 1530.
-            R.kebirkod = Convert.ToInt32(StringHelper.Left(kontrol.plankod, 4));
+            R.kebirkod = Convert.ToInt32(RalvaroExtensions.Left(kontrol.plankod, 4));
             R.nitelik = kontrol.IDbelgenitelik;
             R.kayitkod = kontrol.plankod;
         }
@@ -349,7 +348,7 @@ namespace Ralvaro.Repository.Services
                 // The record is found by its own Guid, and then deleted by its dosya_kayitdamga.
                 if (this.DOSYALAR_Repository.DeleteByGuid(REKORD.dosya_kayitdamga.toStr()))
                 {
-                    this.DOSYALAR_Repository.DeleteWithFilterAsync($"dosya_kayitdamga = {REKORD.dosya_kayitdamga}");
+                    this.DOSYALAR_Repository.DeleteWithFilterAsync($"dosya_kayitdamga = '{REKORD.dosya_kayitdamga}'");
                 }
 
                 return true;
