@@ -151,9 +151,8 @@ namespace Zennetro.UBL2.Types.Unqualified
     private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
     
     /// <summary>
-    /// Setting through this property also sets __ValueSpecified. Assigning __Value directly leaves
-    /// the flag unchanged and raises no event, so code outside this class should use the
-    /// properties.
+    /// Setting through this property also sets __ValueSpecified. Assigning __Value directly sets
+    /// the flag too but raises no event, so code outside this class should use the properties.
     /// </summary>
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public System.DateTime Value {
