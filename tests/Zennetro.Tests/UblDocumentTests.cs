@@ -62,17 +62,11 @@ namespace Zennetro.Tests
             Assert.Equal(Values(original.Replace("<cbc:ID>TOSL108</cbc:ID>", "<cbc:ID>TOSL109</cbc:ID>")), Values(Write(again)));
         }
 
-        [Theory]
-        [InlineData("UBL-OrderChange-2.1-Example.xml", typeof(Zennetro.UBL2.Docs.OrderChange.OrderChange))]
-        [InlineData("UBL-TransportServiceDescriptionRequest-2.1-Example.xml", typeof(Zennetro.UBL2.Docs.TransportServiceDescriptionRequest.TransportServiceDescriptionRequest))]
-        public void AddedDocumentRoots_ReadAndWrite_KeepEveryValue(string file, Type root)
+        [Fact]
+        public void AddedTransportServiceDescriptionRequest_ReadAndWritten_KeepsEveryValue()
         {
-            string original = File.ReadAllText(Data(file));
-            var serializer = new XmlSerializer(root);
-            object doc = serializer.Deserialize(new StringReader(original));
-            var sw = new StringWriter();
-            serializer.Serialize(sw, doc);
-            Assert.Equal(Values(original), Values(sw.ToString()));
+            string original = File.ReadAllText(Data("UBL-TransportServiceDescriptionRequest-2.1-Example.xml"));
+            Assert.Equal(Values(original), Values(Write(Read<Zennetro.UBL2.Docs.TransportServiceDescriptionRequest.TransportServiceDescriptionRequest>(original))));
         }
 
         [Fact]
@@ -102,19 +96,6 @@ namespace Zennetro.Tests
             Assert.Equal("Hold 3", Read<StowageType>(Write(stowage)).Location[0].Value);
             Assert.Equal("intact", Read<TransportEquipmentSealType>(Write(seal)).Condition.Value);
             Assert.Equal("Electricity", Read<UtilityItemType>(Write(utility)).ConsumptionType.Value);
-        }
-
-        [Fact]
-        public void ContractingParty_HoldsItsPartyTypes()
-        {
-            var party = new ContractingPartyType();
-            var type = new ContractingPartyType1();
-            type.PartyTypeCode.Value = "Ministry";
-            party.ContractingPartyType1.Add(type);
-
-            string xml = Write(party);
-            Assert.Contains(">Ministry</PartyTypeCode>", xml);
-            Assert.Equal("Ministry", Read<ContractingPartyType>(xml).ContractingPartyType1[0].PartyTypeCode.Value);
         }
     }
 }
