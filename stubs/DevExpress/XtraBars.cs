@@ -32,9 +32,6 @@ namespace DevExpress.XtraBars.Alerter
         public bool ShowPinButton { get; set; } = true;
         public event AlertClickEventHandler AlertClick;
 
-        /// <summary>The alert windows now shown.</summary>
-        public IReadOnlyList<Form> AlertForms => open;
-
         /// <summary>Shows caption and text in a new alert window; past FormMaxCount the oldest closes.</summary>
         public void Show(Form owner, string caption, string text)
         {

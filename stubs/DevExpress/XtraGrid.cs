@@ -247,12 +247,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             Show(() => { var t = GridControl?.Table; if (t != null && rowHandle < t.Rows.Count) t.Rows[rowHandle].Selected = true; });
         }
 
-        public void UnselectRow(int rowHandle)
-        {
-            selected.Remove(rowHandle);
-            Show(() => { var t = GridControl?.Table; if (t != null && rowHandle >= 0 && rowHandle < t.Rows.Count) t.Rows[rowHandle].Selected = false; });
-        }
-
         public object GetRow(int rowHandle) { var rows = Rows; return rowHandle >= 0 && rowHandle < rows.Count ? rows[rowHandle] : null; }
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
 

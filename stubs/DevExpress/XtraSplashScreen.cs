@@ -12,8 +12,7 @@ namespace DevExpress.XtraSplashScreen
 
     public class SplashFormTypeInfo
     {
-        internal SplashFormTypeInfo(Type type, Mode mode) { TypeName = type.FullName; Mode = mode; }
-        public string TypeName { get; }
+        internal SplashFormTypeInfo(Mode mode) { Mode = mode; }
         public Mode Mode { get; }
     }
 
@@ -54,7 +53,7 @@ namespace DevExpress.XtraSplashScreen
             ready.WaitOne();
             if (error != null) throw error;
             form = created;
-            ActiveSplashFormTypeInfo = new SplashFormTypeInfo(type, form is XtraWaitForm.WaitForm ? Mode.WaitForm : Mode.SplashScreen);
+            ActiveSplashFormTypeInfo = new SplashFormTypeInfo(form is XtraWaitForm.WaitForm ? Mode.WaitForm : Mode.SplashScreen);
         }
 
         /// <summary>The manager of the form now shown, or null.</summary>
