@@ -67,9 +67,9 @@ namespace Ralvaro.Classes
 
         public static bool oBosveyaNull(this string S) => string.IsNullOrWhiteSpace(S);
 
-        public static string ToStr(this object S) => IsNull(S) ? "" : S.ToString();
+        public static string ToStr(this object S) => Common.Helpers.ExtensionMethods.toStr(S);
 
-        public static bool IsNull(this object O) => O == null || O is DBNull;
+        public static bool IsNull(this object O) => Common.Helpers.NumericHelper.IsNull(O);
 
         /// <summary>
         /// Starts the file with the parameters, its window hidden when Gizli; unless Arkaplanda, waits for it to end.
@@ -106,7 +106,7 @@ namespace Ralvaro.Classes
         /// <summary>
         /// True when the value equals one of the set.
         /// </summary>
-        public static bool oIn<T>(this T S, params T[] Set) => Set.Contains(S);
+        public static bool oIn<T>(this T S, params T[] Set) => Common.Helpers.ExtensionMethods.In(S, Set);
 
         /// <summary>
         /// The enum value's [Description] text, else its name.
