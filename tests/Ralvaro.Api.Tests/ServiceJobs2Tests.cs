@@ -176,8 +176,10 @@ namespace Ralvaro.Api.Tests
 
         private static readonly CariKartGroup Alicilar = new CariKartGroup { kebirkod = 120, plankod = "120", planadi = "Alıcılar", carigruptipi = 1 };
 
-        [Fact]
-        public void ACustomerCardWritesCardAddressAndAccountThenLinksTheCardToTheAccount()
+        [Theory]
+        [InlineData(true, 1)]  // e-invoice
+        [InlineData(false, 2)] // e-archive
+        public void ACustomerCardWritesCardAddressAndAccountThenLinksTheCardToTheAccount(bool EFatura, int BelgeTipi)
         {
             Db.AddAnswer("ORT_PLAN", new object[] { Alicilar });
             Db.AddAnswer("ORT_PLAN");
@@ -186,12 +188,14 @@ namespace Ralvaro.Api.Tests
             Db.AddAnswer("ORT_PLAN", new object[] { new ORT_PLAN { ID = 103, plankod = "120 1 00002" }, new ICE_CARIKART { ID = 101 }, new ICE_CARIADRES { ID = 102 }, typeof(ICE_EGITIMKIMLIK) });
             Db.AddAnswer("ICE_CARIKART", new object[] { new ICE_CARIKART { ID = 101 } });
 
-            Assert.Equal("120 1 00002", Service<IHesapPlaniService>().Add(Kart()).Result.Single().hesapKodu);
+            var R = Kart();
+            R.CARIKART = new CARIKARTBaseModel { efaturayatabi = EFatura };
+            Assert.Equal("120 1 00002", Service<IHesapPlaniService>().Add(R).Result.Single().hesapKodu);
 
             var adres = Inserts("ICE_CARIADRES").Single();
             var plan = Inserts("ORT_PLAN").Single();
             Assert.Equal(new object[] { 101, "Merkez", "Deniz Ltd Şti" }, new[] { adres["IDicetablo"], adres["subeadi"], adres["cariunvan"] });
-            Assert.Equal(new object[] { 120, 101, 1, "120 1 00002" }, new[] { plan["kebirkod"], plan["IDicetablo"], plan["KDVtablono"], plan["entplankod"] });
+            Assert.Equal(new object[] { 120, 101, 1, "120 1 00002", BelgeTipi }, new[] { plan["kebirkod"], plan["IDicetablo"], plan["KDVtablono"], plan["entplankod"], plan["ebelgetipi"] });
             var kart = Update("ICE_CARIKART");
             Assert.Equal(new object[] { 101, 103, 101 }, new[] { kart["ID"], kart["IDplan"], kart["carino"] });
         }
@@ -347,6 +351,30 @@ namespace Ralvaro.Api.Tests
                 job.Wait();
                 var g = Inserts("GRP_CARI").Single();
                 Assert.Equal(new object[] { 1, (short)3, 100010001, 100000 }, new[] { g["IDparent"], g["seviye"], g["kod"], g["konum"] });
+            }
+            else
+            {
+                Assert.Equal(ErrorCodes.General, Refusal(() => job.Wait()));
+                Assert.Contains(Hata, job.Exception.InnerException.Message);
+                NothingWritten();
+            }
+        }
+
+        [Theory]
+        [InlineData(100010000, null)]
+        [InlineData(100010001, "son 4 hanesi")]
+        public void AMiddleGroupOpensUnderItsTopGroupOnlyWithItsLastFourDigitsZero(int Kod, string Hata)
+        {
+            Db.AddAnswer("GRP_CARI");
+            Db.AddAnswer("GRP_CARI", new object[] { new GRP_CARI { ID = 1, kod = 100000000, seviye = 1 } });
+
+            var job = Service<IGruplarService>().Add(new GrupEkleDTO { GrupAdi = "grp_cari", Seviye = TIC_GRUP_SEVIYE.OrtaGrup, kod = Kod, aciklama = "Ege", kayitdamga = Guid.NewGuid() });
+
+            if (Hata == null)
+            {
+                job.Wait();
+                var g = Inserts("GRP_CARI").Single();
+                Assert.Equal(new object[] { 1, (short)2, Kod }, new[] { g["IDparent"], g["seviye"], g["kod"] });
             }
             else
             {

@@ -41,6 +41,8 @@ namespace RalvaroCoreRepository.Tests
                 }
                 var cards = context.Set<Ralvaro.Core.Entities.Concrete.ORT_KDVTABLO>().Where(k => k.ID == 3).SelectMany(k => k.STK_STOKKART);
                 Assert.Contains("WHERE 3 = [Extent1].[IDKDVtablo]", cards.ToString());
+                // the group labels GruplarService fills after a read are no columns
+                Assert.DoesNotContain("[adi_", context.Set<Ralvaro.API.Entities.STK_STOKKART>().ToString());
             }
         }
     }

@@ -45,6 +45,9 @@ namespace Ralvaro.Core.Entities.Context
             modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
             // A stock card names its tax rate by IDKDVtablo.
             modelBuilder.Entity<ORT_KDVTABLO>().HasMany(k => k.STK_STOKKART).WithRequired().HasForeignKey(s => s.IDKDVtablo);
+            // A stock card's group labels are filled after a read (GruplarService.FillModelGroupNames); they are no columns.
+            modelBuilder.Entity<STK_STOKKART>().Ignore(s => s.adi_grupkod).Ignore(s => s.adi_depoyerikod).Ignore(s => s.adi_satisyerikod)
+                .Ignore(s => s.adi_katalogyerikod).Ignore(s => s.adi_listeyerikod);
             // The application log is keyed by its stamp, set by the writer.
             modelBuilder.Entity<GNL_DOTNETLOG>().HasKey(l => l.KayitDamga);
         }

@@ -985,7 +985,7 @@ namespace Ralvaro.Repository.Services
                             $"{GRP.kod} üst kodu bulunamadı.Üst grup kodu olmayan orta grup açılamaz");
                     }
 
-                    var KKK = Convert.ToString(GRP.kod).Substring(4, 4);
+                    var KKK = Convert.ToString(GRP.kod).Substring(5, 4);
                     if (Convert.ToInt32(KKK) > 0)
                     {
                         throw new RalvaroException( RalvaroException.ErrorCodes.SETTING,

@@ -380,7 +380,7 @@ namespace Ralvaro.Repository.Services
             {
                 if (R.CARIKART.efaturayatabi != null)
                 {
-                    ORT_PLAN.ebelgetipi = R.CARIKART.efaturayatabi != null ? 1 : 2;
+                    ORT_PLAN.ebelgetipi = R.CARIKART.efaturayatabi.Value ? 1 : 2;
                 }
             }
             ORT_PLAN.efaturasenaryo = R.CARIKART?.efaturasenaryo ?? ORT_PLAN.efaturasenaryo;
