@@ -163,7 +163,7 @@ namespace RalvaroCoreModules.Tests
         [Fact]
         public void TicimaxCargoOptionsComeBackAndAWrongKeyOrAnEmptyDayFails()
         {
-            Assert.Equal(2, Ticimax().GetShop().Count);
+            Assert.Equal(new[] { ("YURTICI", "Yurtiçi Kargo"), ("ARAS", "Aras Kargo") }, Ticimax().GetShop().Select(k => (k.KargoFirmaKodu, k.Tanim)));
             Assert.Contains("Üye kodu geçersiz", Assert.ThrowsAny<Exception>(() => Ticimax("wrong").GetData(January, JanuaryEnd, null, null)).ToString());
             Assert.Equal(RalvaroException.ErrorCodes.WherenotFoundAtBrand,
                 Assert.Throws<RalvaroException>(() => Ticimax().GetData(new DateTime(2023, 6, 1), new DateTime(2023, 6, 2), null, null)).ErrorCode);

@@ -70,8 +70,16 @@ namespace Ralvaro.Core.Modules.TicimaxUrunService
         [DataMember] public string Tanim { get; set; }
     }
 
+    /// <summary>A cargo option of the shop (GetKargoSecenek).</summary>
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/")]
+    public class WebKargoFirma
+    {
+        [DataMember] public int ID { get; set; }
+        [DataMember] public string KargoFirmaKodu { get; set; }
+        [DataMember] public string Tanim { get; set; }
+    }
+
     // Data types that the service's order classes name; the engines read none of their members.
-    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/")] public class WebKargoFirma { }
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/")] public class OdemeEkBilgi { }
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/")] public class WebUrunTipi { }
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/")] public class WebSiparisUrunEkSecenekOzellik { }
