@@ -138,7 +138,9 @@ namespace Examples
             {
                 if (Jobs.TryGetValue(args[0].ToLowerInvariant() + " " + args[1].ToLowerInvariant(), out var job))
                 {
-                    foreach (var item in job(ecommerce, user, args.Skip(2).ToArray()))
+                    var list = job(ecommerce, user, args.Skip(2).ToArray());
+                    if (list == null) { Console.WriteLine($"{args[1]} returned no list"); return 0; }
+                    foreach (var item in list)
                         Console.WriteLine(JsonConvert.SerializeObject(item));
                     return 0;
                 }
