@@ -45,7 +45,7 @@ namespace Ralvaro.Classes
                              double percentage = bytesIn / totalBytes * 100;
                              R?.Report(string.Format("{0}\n{1}%  -  {2} / {3} kB", System.IO.Path.GetFileName(SaveFilePath), Convert.ToInt32(percentage), Convert.ToInt32(bytesIn / 1024), Convert.ToInt32(totalBytes / 1024)));
                          }
-                         catch (Exception hata)
+                         catch (Exception hata) when (!(hata is System.Threading.ThreadAbortException))
                          { hata.Logla("", null, "Hata ile karşılaşıldı"); throw new Exception("Dosya indirilemedi." + "\n" + hata.Message); }
                      };
                     // The event wait holds the worker until DownloadFileCompleted fires; the lock
@@ -68,7 +68,7 @@ namespace Ralvaro.Classes
                             double totalBytes = double.Parse(e.TotalBytesToReceive.ToString());
                             double percentage = bytesIn / totalBytes * 100;
                         }
-                        catch (Exception hata) { hata.Logla("", null, "Hata ile karşılaşıldı"); throw new Exception("Dosya indirilemedi." + "\n" + hata.Message); }
+                        catch (Exception hata) when (!(hata is System.Threading.ThreadAbortException)) { hata.Logla("", null, "Hata ile karşılaşıldı"); throw new Exception("Dosya indirilemedi." + "\n" + hata.Message); }
                     };
                     lock (new object()) { return WebClient.DownloadStringTaskAsync(new Uri(URL)).Result; }
                 }
