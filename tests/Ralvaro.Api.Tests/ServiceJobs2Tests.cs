@@ -176,10 +176,8 @@ namespace Ralvaro.Api.Tests
 
         private static readonly CariKartGroup Alicilar = new CariKartGroup { kebirkod = 120, plankod = "120", planadi = "Alıcılar", carigruptipi = 1 };
 
-        [Theory]
-        [InlineData(true, 1)]  // e-invoice
-        [InlineData(false, 2)] // e-archive
-        public void ACustomerCardWritesCardAddressAndAccountThenLinksTheCardToTheAccount(bool EFatura, int BelgeTipi)
+        [Fact]
+        public void ACustomerCardWritesCardAddressAndAccountThenLinksTheCardToTheAccount()
         {
             Db.AddAnswer("ORT_PLAN", new object[] { Alicilar });
             Db.AddAnswer("ORT_PLAN");
@@ -188,16 +186,29 @@ namespace Ralvaro.Api.Tests
             Db.AddAnswer("ORT_PLAN", new object[] { new ORT_PLAN { ID = 103, plankod = "120 1 00002" }, new ICE_CARIKART { ID = 101 }, new ICE_CARIADRES { ID = 102 }, typeof(ICE_EGITIMKIMLIK) });
             Db.AddAnswer("ICE_CARIKART", new object[] { new ICE_CARIKART { ID = 101 } });
 
-            var R = Kart();
-            R.CARIKART = new CARIKARTBaseModel { efaturayatabi = EFatura };
-            Assert.Equal("120 1 00002", Service<IHesapPlaniService>().Add(R).Result.Single().hesapKodu);
+            Assert.Equal("120 1 00002", Service<IHesapPlaniService>().Add(Kart()).Result.Single().hesapKodu);
 
             var adres = Inserts("ICE_CARIADRES").Single();
             var plan = Inserts("ORT_PLAN").Single();
             Assert.Equal(new object[] { 101, "Merkez", "Deniz Ltd Şti" }, new[] { adres["IDicetablo"], adres["subeadi"], adres["cariunvan"] });
-            Assert.Equal(new object[] { 120, 101, 1, "120 1 00002", BelgeTipi }, new[] { plan["kebirkod"], plan["IDicetablo"], plan["KDVtablono"], plan["entplankod"], plan["ebelgetipi"] });
+            Assert.Equal(new object[] { 120, 101, 1, "120 1 00002" }, new[] { plan["kebirkod"], plan["IDicetablo"], plan["KDVtablono"], plan["entplankod"] });
             var kart = Update("ICE_CARIKART");
             Assert.Equal(new object[] { 101, 103, 101 }, new[] { kart["ID"], kart["IDplan"], kart["carino"] });
+        }
+
+        [Theory]
+        [InlineData(true, 1)]  // e-invoice
+        [InlineData(false, 2)] // e-archive
+        public void ACustomerCardsDocumentTypeFollowsItsEInvoiceFlag(bool EFatura, int BelgeTipi)
+        {
+            var Plan = new ORT_PLAN { ID = 103, plankod = "120 1 00002", kebirkod = 120, IDicetablo = 101 };
+            Db.AddAnswer("ORT_PLAN", new object[] { Plan });
+            Db.AddAnswer("ORT_PLAN", new object[] { Plan });
+            Db.AddAnswer("ORT_PLAN", new object[] { Plan, new ICE_CARIKART { ID = 101 }, new ICE_CARIADRES { ID = 102 }, typeof(ICE_EGITIMKIMLIK) });
+
+            Service<IHesapPlaniService>().Update(TIC_HESAP_KODTIPI.hesapKodu, "120 1 00002", new CariKartPlanKodCreateModel { CARIKART = new CARIKARTBaseModel { efaturayatabi = EFatura } }).Wait();
+
+            Assert.Equal(BelgeTipi, Update("ORT_PLAN")["ebelgetipi"]);
         }
 
         [Theory]
