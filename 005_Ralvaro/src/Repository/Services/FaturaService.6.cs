@@ -447,10 +447,45 @@ namespace Ralvaro.Repository.Services
                         void STP() => vergiEkHesap(FaturaModel.alisSatis == TIC_IODURUM.Satis ? SatisStopajMuhKod : AlisStopajMuhKod, s.STPtutari ?? 0, s.STPdvtutari, true);
                     }
 
-                    // A periodic invoice's installment row: the line's net amount over its
-                    // installments, on the line's side, raising the totals (a zero installment adds
-                    // no row).
-                    void ekhesap(string hesapkodu) => vergiEkHesap(hesapkodu, NumericHelper.toDecimal(s.nettutar / s.taksitsayisi), s.dvtutar, false);
+                    // This local function captures the current line s, Grup and tevkifatTipi. Each
+                    // call builds its row from the line being processed.
+                    void ekhesap(string hesapkodu)
+                    {
+                        muhasebeFisSatirlarDetay Ek_Hesap = new muhasebeFisSatirlarDetay
+                        {
+                            tevkifatTipi = tevkifatTipi,
+                            tevkifatTuruKodu = s.tevkdvislturu,
+                            kdvBelgeTipi = FaturaModel.kdvBelgeTipi,
+                            paraCinsi = FaturaModel.paraCinsi,
+                            dovizKuru = FaturaModel.dovizKuru,
+                            dovizTutar = NumericHelper.Round(s.dvtutar ?? 0, 2),
+                            belgeNo = Baslik.belgeno,
+                            belgeTipi = FaturaModel.belgeTipi,
+                            belgeTarihi = Baslik.belgetarihi,
+                            seriNo = Baslik.belgeserino,
+                            kdvOrani = (TIC_KDV_ORANLAR)(s.KDVorani ?? 0),
+                            belgeaciklama = Baslik.belgeaciklamasi,
+                            Gruplar = Grup,
+                            borcAlacak = FaturaModel.alisSatis == TIC_IODURUM.Satis ? TIC_MUH_BORCALACAK.Alacak : TIC_MUH_BORCALACAK.Borc,
+                            tutar = NumericHelper.Round(NumericHelper.toDecimal(s.nettutar / s.taksitsayisi),2),
+                            hesapKodu = hesapkodu,
+                            hesapMiktar = s.adet
+                        };
+
+                        // Each installment row is added to the totals before the positive-amount
+                        // check. A zero installment changes nothing.
+                        Toplam += Ek_Hesap.tutar;
+
+                        DovizToplam += Ek_Hesap.dovizTutar ?? 0;
+
+
+                        if (Ek_Hesap.tutar>0)
+                        {
+                            Fis.satirlar.Add(Ek_Hesap);
+                        }
+
+
+                    }
 
                     // ÖİV and ÖTV rows stand on the line's side and raise the totals, as the VAT
                     // row does; the producer-receipt deductions the buyer keeps (and the stopaj)
