@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using DalnoTra.Core;
 using Ralvaro.API.Entities;
+using Ralvaro.API.Entities.GNL;
 using Ralvaro.API.Entities.STK;
 using Ralvaro.Common.Exceptions;
 using Ralvaro.Entities.Enums;
@@ -30,12 +31,13 @@ namespace Ralvaro.Api.Tests
             new STK_STOKKART { ID = 32, stokkod = "TELEFON", IDOTV = 3 },            // ÖTV 20 %
             new STK_STOKKART { ID = 33, stokkod = "SARJ", IDOTV = 4 },               // ÖTV 2.50 a unit
             new STK_STOKKART { ID = 34, stokkod = "DANISMANLIK", STPorani = 20 },    // stopaj 20 %
+            new STK_STOKKART { ID = 35, stokkod = "HAT", IDOIV = 2 },                // ÖİV 10 %
         }.ToDictionary(k => k.stokkod);
 
         private IFaturaService Service()
         {
             Firma.AddRows("ORT_FIRMATANIM", new ORT_FIRMATANIM { ID = 1, firmnmbr = 7, firmyear = 2024, donembasla = new DateTime(2024, 1, 1), donembitis = new DateTime(2024, 12, 31), ebelgetipi = 0 });
-            Firma.AddRows("ORT_FISTANIM", new ORT_FISTANIM { ID = 1, sonkayittarihi = new DateTime(2024, 1, 1) });
+            Firma.AddRows("ORT_FISTANIM", new ORT_FISTANIM { ID = 1, sonkayittarihi = new DateTime(2024, 1, 1), OIVsatishesapkodu = "360 70" });
             Firma.AddRows("STK_OTVTANIM", new STK_OTVTANIM { ID = 1, hesaplama_tipi = 0 });
             Firma.AddRows("ORT_KDVTABLO", new ORT_KDVTABLO { ID = 21, altgurupno = 1, girisyuzde = 18, cikispay = 5, cikispayda = 10, girismuhkod = "191 1 18 05", cikismuhkod = "391 1 18 05" });
             Genel.AddRows("GNL_OTVLISTE", new GNL_OTVLISTE { ID = 3, oran = 20 }, new GNL_OTVLISTE { ID = 4, tutar = 2.5m });
@@ -126,6 +128,16 @@ namespace Ralvaro.Api.Tests
 
             Assert.Equal(new object[] { (decimal)net, (decimal?)otv, (decimal)kdv }, Tutarlar(Inserts("STK_STOKSATIR").Single(), "nettutar", "OTVtutari", "KDVtutari"));
             Assert.Equal(0m, Fis().Sum(f => f.Tutar));
+        }
+
+        [Fact]
+        public void ALineWithOivByRateKeepsItsQuantity()
+        {
+            Genel.AddRows("GNL_OIVLISTE", new GNL_OIVLISTE { ID = 2, OIVno = 1, oran = 10 });
+
+            Add(null, Satir("HAT", 5, 200));
+
+            Assert.Equal(new object[] { 5.0, 100m }, Tutarlar(Inserts("STK_STOKSATIR").Single(), "adet", "OIVtutari"));
         }
 
         [Fact]

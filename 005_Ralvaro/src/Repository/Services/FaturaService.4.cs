@@ -380,16 +380,15 @@ namespace Ralvaro.Repository.Services
                     }
 
 
-                    // Rate-based ÖİV is a percentage of the net amount, and miktar is set to 0
-                    // here. That affects every later use of miktar, including the cost price in
-                    // the conversion block.
+                    // Rate-based ÖİV is a percentage of the net amount, and the unit amount is
+                    // cleared as the unit branch above clears the rate.
                     if (Satir.oivOran > 0)
                     {
 
                         Satir.oivOran = gnlOIVListe.FirstOrDefault(s => s.ID == StokKod.IDOIV).oran;
                         Satir.oivTutar = (Satir.nettutar * Satir.oivOran) / TenthousandValue;
                         Satir.IDOIVTablo = StokKod.IDOIV;
-                        Satir.miktar = 0;
+                        Satir.oivMiktar = 0;
 
                     }
                 }
