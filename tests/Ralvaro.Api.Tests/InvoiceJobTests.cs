@@ -195,11 +195,11 @@ namespace Ralvaro.Api.Tests
             Okunan(new STK_STOKSATIR { ID = 112 });
             YeniFis();
 
-            service.DocumentConvert(new FaturaConvertRequestModel { DonusturulecekBelgeUQ = UQ, YeniBelgeUQ = YeniUQ, belgeNo = 1002, belgeSeriNo = "A", belgeTipi = TIC_BELGE_TIPLERI._Fatura_ }).Wait();
+            service.DocumentConvert(new FaturaConvertRequestModel { DonusturulecekBelgeUQ = UQ, YeniBelgeUQ = YeniUQ, belgeNo = 1002, belgeSeriNo = "F", belgeTipi = TIC_BELGE_TIPLERI._Fatura_, belgeTarih = new DateTime(2024, 4, 2), vadeTarih = new DateTime(2024, 5, 2) }).Wait();
 
             Assert.Equal(new[] { ("600 1 18", 100m), ("391 1 18", 18m), ("120 1 001", -118m) }, Fis());
-            Assert.Equal(new object[] { (short)20, YeniUQ, 101 }, Tutarlar(Inserts("STK_STOKBASLIK").Single(), "belgetipi", "kayitdamga", "IDfisbaslik"));
-            Assert.Equal(YeniUQ, Inserts("STK_STOKSATIR").Single()["kayitdamga"]);
+            Assert.Equal(new object[] { (short)20, YeniUQ, 101, new DateTime(2024, 4, 2), new DateTime(2024, 5, 2) }, Tutarlar(Inserts("STK_STOKBASLIK").Single(), "belgetipi", "kayitdamga", "IDfisbaslik", "belgetarihi", "vadetarihi"));
+            Assert.Equal(new object[] { YeniUQ, 1002L, "F", (short)20, new DateTime(2024, 4, 2) }, Tutarlar(Inserts("STK_STOKSATIR").Single(), "kayitdamga", "belgeno", "belgeserino", "belgetipi", "belgetarihi"));
         }
 
         [Fact]

@@ -379,8 +379,8 @@ namespace Ralvaro.Repository.Services
                     throw new RalvaroException(RalvaroException.ErrorCodes.VALIDATE_BY_VALUE, $"Yeni Belge UQ daha önce kullanılmış . Başka bir UQ ile deneyiniz.");
                 }
 
-                // Conversion follows the same checks as Copy, but keeps the source's numbers and
-                // dates, apart from the document number and series.
+                // Conversion follows the same checks as Copy; the new document takes the
+                // request's number, series, type and dates.
                 STK_STOKBASLIK _STK_STOKBASLIK = STK_STOKBASLIK_Repository.GetByGuidAsync(R.DonusturulecekBelgeUQ.toStr()).Result;
                 if (_STK_STOKBASLIK == null)
                 {
@@ -416,6 +416,8 @@ namespace Ralvaro.Repository.Services
                 model.STK_STOKBASLIK.belgeserino = R.belgeSeriNo;
                 model.STK_STOKBASLIK.kayittarihi = DateTime.Now;
                 model.STK_STOKBASLIK.firstdate = DateTime.Now;
+                model.STK_STOKBASLIK.belgetarihi = R.belgeTarih;
+                model.STK_STOKBASLIK.vadetarihi = R.vadeTarih;
 
                 model.STK_STOKSATIR = new();
                 model.STK_STOKSATIR.AddRange(_STK_STOKSATIR);
@@ -424,6 +426,10 @@ namespace Ralvaro.Repository.Services
                 {
                     stk.kayitdamga = R.YeniBelgeUQ;
                     stk.firstdate = DateTime.Now;
+                    stk.belgeno = R.belgeNo;
+                    stk.belgeserino = R.belgeSeriNo;
+                    stk.belgetarihi = R.belgeTarih;
+                    stk.belgetipi = (short)document_type;
                 }
 
                 return Add(null, model, TIC_BELGE_ISLEM_TIP.Donusum);
