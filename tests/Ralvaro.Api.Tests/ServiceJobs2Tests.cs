@@ -82,12 +82,17 @@ namespace Ralvaro.Api.Tests
             Db.AddAnswer("ICE_ODEMEBASLIK", new object[] { new ICE_ODEMEBASLIK { ID = 104 }, typeof(ICE_CARIKART), Cari, typeof(ICE_CSVBASLIK), typeof(ICE_CSVGIRIS), typeof(ICE_CSVHAREKET) });
         }
 
-        [Fact]
-        public void ATransferCollectedIsPostedAsAVoucherAndWrittenUnderItsId()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)] // fisOlusmaTipi left out: from the payment system, as for the voucher
+        public void ATransferCollectedIsPostedAsAVoucherAndWrittenUnderItsId(bool FisOlusmaTipi)
         {
             OdemeCevaplari(Banka);
+            var R = Odeme();
+            if (!FisOlusmaTipi)
+                R.fisOlusmaTipi = null;
 
-            var odeme = Service<IOdemelerService>().AddOdeme(Odeme()).Result.Single();
+            var odeme = Service<IOdemelerService>().AddOdeme(R).Result.Single();
 
             Assert.Equal(104, odeme.ICE_ODEMEBASLIK.ID);
             var satir = Inserts("ORT_FISSATIR");
@@ -185,13 +190,15 @@ namespace Ralvaro.Api.Tests
             Db.AddAnswer("ORT_PLAN", new object[] { new ORT_PLAN { ID = 103 } });
             Db.AddAnswer("ORT_PLAN", new object[] { new ORT_PLAN { ID = 103, plankod = "120 1 00002" }, new ICE_CARIKART { ID = 101 }, new ICE_CARIADRES { ID = 102 }, typeof(ICE_EGITIMKIMLIK) });
             Db.AddAnswer("ICE_CARIKART", new object[] { new ICE_CARIKART { ID = 101 } });
+            var R = Kart();
+            R.altBirim = "ADET";
 
-            Assert.Equal("120 1 00002", Service<IHesapPlaniService>().Add(Kart()).Result.Single().hesapKodu);
+            Assert.Equal("120 1 00002", Service<IHesapPlaniService>().Add(R).Result.Single().hesapKodu);
 
             var adres = Inserts("ICE_CARIADRES").Single();
             var plan = Inserts("ORT_PLAN").Single();
             Assert.Equal(new object[] { 101, "Merkez", "Deniz Ltd Şti" }, new[] { adres["IDicetablo"], adres["subeadi"], adres["cariunvan"] });
-            Assert.Equal(new object[] { 120, 101, 1, "120 1 00002" }, new[] { plan["kebirkod"], plan["IDicetablo"], plan["KDVtablono"], plan["entplankod"] });
+            Assert.Equal(new object[] { 120, 101, 1, "120 1 00002", "ADET" }, new[] { plan["kebirkod"], plan["IDicetablo"], plan["KDVtablono"], plan["entplankod"], plan["hesapaltbirim"] });
             var kart = Update("ICE_CARIKART");
             Assert.Equal(new object[] { 101, 103, 101 }, new[] { kart["ID"], kart["IDplan"], kart["carino"] });
         }

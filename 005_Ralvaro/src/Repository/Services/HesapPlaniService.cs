@@ -368,7 +368,7 @@ namespace Ralvaro.Repository.Services
             //hesap aktif
             ORT_PLAN.hesapaktif = true;
             //Alt Birim
-            if (string.IsNullOrWhiteSpace(R.altBirim))
+            if (!string.IsNullOrWhiteSpace(R.altBirim))
             {
                 ORT_PLAN.hesapaltbirim = R.altBirim;
             }

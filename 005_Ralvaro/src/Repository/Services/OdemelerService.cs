@@ -119,10 +119,10 @@ namespace Ralvaro.Repository.Services
 
             if (M != null)
             {
-                // Rows are saved only when the request's fisOlusmaTipi equals _OdemeSisteminden_.
-                // For any other value, and also when it is null, the voucher has still been posted
-                // by the call above and the method returns null.
-                if (R.fisOlusmaTipi == TIC_FISOLUSMATIPLERI._OdemeSisteminden_)
+                // Rows are saved only when the request's fisOlusmaTipi, null taken as _OdemeSisteminden_
+                // as for the voucher, equals _OdemeSisteminden_. For any other value the voucher has still
+                // been posted by the call above and the method returns null.
+                if ((R.fisOlusmaTipi ?? TIC_FISOLUSMATIPLERI._OdemeSisteminden_) == TIC_FISOLUSMATIPLERI._OdemeSisteminden_)
                 {
                     // If saving the voucher returned nothing, the ?. chain sets IDfisbaslik to
                     // null instead of throwing.
