@@ -228,5 +228,20 @@ namespace Ralvaro.Api.Tests
             Assert.Equal(UQ.ToString(), liste.RalvaroUQ);
             Assert.Equal(new[] { 112, 113 }, satirli.STK_STOKSATIR.Select(s => s.ID));
         }
+
+        [Theory]
+        [InlineData(7, false, new[] { "380 18 2025 07", "380 18 2025 08", "380 18 2025 09" })]
+        [InlineData(11, true, new[] { "380 18 2025 11", "380 18 2025 12", "480 18 2026 01" })] // the year change takes January to 480, once
+        public void APeriodicSalePostsEachInstallmentOnItsMonthsAccountAndDebitsTheCustomerTheTotal(int ay, bool yilDegisimi, string[] hesaplar)
+        {
+            // the period ends with 2025, so 2025's months stay under 380
+            Firma.AddAnswer("ORT_FIRMATANIM", new object[] { new ORT_FIRMATANIM { ID = 1, firmnmbr = 7, firmyear = 2024, donembasla = new DateTime(2024, 1, 1), donembitis = new DateTime(2025, 12, 31), ebelgetipi = 0, donemselyildegisimi280 = yilDegisimi } });
+            var R = new FaturaBaslikRecordRequestModel { alisSatis = TIC_IODURUM.Satis, belgeTipi = TIC_BELGE_TIPLERI._DonemselFatura_, paraCinsi = TIC_DOVIZ_CINSLERI.TRY, taksitSayisi = 3, taksitBaslangicTarihi = new DateTime(2025, ay, 1) };
+
+            Add(R, Satir("KALEM", 1, 1200));
+
+            Assert.Equal(hesaplar.Select(h => (h, 400m)).Concat(new[] { ("391 1 18", 216m), ("120 1 001", -1416m) }), Fis());
+            Assert.Equal(1416m, Inserts("STK_STOKBASLIK").Single()["belgetutar"]);
+        }
     }
 }

@@ -179,8 +179,8 @@ namespace Ralvaro.Repository.Services
         /// <summary>
         /// Builds the deferred-income account codes for one VAT rate across the installment months.
         /// With rate 18 and a first date in March 2024, it yields "380 18", "480 18", "380 18
-        /// 2024", "480 18 2025" and "380 18 2024 03". Each later month then adds one or two more
-        /// codes.
+        /// 2024", "480 18 2025" and "380 18 2024 03". Each later month then adds one more
+        /// code.
         /// </summary>
         private List<DonemselHesaplar> DonemselHesaplariOlustur(DateTime taksitTarihi, int taksitSayisi, decimal? kdvOrani)
         {
@@ -259,8 +259,8 @@ namespace Ralvaro.Repository.Services
                 }
                 else
                 {
-                    // When the year-change flag is set, a 480 code is added here. For i above 11,
-                    // the branch below adds the same code again, so the list can hold duplicates.
+                    // When the year-change flag is set, a 480 code is added here, and this month
+                    // takes no other code.
                     if (FirmaTanim.donemselyildegisimi280 == true)
                     {
                         //Gelecek Yıla Devir
@@ -276,7 +276,7 @@ namespace Ralvaro.Repository.Services
 
                     // i counts months after the first one. From the thirteenth installment on, the
                     // code moves to 480; before that it stays under 380 for the given month.
-                    if (i > 11)
+                    else if (i > 11)
                     {
                         //sonraki yıl
                         var KDVGrupKodDYılformat = $"480 {kdvOrani} {SayaçTarih.Year} {SayaçTarih.Month:d2}";

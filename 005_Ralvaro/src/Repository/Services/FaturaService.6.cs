@@ -200,7 +200,7 @@ namespace Ralvaro.Repository.Services
                     }
 
                     // Periodic sales spread the net amount over installment accounts. ekhesap adds
-                    // one row per account that has a code, each carrying nettutar / taksitsayisi.
+                    // one row per detail (installment) account, each carrying nettutar / taksitsayisi.
                     // For example, 1200 over 12 installments gives 100 per row.
                     if(FaturaModel.belgeTipi== TIC_BELGE_TIPLERI._DonemselFatura_ && FaturaModel.alisSatis == TIC_IODURUM.Satis)
                     {
@@ -213,7 +213,7 @@ namespace Ralvaro.Repository.Services
                         }
 
 
-                        foreach (DonemselHesaplar item in donemselHesaplar.Where(k=>!string.IsNullOrWhiteSpace(k.HesapKodu)))
+                        foreach (DonemselHesaplar item in donemselHesaplar.Where(k=>!string.IsNullOrWhiteSpace(k.HesapKodu) && k.HesapTuru == TIC_HESAP_SEVIYELER.Detay))
                         {
                             ekhesap(item.HesapKodu ?? "");
                         }
