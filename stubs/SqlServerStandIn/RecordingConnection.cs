@@ -1,7 +1,9 @@
 // Stand-in for a SQL Server connection (SQL Server can't run here): it records each command
 // with its database and parameters, answers a query with the rows the caller put in for the
 // table it reads (none otherwise; where the caller put in answers for the table, the next of them)
-// and a query for SCOPE_IDENTITY() with a new number. It evaluates no SQL.
+// and a query for SCOPE_IDENTITY() with a new number. Where a query's select list names plain
+// columns alone (SELECT a, b FROM …), it answers with those columns, in that order; it evaluates
+// no other SQL (no WHERE).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -90,7 +92,7 @@ namespace SqlServerStandIn
             if (read.Success && !Regex.IsMatch(command.CommandText, @"^\s*SELECT\s+COUNT\(", RegexOptions.IgnoreCase) && Answers.TryGetValue(read.Groups[1].Value, out var answers))
             {
                 Answer(command);
-                return new AnswersReader(answers.Count > 1 ? answers.Dequeue() : answers.Peek());
+                return new AnswersReader(answers.Count > 1 ? answers.Dequeue() : answers.Peek(), Selected(command.CommandText));
             }
             return Answer(command).CreateDataReader();
         }
@@ -112,9 +114,16 @@ namespace SqlServerStandIn
             }
             var read = Regex.Match(command.CommandText, @"\bFROM\s+(?:\[?\w+\]?\.)*\[?(\w+)\]?", RegexOptions.IgnoreCase);
             if (read.Success && Tables.TryGetValue(read.Groups[1].Value, out var table))
-                return table.Copy();
+                return Selected(command.CommandText) is string[] named && named.All(table.Columns.Contains) ? table.Copy().DefaultView.ToTable(false, named) : table.Copy();
             result.Columns.Add("none", typeof(object));
             return result;
+        }
+
+        /// <summary>The columns a query's select list names, where it names plain columns alone; else null.</summary>
+        internal static string[] Selected(string sql)
+        {
+            var list = Regex.Match(sql, @"^\s*SELECT\s+(\[?\w+\]?(?:\s*,\s*\[?\w+\]?)*)\s+FROM\b", RegexOptions.IgnoreCase);
+            return list.Success ? list.Groups[1].Value.Split(',').Select(c => c.Trim().Trim('[', ']')).ToArray() : null;
         }
 
         private static bool IsColumn(Type type)
@@ -176,19 +185,21 @@ namespace SqlServerStandIn
         public override void Rollback() => Committed = false;
     }
 
-    /// <summary>An answer's rows: the columns of each record side by side, names repeating (ID, …).</summary>
+    /// <summary>An answer's rows: the columns of each record side by side, names repeating (ID, …); given a plain select list, its columns alone.</summary>
     public class AnswersReader : DbDataReader
     {
         private readonly List<(string Name, Type Type, Func<object[], object> Value)> columns;
         private readonly List<object[]> rows;
         private int at = -1;
 
-        public AnswersReader(List<object[]> rows)
+        public AnswersReader(List<object[]> rows, string[] Select = null)
         {
             this.rows = rows;
             columns = rows.Count == 0 ? new List<(string, Type, Func<object[], object>)>() :
                 rows[0].SelectMany((part, i) => RecordingConnection.Columns(part).Select(p =>
                     (p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType, (Func<object[], object>)(r => r[i] is Type ? DBNull.Value : p.GetValue(r[i]) ?? DBNull.Value)))).ToList();
+            if (Select != null && Select.All(n => GetOrdinal(n) >= 0))
+                columns = Select.Select(n => columns[GetOrdinal(n)]).ToList();
         }
 
         public override int FieldCount => columns.Count;

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using DalnoTra.Core;
 using Ralvaro.API.Entities;
+using Ralvaro.API.Entities.BYO;
 using Ralvaro.API.Entities.STK;
 using Ralvaro.Common.Exceptions;
 using Ralvaro.Entities.Enums;
@@ -19,7 +20,7 @@ namespace Ralvaro.Api.Tests
     /// <summary>The invoice jobs through FaturaService and its repositories, against the SQL Server stand-in.</summary>
     public class InvoiceJobTests
     {
-        private readonly RecordingConnection Firma = new RecordingConnection(LastIdentity: 100), Genel = new RecordingConnection();
+        private readonly RecordingConnection Firma = new RecordingConnection(LastIdentity: 100), Genel = new RecordingConnection(), Buro = new RecordingConnection();
         private static readonly Guid UQ = Guid.NewGuid(), YeniUQ = Guid.NewGuid();
         private static readonly ICE_CARIADRES Adres = new ICE_CARIADRES { ID = 6, plankod = "120 1 001" };
         private static readonly object[] Cari = { new ORT_PLAN { ID = 12, plankod = "120 1 001", kebirkod = 120, plantur = 6 }, new ICE_CARIKART { ID = 5, plankod = "120 1 001" }, Adres, new ICE_EGITIMKIMLIK() };
@@ -42,7 +43,7 @@ namespace Ralvaro.Api.Tests
             Genel.AddRows("GNL_KDVSABLON", new GNL_KDVSABLON { ID = 1, kdvtip = 3, alankod = 616, tevkifpay = 5, tevkifpayda = 10 });
             Firma.AddAnswer("ORT_PLAN", Cari);
             var c = new RalvaroConnectionService("Data Source=127.0.0.1", "FIRMA", "ORKAGENELTANIM", "ORKABURO", "ORKARESIMLER", "ORKATEMP")
-            { con_firma = Firma, con_genel = Genel, con_buro = new RecordingConnection() };
+            { con_firma = Firma, con_genel = Genel, con_buro = Buro };
             return new RalvaroServisleri(c).Get<IFaturaService>();
         }
 
@@ -227,6 +228,24 @@ namespace Ralvaro.Api.Tests
 
             Assert.Equal(UQ.ToString(), liste.RalvaroUQ);
             Assert.Equal(new[] { 112, 113 }, satirli.STK_STOKSATIR.Select(s => s.ID));
+        }
+
+        [Fact]
+        public void AProducerReceiptTakesItsDeductionsAtTheMonthsRatesAndPostsThemOnTheirAccounts()
+        {
+            Buro.AddRows("BYO_MUHTASARKODLARI", new BYO_MUHTASARKODLARI { ID = 1, muhtasarkod = 1 });
+            foreach (var oran in new[] { 2, 0.2m, 0, 1, 0 })                                        // tutar03, 04, 06, 05, 08: March's rate
+                Buro.AddAnswer("BYO_MUHTASARORANLARI", new object[] { new BYO_MUHTASARORANLARI { ID = 9, oran03 = oran } });
+            foreach (var hesap in new[] { "360 10 01", "360 10 02", "360 10 03", "360 10 04", "360 10 05" }) // tutar03, 04, 05, 06, 08
+                Buro.AddAnswer("BYO_MUHTASARORANLARI", new object[] { new BYO_MUHTASARORANLARI { ID = 9, plankod = hesap } });
+            var satir = Satir("KALEM", 1000, 10); satir.MuhtasarKod = 1;
+
+            Add(new FaturaBaslikRecordRequestModel { alisSatis = TIC_IODURUM.Alis, belgeTipi = TIC_BELGE_TIPLERI._MustahsilMakbuzu_, paraCinsi = TIC_DOVIZ_CINSLERI.TRY }, satir);
+
+            // the second deduction on 10000 − 200 − 100
+            Assert.Equal(new object[] { 2m, 200m, 0.2m, 19.40m, 1m, 100m }, Tutarlar(Inserts("STK_STOKSATIR").Single(), "kesintioran1", "kesintitutar1", "kesintioran2", "kesintitutar2", "kesintioran4", "kesintitutar4"));
+            Assert.Equal(9680.60m, Inserts("STK_STOKBASLIK").Single()["belgetutar"]);
+            Assert.Equal(new[] { ("360 10 01", 200m), ("360 10 02", 19.40m), ("360 10 03", 100m), ("153 1 00", -10000m), ("120 1 001", 9680.60m) }, Fis());
         }
     }
 }
