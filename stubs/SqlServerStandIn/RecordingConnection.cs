@@ -38,7 +38,10 @@ namespace SqlServerStandIn
             ConnectionString = "Data Source=stand-in;Initial Catalog=" + Database;
         }
 
-        public List<RecordedCommand> Commands { get; } = new List<RecordedCommand>();
+        private readonly List<RecordedCommand> recorded = new List<RecordedCommand>();
+
+        /// <summary>The commands run so far, in order: a copy, as a job may run commands on a task of its own while the caller reads.</summary>
+        public List<RecordedCommand> Commands { get { lock (recorded) return recorded.ToList(); } }
 
         /// <summary>Rows a query reading this table gets back; each object's public properties are its columns.</summary>
         public void AddRows(string Table, params object[] Rows)
@@ -99,12 +102,13 @@ namespace SqlServerStandIn
 
         internal DataTable Answer(RecordingCommand command)
         {
-            Commands.Add(new RecordedCommand
-            {
-                Database = database,
-                Text = command.CommandText,
-                Parameters = command.Parameters.Cast<DbParameter>().ToDictionary(p => p.ParameterName.TrimStart('@'), p => p.Value)
-            });
+            lock (recorded)
+                recorded.Add(new RecordedCommand
+                {
+                    Database = database,
+                    Text = command.CommandText,
+                    Parameters = command.Parameters.Cast<DbParameter>().ToDictionary(p => p.ParameterName.TrimStart('@'), p => p.Value)
+                });
             var result = new DataTable();
             if (command.CommandText.IndexOf("SCOPE_IDENTITY()", StringComparison.OrdinalIgnoreCase) >= 0)
             {
