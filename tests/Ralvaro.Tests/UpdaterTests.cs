@@ -46,15 +46,20 @@ namespace Ralvaro.Tests
             ProgramTanimlar<ORTAK>.UserSettingsFile = Path.Combine(app, "Ayarlar.ini");
             ProgramTanimlar<ORTAK>.SonGuncellemeTarihi = "2025-01-01";
             ProgramTanimlar<ORTAK>.ProgramVersion = 1;
-            // Answers every update question on screen, so none waits for a click.
+            // Answers every update question on screen once, so none waits for a click; BeginInvoke, as a question
+            // answered may still show while its thread has left its loop.
+            var answered = new HashSet<wDialog>();
             new Thread(() =>
             {
                 while (!stop)
                 {
                     try
                     {
-                        foreach (var d in Application.OpenForms.OfType<wDialog>().Where(f => f.Visible).ToList())
-                            d.Invoke(new Action(() => { lock (asked) asked.Add(d.lbl_icerik.Text); d.DialogResult = answer; }));
+                        foreach (var d in Application.OpenForms.OfType<wDialog>().Where(f => f.Visible && !answered.Contains(f)).ToList())
+                        {
+                            d.BeginInvoke(new Action(() => { lock (asked) asked.Add(d.lbl_icerik.Text); d.DialogResult = answer; }));
+                            answered.Add(d);
+                        }
                     }
                     catch (Exception) { } // the forms changed while read
                     Thread.Sleep(100);
