@@ -72,11 +72,11 @@ namespace Ralvaro.Classes
         {
             try
             {
-                // The update is batched between BeginUpdate and EndUpdate; if SetRowCellValue
-                // throws, EndUpdate is skipped and the view stays locked.
+                // The update is batched between BeginUpdate and EndUpdate; EndUpdate runs even
+                // when SetRowCellValue throws.
                 G.BeginUpdate();
-                for (int i = 0; i < G.RowCount; i++) G.SetRowCellValue(i, DegerAlani, Deger);
-                G.EndUpdate();
+                try { for (int i = 0; i < G.RowCount; i++) G.SetRowCellValue(i, DegerAlani, Deger); }
+                finally { G.EndUpdate(); }
             } catch (Exception ex) { ex.Logla("", null, "Hata ile karşılaşıldı"); }
         }
 
@@ -225,9 +225,8 @@ namespace Ralvaro.Classes
                         LookupEdit.Properties.DataSource = AltList.OrderBy(x => x.Key).ToList();
                         LookupEdit.Properties.DisplayMember = "Value";
                         LookupEdit.Properties.ValueMember = "Key";
-                        // EditValue is an Int32 while the keys are Int16, so the boxed types
-                        // differ from the list keys.
-                        LookupEdit.EditValue = Convert.ToInt32(enum1);
+                        // EditValue is an Int16, the same boxed type as the list keys.
+                        LookupEdit.EditValue = Convert.ToInt16(enum1);
                         // A display column is added on every call, so filling the same editor
                         // again gives it duplicate columns.
                         LookupEdit.Properties.Columns.Add(new LookUpColumnInfo
@@ -366,9 +365,9 @@ namespace Ralvaro.Classes
                 {
                     dialogResult = DialogResult.OK;
                     try { Dondur = (TCiktiTipi)Modal.GetType().GetField(Deger_Alani, BindingFlags.Instance | BindingFlags.Public).GetValue(Modal); } catch (Exception hata) { hata.Logla("", null, "Hata ile karşılaşıldı"); }
-                    // The property is tried only when the field gave null; lookup or cast errors
-                    // are logged and Cikti stays at its default.
-                    if (Dondur == null) try
+                    // The property is tried only when no such field exists or the field gave null;
+                    // lookup or cast errors are logged and Cikti stays at its default.
+                    if (Modal.GetType().GetField(Deger_Alani, BindingFlags.Instance | BindingFlags.Public) == null || Dondur == null) try
                         {
                             Dondur = (TCiktiTipi)Modal.GetType().GetProperty(Deger_Alani, BindingFlags.Instance | BindingFlags.Public).GetValue(Modal);
                         }
