@@ -160,5 +160,38 @@ namespace Ralvaro.Tests
             File.WriteAllText(Path.Combine(served, "Version.txt"), "[Program]\nVersion=2\n");
             Assert.Equal("[Program]\nVersion=2\n", DownloadHelper.DownloadData(server.Address + "Version.txt"));
         }
+
+        [Fact]
+        public void DownloadTakesAReplyWithoutContentLength()
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            var address = $"http://127.0.0.1:{((IPEndPoint)free.LocalEndpoint).Port}/";
+            free.Stop();
+            using (var chunked = new HttpListener())
+            {
+                chunked.Prefixes.Add(address);
+                chunked.Start();
+                Task.Run(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            var c = chunked.GetContext();
+                            c.Response.SendChunked = true; // no Content-Length
+                            var body = System.Text.Encoding.ASCII.GetBytes("[Program]\nVersion=3\n");
+                            c.Response.OutputStream.Write(body, 0, body.Length);
+                            c.Response.Close();
+                        }
+                    }
+                    catch (Exception) { } // stopped
+                });
+                Assert.Equal("[Program]\nVersion=3\n", DownloadHelper.DownloadData(address + "Version.txt"));
+                var file = Path.Combine(ProgramTanimlar<ORTAK>.TempDirectory, "Version.txt");
+                Assert.Equal(file, DownloadHelper.DownloadFile(address + "Version.txt", file, null).Result);
+                Assert.Equal("[Program]\nVersion=3\n", File.ReadAllText(file));
+            }
+        }
     }
 }

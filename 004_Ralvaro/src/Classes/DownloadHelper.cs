@@ -7,9 +7,9 @@ namespace Ralvaro.Classes
     {
         public static string DownloadData(string URL, int timeout = 60000)
         {
-            // Only downloads when the server reports a Content-Length above zero, so a reply
-            // without that header gives an empty string.
-            if (GetFileSize(URL, timeout) > 0)
+            // Skips the download when the size check fails or the server reports a Content-Length
+            // of zero; a reply without that header is still downloaded.
+            if (GetFileSize(URL, timeout) != 0)
                 return GetData(URL, timeout).Result;
             return string.Empty;
         }
@@ -20,7 +20,7 @@ namespace Ralvaro.Classes
                 // Any old file is deleted first, so an empty return means nothing new was saved.
                 if (System.IO.File.Exists(SaveFilePath))
                     System.IO.File.Delete(SaveFilePath);
-                if (GetFileSize(URL, timeout) > 0)
+                if (GetFileSize(URL, timeout) != 0)
                     await GetFile(URL, SaveFilePath, R, timeout);
                 if (System.IO.File.Exists(SaveFilePath)) return SaveFilePath;
                 return string.Empty;
@@ -79,8 +79,8 @@ namespace Ralvaro.Classes
             try
             {
                 // Opening the stream is enough to fill ResponseHeaders; any error is logged and
-                // the size is reported as 0.
-                using (var webClient = new oWebClient(timeout)) { using (webClient.OpenRead(new Uri(URL))) { } return Convert.ToInt64(webClient.ResponseHeaders["Content-Length"]); }
+                // the size is reported as 0. A reply without Content-Length is reported as -1.
+                using (var webClient = new oWebClient(timeout)) { using (webClient.OpenRead(new Uri(URL))) { } var length = webClient.ResponseHeaders["Content-Length"]; return length == null ? -1 : Convert.ToInt64(length); }
             }
             catch (Exception hata) { hata.Logla("", null, "Hata ile karşılaşıldı"); }
             return 0;
