@@ -53,6 +53,7 @@ namespace Ralvaro.Classes.Helpers
 
                                     System.IO.File.WriteAllBytes(outputPath, embeddedFileBytes);
                                     savedAttachments.Add(outputPath);
+                                    break;
                                 }
                             }
                         }
