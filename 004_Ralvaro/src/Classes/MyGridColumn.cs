@@ -74,7 +74,11 @@ namespace Ralvaro.Classes
         public override int VisibleIndex
         {
             get => base.VisibleIndex;
-            set => base.VisibleIndex = value;
+            set
+            {
+                OldVisibleIndex = value;
+                base.VisibleIndex = value;
+            }
         }
 
         public override bool Visible
