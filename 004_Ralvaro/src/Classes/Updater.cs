@@ -42,7 +42,7 @@ namespace Ralvaro.Classes
                                 var oIni_Dosya_UrlYol = IniFile.AsString(oIni_Dosya_Baslik_Adi, "Url");
                                 var oIni_Dosya_GuncellemeTarih = IniFile.AsString(oIni_Dosya_Baslik_Adi, "Tarih");
                                 var oZorunlu = IniFile.AsBool(oIni_Dosya_Baslik_Adi, "Zorunlu");
-                                RestartApp = IniFile.AsBool(oIni_Dosya_Baslik_Adi, "Restart");
+                                RestartApp |= IniFile.AsBool(oIni_Dosya_Baslik_Adi, "Restart");
 
                                 var RemoteAppType = IniFile.AsInteger(oIni_Dosya_Baslik_Adi, "RemoteAppType", -1);
 
