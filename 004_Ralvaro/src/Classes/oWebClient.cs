@@ -18,12 +18,18 @@ namespace Ralvaro.Classes
             ServicePointManager.UseNagleAlgorithm = true;
             ServicePointManager.Expect100Continue = false;
             ServicePointManager.CheckCertificateRevocationList = true;
-            ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback((object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors) => { return sslPolicyErrors == SslPolicyErrors.None; });
+            ServicePointManager.ServerCertificateValidationCallback -= ValidateServerCertificate;
+            ServicePointManager.ServerCertificateValidationCallback += ValidateServerCertificate;
 
             this.Timeout = timeout;
         }
 
         public int Timeout { get; set; }
+
+        private static bool ValidateServerCertificate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
+        {
+            return sslPolicyErrors == SslPolicyErrors.None;
+        }
 
         protected override WebRequest GetWebRequest(Uri address)
         {
