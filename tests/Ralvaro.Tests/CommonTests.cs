@@ -73,6 +73,19 @@ namespace Ralvaro.Tests
             Assert.Equal("", ExtensionMethods.toStr(DBNull.Value));
         }
 
+        public enum KalemTuru { Mal = 1, Hizmet = 2 }
+        public class Satir { public KalemTuru? Tur { get; set; } }
+
+        [Fact]
+        public void NullableEnumIsMappedFromAnIntegerColumn()
+        {
+            var tablo = new DataTable();
+            tablo.Columns.Add("Tur", typeof(int));
+            tablo.Rows.Add(2);
+            Assert.Equal(KalemTuru.Hizmet, tablo.Rows[0].ConvertDataRowToModel<Satir>().Tur);
+            Assert.Equal(KalemTuru.Hizmet, tablo.ConvertDataTableToList<Satir>()[0].Tur);
+        }
+
         [Fact]
         public void TaskTimerRepeatsTheAction()
         {

@@ -184,7 +184,7 @@ namespace Ralvaro.Common.Helpers
                         {
                             // Convert.ChangeType cannot target Nullable<T>, so the value is
                             // converted to the underlying type.
-                            property.SetValue(item, Convert.ChangeType(value, Nullable.GetUnderlyingType(property.PropertyType)), null);
+                            property.SetValue(item, Nullable.GetUnderlyingType(property.PropertyType).IsEnum ? Enum.ToObject(Nullable.GetUnderlyingType(property.PropertyType), value) : Convert.ChangeType(value, Nullable.GetUnderlyingType(property.PropertyType)), null);
                         }
                         else if (property.PropertyType.IsEnum)
                         {
@@ -237,7 +237,7 @@ namespace Ralvaro.Common.Helpers
                             var value = row[property.Name];
                             if (Nullable.GetUnderlyingType(property.PropertyType) != null)
                             {
-                                property.SetValue(createdItem, Convert.ChangeType(value, Nullable.GetUnderlyingType(property.PropertyType)), null);
+                                property.SetValue(createdItem, Nullable.GetUnderlyingType(property.PropertyType).IsEnum ? Enum.ToObject(Nullable.GetUnderlyingType(property.PropertyType), value) : Convert.ChangeType(value, Nullable.GetUnderlyingType(property.PropertyType)), null);
                             }
                             else if (property.PropertyType.IsEnum)
                             {
