@@ -18,6 +18,14 @@ namespace DevExpress.XtraBars.Alerter
 
     public delegate void AlertClickEventHandler(object sender, AlertClickEventArgs e);
 
+    public class AlertFormClosingEventArgs : EventArgs
+    {
+        public AlertFormClosingEventArgs(Form alertForm) { AlertForm = alertForm; }
+        public Form AlertForm { get; }
+    }
+
+    public delegate void AlertFormClosingEventHandler(object sender, AlertFormClosingEventArgs e);
+
     public class AlertControl : Component
     {
         readonly List<Form> open = new List<Form>();
@@ -31,6 +39,7 @@ namespace DevExpress.XtraBars.Alerter
         public bool ShowCloseButton { get; set; } = true;
         public bool ShowPinButton { get; set; } = true;
         public event AlertClickEventHandler AlertClick;
+        public event AlertFormClosingEventHandler FormClosing;
 
         /// <summary>Shows caption and text in a new alert window; past FormMaxCount the oldest closes.</summary>
         public void Show(Form owner, string caption, string text)
@@ -48,6 +57,7 @@ namespace DevExpress.XtraBars.Alerter
             form.Location = new Point(area.Right - form.Width - 8, area.Bottom - (form.Height + 8) * (open.Count + 1));
             var timer = new Timer { Interval = Math.Max(1, AutoFormDelay) };
             timer.Tick += (s, e) => { timer.Stop(); form.Close(); };
+            form.FormClosing += (s, e) => FormClosing?.Invoke(this, new AlertFormClosingEventArgs(form));
             form.FormClosed += (s, e) => { timer.Dispose(); open.Remove(form); };
             if (FormMaxCount > 0 && open.Count >= FormMaxCount) open[0].Close();
             open.Add(form);

@@ -44,7 +44,7 @@ namespace Ralvaro.Dialogs
         {
             try
             {
-                using (oDialog ofrm = new oDialog(MessageBoxButtons.OK))
+                oDialog ofrm = new oDialog(MessageBoxButtons.OK);
                 {
                     // Invoke needs a window handle; reading Handle in the constructor has already
                     // created it.
@@ -53,6 +53,7 @@ namespace Ralvaro.Dialogs
                         ofrm.alertControl1.Show(ofrm, Caption, Msg);
                         if (ClickEvent != null)
                             ofrm.alertControl1.AlertClick += (sender, e) => ClickEvent();
+                        ofrm.alertControl1.FormClosing += (sender, e) => ofrm.BeginInvoke((Action)ofrm.Dispose);
                     }));
                 }
             }
