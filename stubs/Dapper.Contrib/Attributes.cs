@@ -21,6 +21,12 @@ namespace Dapper.Contrib.Extensions
     {
     }
 
+    /// <summary>A key the caller sets: written by INSERT, the WHERE of UPDATE.</summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class ExplicitKeyAttribute : Attribute
+    {
+    }
+
     /// <summary>A property that is never written by INSERT or UPDATE.</summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class ComputedAttribute : Attribute

@@ -1,5 +1,5 @@
 // Stand-in for Dapper.Contrib (not served): Insert, InsertAsync and Update as 005 calls them,
-// writing T-SQL from the Table, Key and Computed attributes and running it through Dapper.
+// writing T-SQL from the Table, Key, ExplicitKey and Computed attributes and running it through Dapper.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -33,7 +33,7 @@ namespace Dapper.Contrib.Extensions
         public static bool Update<T>(this IDbConnection connection, T entityToUpdate, IDbTransaction transaction = null, int? commandTimeout = null) where T : class
         {
             var map = MapOf(typeof(T));
-            if (map.Keys.Count == 0)
+            if (map.Keys.Count + map.ExplicitKeys.Count == 0)
                 throw new ArgumentException("Entity must have at least one [Key] property", nameof(entityToUpdate));
             return connection.Execute(map.UpdateSql, entityToUpdate, transaction, commandTimeout) > 0;
         }
@@ -43,6 +43,7 @@ namespace Dapper.Contrib.Extensions
         private sealed class TypeMap
         {
             public readonly List<PropertyInfo> Keys;
+            public readonly List<PropertyInfo> ExplicitKeys;
             public readonly string InsertSql;
             public readonly string UpdateSql;
 
@@ -53,13 +54,14 @@ namespace Dapper.Contrib.Extensions
                     .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && IsColumnType(p.PropertyType))
                     .ToList();
                 Keys = props.Where(p => p.IsDefined(typeof(KeyAttribute), true)).ToList();
+                ExplicitKeys = props.Where(p => p.IsDefined(typeof(ExplicitKeyAttribute), true)).ToList();
                 var written = props.Where(p => !Keys.Contains(p) && !p.IsDefined(typeof(ComputedAttribute), true)).ToList();
 
                 InsertSql = $"INSERT INTO [{table}] ({string.Join(", ", written.Select(p => $"[{p.Name}]"))}) " +
                             $"VALUES ({string.Join(", ", written.Select(p => "@" + p.Name))}); " +
                             "SELECT CAST(SCOPE_IDENTITY() AS bigint)";
-                UpdateSql = $"UPDATE [{table}] SET {string.Join(", ", written.Select(p => $"[{p.Name}] = @{p.Name}"))} " +
-                            $"WHERE {string.Join(" AND ", Keys.Select(p => $"[{p.Name}] = @{p.Name}"))}";
+                UpdateSql = $"UPDATE [{table}] SET {string.Join(", ", written.Except(ExplicitKeys).Select(p => $"[{p.Name}] = @{p.Name}"))} " +
+                            $"WHERE {string.Join(" AND ", Keys.Concat(ExplicitKeys).Select(p => $"[{p.Name}] = @{p.Name}"))}";
             }
 
             public long SetKey(object entity, object id)

@@ -98,7 +98,7 @@ namespace Ralvaro.Core.Contracts
                             break;
                         }
                     }
-                    var attrKey = prp.CustomAttributes.Where(s => s.AttributeType == typeof(KeyAttribute));
+                    var attrKey = prp.CustomAttributes.Where(s => s.AttributeType == typeof(KeyAttribute) || s.AttributeType == typeof(ExplicitKeyAttribute));
                     foreach (var ct in attrKey)
                     {
 

@@ -12,7 +12,7 @@ namespace Ralvaro.API.Entities.GNL
     [Dapper.Contrib.Extensions.Table("GNL_DOTNETLOG")]
     public class GNL_DOTNETLOG : RalvaroEntity
     {
-        [Key]
+        [ExplicitKey]
         public Guid KayitDamga { get; set; }
 
         public int LisansNo { get; set; }
