@@ -4,9 +4,9 @@ using Ralvaro.Core.Contracts;
 namespace Ralvaro.API.Entities.GNL
 {
     /// <summary>
-    /// No Table attribute, so Dapper.Contrib derives the table name from the class name by its own
-    /// naming rule.
+    /// The Table attribute maps this entity to the table with the same name as the class.
     /// </summary>
+    [Table("GNL_GELIRTURLERI")]
     public class GNL_GELIRTURLERI : RalvaroEntity
     {
         [Key]
