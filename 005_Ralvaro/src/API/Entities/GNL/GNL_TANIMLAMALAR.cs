@@ -5,8 +5,9 @@ using System;
 namespace Ralvaro.API.Entities.GNL
 {
     /// <summary>
-    /// With no Table attribute, Dapper.Contrib derives the table name from the class name itself.
+    /// The Table attribute maps this entity to the table named after the class itself.
     /// </summary>
+    [Table("GNL_TANIMLAMALAR")]
     public class GNL_TANIMLAMALAR : RalvaroEntity
         {
             [Key]
