@@ -123,6 +123,7 @@ namespace Ralvaro.API.Entities
         /// <summary>
         /// Mapped as byte[], matching a SQL Server rowversion/timestamp column.
         /// </summary>
+        [Dapper.Contrib.Extensions.Computed]
         public byte[] tarihdamga { get; set; }	
         public Guid? baglidamga { get; set; }	
         public int? IDtranskayit { get; set; }
