@@ -128,10 +128,10 @@ namespace Ralvaro.API.Entities
         [RalvaroGroupColumn(typeof(GRP_CARI), "adi_grpcari")]
         public int? grpcari { set; get; }
         /// <summary>
-        /// This name string ends in a space, "adi_grpdepartman ", while the property is
-        /// adi_grpdepartman; any lookup that compares names exactly will see them as different.
+        /// This name string, "adi_grpdepartman", matches the property adi_grpdepartman exactly, so
+        /// a lookup that compares names exactly will find it.
         /// </summary>
-        [RalvaroGroupColumn(typeof(GRP_DEPARTMAN), "adi_grpdepartman ")]
+        [RalvaroGroupColumn(typeof(GRP_DEPARTMAN), "adi_grpdepartman")]
         public int? grpdepartman { set; get; }
         [RalvaroGroupColumn(typeof(GRP_GELIRLER), "adi_grpgelirler")]
         public int? grpgelirler { set; get; }

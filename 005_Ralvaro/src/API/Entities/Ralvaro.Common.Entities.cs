@@ -439,7 +439,7 @@ namespace Ralvaro.API.Entities
 		[RalvaroGroupColumn(typeof(GRP_CARI), "adi_grpcari")]
 		public Nullable<System.Int32> grpcari { get; set; }
 
-		[RalvaroGroupColumn(typeof(GRP_DEPARTMAN), "adi_grpdepartman ")]
+		[RalvaroGroupColumn(typeof(GRP_DEPARTMAN), "adi_grpdepartman")]
 		public Nullable<System.Int32> grpdepartman { get; set; }
 
 		[RalvaroGroupColumn(typeof(GRP_GELIRLER), "adi_grpgelirler")]
