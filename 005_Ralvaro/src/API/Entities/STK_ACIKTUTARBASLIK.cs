@@ -74,7 +74,7 @@ namespace Ralvaro.API.Entities
         public int? IDadres { get; set; }
         [RalvaroGroupColumn(typeof(GRP_CARI), "adi_IDcari")]
         public int? IDcari { get; set; }
-        [RalvaroGroupColumn(typeof(GRP_DEPARTMAN), "adi_IDdepartman ")]
+        [RalvaroGroupColumn(typeof(GRP_DEPARTMAN), "adi_IDdepartman")]
         public int? IDdepartman { get; set; }
         [RalvaroGroupColumn(typeof(GRP_GELIRLER), "adi_IDgelirler")]
         public int? IDgelirler { get; set; }
