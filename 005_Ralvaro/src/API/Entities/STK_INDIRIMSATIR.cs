@@ -5,7 +5,7 @@ using System;
 
 namespace Ralvaro.API.Entities
 {
-    [Table("STK_INDIRIMBASLIK")]
+    [Table("STK_INDIRIMSATIR")]
     public class STK_INDIRIMSATIR : RalvaroEntity
     {
         /// <summary>
