@@ -240,10 +240,9 @@ namespace Ralvaro.API.Entities
         [RalvaroGroupColumn(typeof(GRP_CARI), "adi_IDcari")]
         public Nullable<int> IDcari { get; set; }
         /// <summary>
-        /// The target name here ends in a space, so an exact name match with adi_IDdepartman would
-        /// fail.
+        /// The target name here matches adi_IDdepartman exactly.
         /// </summary>
-        [RalvaroGroupColumn(typeof(GRP_DEPARTMAN), "adi_IDdepartman ")]
+        [RalvaroGroupColumn(typeof(GRP_DEPARTMAN), "adi_IDdepartman")]
         public Nullable<int> IDdepartman { get; set; }
         [RalvaroGroupColumn(typeof(GRP_GELIRLER), "adi_IDgelirler")]
         public Nullable<int> IDgelirler { get; set; }
@@ -270,10 +269,10 @@ namespace Ralvaro.API.Entities
         [RalvaroGroupColumn(typeof(GRP_PROJEHIZMET), "adi_IDprojehizmet")]
         public Nullable<int> IDprojehizmet { get; set; }
         /// <summary>
-        /// The property is IDdepo, but the group type is GRP_DEPOYERI and the target is
-        /// "adi_IDdepoyeri", while the computed property is named adi_IDdepo.
+        /// The property is IDdepo, the group type is GRP_DEPOYERI and the target is the computed
+        /// property adi_IDdepo.
         /// </summary>
-        [RalvaroGroupColumn(typeof(GRP_DEPOYERI), "adi_IDdepoyeri")]
+        [RalvaroGroupColumn(typeof(GRP_DEPOYERI), "adi_IDdepo")]
         public Nullable<int> IDdepo { get; set; }
         public string kab_cinsi { get; set; }
         public string kab_no { get; set; }
