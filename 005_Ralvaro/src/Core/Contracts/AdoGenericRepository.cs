@@ -576,7 +576,15 @@ namespace Ralvaro.Core.Contracts
             sql = SetDataBaseNames(sql);
             if (ConnectionIsActive)
             {
-                return Connection.QueryMultiple(sql,Params, null, QueryTimeOut);
+                DynamicParameters dynParams = new DynamicParameters();
+                if (Params != null)
+                {
+                    foreach (var p in Params)
+                    {
+                        dynParams.AddDynamicParams(p);
+                    }
+                }
+                return Connection.QueryMultiple(sql, dynParams, null, QueryTimeOut);
             }
 
             return null;
