@@ -249,7 +249,7 @@ namespace Ralvaro.Repository.DTOS
             {
                 if (this.CariKart != null)
                     this.cariKodu = this.CariKart.planKodu;
-                if (CariKart == null)
+                if (this.cariKodu == null)
                     throw new RalvaroException(RalvaroException.ErrorCodes.Required, "Ana model yada Carikart Modelinde Plankod mutlaka gönderilmelidir !");
             }
         }
