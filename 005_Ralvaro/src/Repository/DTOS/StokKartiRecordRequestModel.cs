@@ -41,7 +41,7 @@ namespace Ralvaro.Repository.DTOS {
         public override void ModelKontrolu(bool yeniKayit = true)
         {
             YeniKayit = yeniKayit;
-            base.ModelKontrolu(true);
+            base.ModelKontrolu(yeniKayit);
             #region Birim
             StokBirimKontrolu();
             #endregion
