@@ -168,14 +168,15 @@ namespace Ralvaro.Repository.DTOS
                     throw new RalvaroException(Common.Exceptions.RalvaroException.ErrorCodes.KisitliDegerGonderildi, $"(satirlar.dovizKuru) Para cinsi TL dışında ise Döviz kuru gönderilmek zorundadır.");
                 }
                 // The foreign amount is derived from the TRY amount. For example, 1000 / 40 =
-                // 25.00, which passes. But 1000 / 30 = 33.33, and 33.33 * 30 = 999.90, so the
-                // check below rejects it.
-                if (s.dovizTutar.GetValueOrDefault(0) == 0) s.dovizTutar = decimal.Round(((s.borcTutar ?? 0) + (s.alacTutar ?? 0)) / s.dovizKuru.Value, 2);
+                // 25.00, and 1000 / 30 = 33.33. A derived amount is not put through the
+                // check below, because 33.33 * 30 = 999.90.
+                bool dovizTutarHesaplandi = s.dovizTutar.GetValueOrDefault(0) == 0;
+                if (dovizTutarHesaplandi) s.dovizTutar = decimal.Round(((s.borcTutar ?? 0) + (s.alacTutar ?? 0)) / s.dovizKuru.Value, 2);
                 s.dovizTutar = Ralvaro.Common.Helpers.NumericHelper.Round(s.dovizTutar.Value, 2);
                 var dovzTRYTutar = Ralvaro.Common.Helpers.NumericHelper.Round(Convert.ToDecimal(s.dovizTutar * s.dovizKuru), 2);
-                // The comparison is exact, with no rounding tolerance. The foreign amount times
+                // The comparison is exact, with no rounding tolerance. A sent foreign amount times
                 // the rate must reproduce borc + alac to the cent.
-                if ((s.alacTutar ?? 0) + (s.borcTutar ?? 0) != dovzTRYTutar)
+                if (!dovizTutarHesaplandi && (s.alacTutar ?? 0) + (s.borcTutar ?? 0) != dovzTRYTutar)
                     throw new RalvaroException(Common.Exceptions.RalvaroException.ErrorCodes.KisitliDegerGonderildi, $"(satirlar.dovizTutar) değeri ile Borç veya Alacak tutarı dengesi tutmuyor. (dovizTutar({s.dovizTutar})* dovizKur({s.dovizKuru}) == borc|AlacTutar ({dovzTRYTutar}))");
             }
         }
