@@ -18,8 +18,6 @@ namespace Ralvaro.Repository.DTOS
 		public DateTime vadeTarihi { get; set; }
 		[RalvaroValidation(RalvaroValidationAttribute.ValidationTypes.Decimal)]
 		protected internal int vadeGunSayisi { get; set; }
-		[MaxLength(30)]
-		[MinLength(5)]
 		public int bankaKodu { get; set; }
 		[MaxLength(30)]
 		[MinLength(5)]
