@@ -42,8 +42,8 @@ namespace Ralvaro.Repository.DTOS
 
             if (string.IsNullOrWhiteSpace(karsiplankod)) throw new Ralvaro.Common.Exceptions.RalvaroException(Ralvaro.Common.Exceptions.RalvaroException.ErrorCodes.EntityValidationError, "(karsiplankod) Değeri boş olamaz. Kasa,Banka,Çek vs için kullanılacak hesap gönderilmelidir.");
 
-            // Only zero is rejected. A negative amount gets past this check.
-            if (odemeTutari == 0) throw new Ralvaro.Common.Exceptions.RalvaroException(Ralvaro.Common.Exceptions.RalvaroException.ErrorCodes.EntityValidationError, "(odemeTutari) Değeri Sıfırdan büyük olmalıdır.");
+            // Zero and negative amounts are rejected.
+            if (odemeTutari <= 0) throw new Ralvaro.Common.Exceptions.RalvaroException(Ralvaro.Common.Exceptions.RalvaroException.ErrorCodes.EntityValidationError, "(odemeTutari) Değeri Sıfırdan büyük olmalıdır.");
 
             // If the series number is blank after the base check, it is set to "A" again.
             if (string.IsNullOrWhiteSpace(belgeSeriNo)) belgeSeriNo = "A";
