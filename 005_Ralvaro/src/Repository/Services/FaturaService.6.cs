@@ -146,7 +146,7 @@ namespace Ralvaro.Repository.Services
                                 // "391" into "600". For example, "391 xx" becomes "600 xx". This
                                 // only happens when no accounting-table mapping set Plan, so a
                                 // mapped account is kept.
-                                hesapKodu = KdvHesapKodu?.Replace("391", "600");
+                                hesapKodu = string.IsNullOrWhiteSpace(s.matrah_plankod) ? KdvHesapKodu?.Replace("391", "600") : hesapKodu;
                             }
 
                         }
