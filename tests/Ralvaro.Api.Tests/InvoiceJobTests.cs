@@ -228,6 +228,31 @@ namespace Ralvaro.Api.Tests
             Assert.Equal(new object[] { 1002L, "A" }, Tutarlar(Inserts("ORT_FISBASLIK").Single(), "fisbelgeno", "fisbelgeserino"));
         }
 
+        /// <summary>A row whose ID is no number: reading it back fails.</summary>
+        public class Bozuk { public string ID { get; set; } = "-"; }
+
+        [Fact]
+        public void ACopyWhoseWriteFailsDeletesNothingOfTheSourceInvoice()
+        {
+            var service = Service();
+            var fis = new ORT_FISBASLIK { ID = 101, kayitdamga = UQ, fistipi = 1, fistarihi = new DateTime(2024, 3, 15) };
+            Firma.AddAnswer("STK_STOKBASLIK");
+            Firma.AddAnswer("STK_STOKBASLIK", new object[] { Baslik });
+            Firma.AddAnswer("STK_STOKBASLIK", new object[] { new Bozuk() });
+            Firma.AddAnswer("STK_STOKSATIR", new object[] { new STK_STOKSATIR { ID = 112, kayitdamga = UQ, belgeno = 1001 } });
+            Firma.AddAnswer("ORT_FISBASLIK", new object[] { fis });
+            Firma.AddAnswer("ORT_FISBASLIK");
+            Firma.AddAnswer("ORT_FISBASLIK", new object[] { fis });
+            Firma.AddAnswer("ORT_FISBASLIK", new object[] { fis, new ORT_FISSATIR { ID = 102, IDFisbaslik = 101 }, Cari[0] });
+            Firma.AddAnswer("ORT_FISBASLIK", new object[] { new ORT_FISBASLIK { ID = 120 } });
+            Firma.AddAnswer("ORT_FISBASLIK", new object[] { new ORT_FISBASLIK { ID = 120 }, new ORT_FISSATIR { ID = 121 }, Cari[0] });
+
+            Assert.ThrowsAny<Exception>(() => service.Copy(new FaturaCopyRequestModel { KopyalanacakBelgeUQ = UQ, YeniBelgeUQ = YeniUQ, belgeNo = 1002, belgeSeriNo = "A", belgeTarih = new DateTime(2024, 4, 1) }).Wait());
+
+            Assert.True(Silinen("ORT_FISBASLIK", "120"));
+            Assert.False(Silinen("STK_STOKBASLIK", "111") || Silinen("STK_STOKSATIR", "112"));
+        }
+
         [Fact]
         public void ListsReadEachDocumentOnceWithItsLines()
         {

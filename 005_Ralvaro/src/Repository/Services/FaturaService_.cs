@@ -201,13 +201,15 @@ namespace Ralvaro.Repository.Services
             // Rollback order on any insert failure: the voucher made above is deleted first, then
             // the header, then every line that already received an ID. The original exception is
             // rethrown, so the caller still sees the insert error.
+            int EklenenBaslikID = 0;
+            List<int> EklenenSatirIDleri = new List<int>();
             try
             {
-                try { Model.STK_STOKBASLIK = STK_STOKBASLIK_Repository.Insert(Model.STK_STOKBASLIK); } catch (Exception ex) { throw new RalvaroException(RalvaroException.ErrorCodes.CRITICAL_BY_INSERT, $"STK_STOKBASLIK tablosuna kayıt yapılamadı.(INSERT)\n{ex.Message}\n({Model.STK_STOKBASLIK.toJsonNonFormat()})"); }
+                try { Model.STK_STOKBASLIK = STK_STOKBASLIK_Repository.Insert(Model.STK_STOKBASLIK); EklenenBaslikID = Model.STK_STOKBASLIK?.ID ?? 0; } catch (Exception ex) { throw new RalvaroException(RalvaroException.ErrorCodes.CRITICAL_BY_INSERT, $"STK_STOKBASLIK tablosuna kayıt yapılamadı.(INSERT)\n{ex.Message}\n({Model.STK_STOKBASLIK.toJsonNonFormat()})"); }
                 // Lines are inserted only when the header insert returned a positive ID; each line
                 // takes that ID as its IDbelgebaslik before insert, so lines never point at a
                 // header that was not stored.
-                try { Model.STK_STOKSATIR.ForEach(Satir => { if (Model.STK_STOKBASLIK.ID > 0) { Satir.IDbelgebaslik = Model.STK_STOKBASLIK.ID; STK_STOKSATIR_Repository.Insert(Satir); } }); } catch (Exception ex) { throw new RalvaroException(RalvaroException.ErrorCodes.CRITICAL_BY_INSERT, $"STK_STOKSATIR tablosuna kayıt yapılamadı.(INSERT)\n{ex.Message}\n({Model.STK_STOKSATIR.toJsonNonFormat()})"); }
+                try { Model.STK_STOKSATIR.ForEach(Satir => { if (Model.STK_STOKBASLIK.ID > 0) { Satir.IDbelgebaslik = Model.STK_STOKBASLIK.ID; var EklenenSatir = STK_STOKSATIR_Repository.Insert(Satir); if (EklenenSatir?.ID > 0) EklenenSatirIDleri.Add(EklenenSatir.ID); } }); } catch (Exception ex) { throw new RalvaroException(RalvaroException.ErrorCodes.CRITICAL_BY_INSERT, $"STK_STOKSATIR tablosuna kayıt yapılamadı.(INSERT)\n{ex.Message}\n({Model.STK_STOKSATIR.toJsonNonFormat()})"); }
             }
             catch (Exception)
             {
@@ -215,19 +217,19 @@ namespace Ralvaro.Repository.Services
                     if (muhasebe_V.ORT_FISBASLIK?.ID > 0)
                         this.MuhasebeService.DeleteByID(muhasebe_V.ORT_FISBASLIK.ID);
 
-                if (Model.STK_STOKBASLIK?.ID > 0)
-                    STK_STOKBASLIK_Repository.DeleteById(Model.STK_STOKBASLIK.ID);
+                if (EklenenBaslikID > 0)
+                    STK_STOKBASLIK_Repository.DeleteById(EklenenBaslikID);
 
-                if (Model.STK_STOKBASLIK?.ID > 0)
-                    STK_STOKBASLIK_Repository.DeleteById(Model.STK_STOKBASLIK.ID);
+                if (EklenenBaslikID > 0)
+                    STK_STOKBASLIK_Repository.DeleteById(EklenenBaslikID);
 
-                // Only lines with a positive ID are deleted, so lines that were never inserted are
-                // left alone.
-                Model.STK_STOKSATIR.ForEach(Satir =>
+                // Only lines whose insert returned a positive ID are deleted, so lines that were
+                // never inserted are left alone.
+                EklenenSatirIDleri.ForEach(SatirID =>
                 {
-                    if (Satir.ID > 0)
+                    if (SatirID > 0)
                     {
-                        STK_STOKSATIR_Repository.DeleteById(Satir.ID);
+                        STK_STOKSATIR_Repository.DeleteById(SatirID);
                     }
                 });
 
