@@ -63,6 +63,24 @@ namespace Ralvaro.Api.Tests
             Assert.Equal((short)-1, satirlar[0]["borcalacak"]);
         }
 
+        /// <summary>A row whose ID is no number: reading it back fails.</summary>
+        public class Bozuk { public string ID { get; set; } = "-"; }
+
+        [Fact]
+        public void ACopyWhoseWriteFailsDeletesNothingOfTheSourceVoucher()
+        {
+            var kaynak = new ORT_FISBASLIK { ID = 51, kayitdamga = Guid.NewGuid(), fistipi = 1, fistarihi = new DateTime(2024, 3, 15) };
+            Firma.AddAnswer("ORT_FISBASLIK");
+            Firma.AddAnswer("ORT_FISBASLIK", new object[] { kaynak });
+            Firma.AddAnswer("ORT_FISBASLIK", new object[] { kaynak, new ORT_FISSATIR { ID = 52, IDFisbaslik = 51 }, Kasa });
+            Firma.AddAnswer("ORT_FISBASLIK", new object[] { new Bozuk() });
+
+            Assert.ThrowsAny<Exception>(() => Service<IMuhasebeService>().Copy(new FisCopyRecordRequestModel { KopyalanacakfisGuid = kaynak.kayitdamga, YenifisGuid = Guid.NewGuid(), fisBelgeNo = 7, belgeSeriNo = "A", belgeTarihi = new DateTime(2024, 4, 1) }).Result);
+
+            Assert.Single(Inserts("ORT_FISBASLIK"));
+            Assert.DoesNotContain(Firma.Commands, c => c.Text.StartsWith("DELETE") && (c.Text.EndsWith("= 51") || c.Text.EndsWith("= 52")));
+        }
+
         [Theory]
         [InlineData("2024-03-15", "Tahsilat", 1180, 1000, RalvaroException.ErrorCodes._200002)]      // debit and credit differ
         [InlineData("2025-01-02", "Tahsilat", 1180, 1180, RalvaroException.ErrorCodes._KAYIT_EB507)] // after the period's end

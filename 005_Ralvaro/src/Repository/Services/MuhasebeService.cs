@@ -148,9 +148,11 @@ namespace Ralvaro.Repository.Services
         {
             return Task.Run(() =>
             {
-                // Only the first matching header is used. When nothing matches, the ID is null and
-                // the line query runs with no ID filter.
+                // Only the first matching header is used. When nothing matches, an empty result is
+                // returned.
                 var H = ORT_FISBASLIKRepository.GetWithFilter(Filter, 1).FirstOrDefault();
+                if (H == null)
+                    return Enumerable.Empty<muhasebeResponseDTO>();
                 return GetWithRows(new muhasebeSatirFilterRequestModel { ID = H?.ID }).Result.Data;
             });
         }
@@ -305,6 +307,7 @@ namespace Ralvaro.Repository.Services
             // The fetched source header object is changed in place and inserted as the new
             // voucher; the insert gives it a new ID.
             FisModel.ORT_FISBASLIK.kayitdamga = Kayit.YenifisGuid;
+            FisModel.ORT_FISBASLIK.ID = 0;
             FisModel.ORT_FISBASLIK.fisbelgeserino = Kayit.belgeSeriNo;
             FisModel.ORT_FISBASLIK.fisbelgeno = Kayit.fisBelgeNo;
             FisModel.ORT_FISBASLIK.firstdate = DateTime.Now;
@@ -321,6 +324,7 @@ namespace Ralvaro.Repository.Services
                 s.fisbelgedonemi = DateTimeHelper.FirstDayOfMonth(Kayit.belgeTarihi);
                 s.kayitdamga = Kayit.YenifisGuid;
                 s.firstdate = DateTime.Now;
+                s.ID = 0;
             }
 
             try
