@@ -65,6 +65,9 @@ namespace Ralvaro.Repository.Services
 
               var STK_HOTELSTOCKS_ESKI= STK_HOTELSTOCKS_Repository.GetByGuid(Convert.ToString(stock.kayitdamga));
                 var STK_HOTELSTOCKS_YENI = ModelYukle(stock);
+                STK_HOTELSTOCKS_YENI.kayitdamga = STK_HOTELSTOCKS_ESKI.kayitdamga;
+                STK_HOTELSTOCKS_YENI.firstdate = STK_HOTELSTOCKS_ESKI.firstdate;
+                STK_HOTELSTOCKS_YENI.firstuser = STK_HOTELSTOCKS_ESKI.firstuser;
                 // Only the fields that differ between the stored and the rebuilt record are
                 // carried into the object that is written back.
                 STK_HOTELSTOCKS_GUNCEL = RalvaroMapper.MapChanged(STK_HOTELSTOCKS_ESKI, STK_HOTELSTOCKS_YENI);
