@@ -68,7 +68,7 @@ namespace Ralvaro.Repository.Strings
 
                 _sorgu += SQLQueryStringHelper.IntFilter(R.grphazirlayanpersonel, FATURABASLIK_TABLE + ".IDhazirlayanpersonel");
 
-                _sorgu += SQLQueryStringHelper.IntFilter(R.grpyukleyenpersonel, FATURABASLIK_TABLE + ".IDhazirlayanpersonel");
+                _sorgu += SQLQueryStringHelper.IntFilter(R.grpyukleyenpersonel, FATURABASLIK_TABLE + ".IDyukleyenpersonel");
 
                 _sorgu += SQLQueryStringHelper.IntFilter(R.grpsiparisalanpersonel, FATURABASLIK_TABLE + ".IDsiparisalanpersonel");
                 
