@@ -66,15 +66,15 @@ namespace Ralvaro.Repository.Strings
                 q += SQLQueryStringHelper.IntFilter(ORT_FISBASLIK_TABLE + ".grpistatistik", R.grpistatistikList);
                 q += SQLQueryStringHelper.IntFilter(R.grpsatisyeri, R.grpsatisyeriBitis, ORT_FISBASLIK_TABLE + ".grpsatisyeri", "AND");
                 q += SQLQueryStringHelper.IntFilter(ORT_FISBASLIK_TABLE + ".grpsatisyeri", R.grpsatisyeriList);
-                if (!R.degisenlerideGetir)
+                if (!R.degisenlerideGetir || !R.degistirmeTarihi.HasValue)
                     q += SQLQueryStringHelper.DateFilter(R.olusturmaTarihi, R.bitisolusturmaTarihi, ORT_FISBASLIK_TABLE + ".firstdate", "AND");
                 if (R.degisenlerideGetir)
                 {
                     if (R.degistirmeTarihi.HasValue)
                     {
-                        q += SQLQueryStringHelper.DateFilter(R.olusturmaTarihi, R.bitisolusturmaTarihi, ORT_FISBASLIK_TABLE + ".firstdate", "AND");
                         q += $@"
-OR (1=1 {SQLQueryStringHelper.DateFilter(R.degistirmeTarihi, R.bitisDegistirmeTarihi, ORT_FISBASLIK_TABLE + ".editdate", "AND")})";
+AND ((1=1 {SQLQueryStringHelper.DateFilter(R.olusturmaTarihi, R.bitisolusturmaTarihi, ORT_FISBASLIK_TABLE + ".firstdate", "AND")})
+OR (1=1 {SQLQueryStringHelper.DateFilter(R.degistirmeTarihi, R.bitisDegistirmeTarihi, ORT_FISBASLIK_TABLE + ".editdate", "AND")}))";
                     }
                 }
 
