@@ -115,8 +115,8 @@ namespace Ralvaro.Repository.Strings
 
                 sqlString += SQLQueryStringHelper.StringFilter($"{STK_STOKFIYATTABLE}.stokkod", R.stokKodu);
                 sqlString += SQLQueryStringHelper.StringFilterArrayData($"{STK_STOKFIYATTABLE}.stokkod", R.stokKoduList, "AND");
-                sqlString += SQLQueryStringHelper.DateFilter(R.olusturmaTarihi, R.bitisolusturmaTarihi, $"{STK_STOKKARTTABLE}.firstdate", "AND");
-                sqlString += SQLQueryStringHelper.DateFilter(R.degistirmeTarihi, R.bitisDegistirmeTarihi, $"{STK_STOKKARTTABLE}.editdate", "AND");
+                sqlString += SQLQueryStringHelper.DateFilter(R.olusturmaTarihi, R.bitisolusturmaTarihi, $"{STK_STOKFIYATTABLE}.firstdate", "AND");
+                sqlString += SQLQueryStringHelper.DateFilter(R.degistirmeTarihi, R.bitisDegistirmeTarihi, $"{STK_STOKFIYATTABLE}.editdate", "AND");
 
             }
 
