@@ -57,9 +57,9 @@ AND (1=1 {SQLQueryStringHelper.DateFilter(R.belgeTarihi, R.bitisBelgeTarihi, ODE
                     if(R.degistirmeTarihi != null)
                     {
                         sqlComStr += $@"
-AND (1=1 {SQLQueryStringHelper.DateFilter(R.belgeTarihi, R.bitisBelgeTarihi, ODEMEBASLIK_TABLE + ".editdate", "AND")})";
+AND ((1=1 {SQLQueryStringHelper.DateFilter(R.belgeTarihi, R.bitisBelgeTarihi, ODEMEBASLIK_TABLE + ".editdate", "AND")})";
                         sqlComStr += $@"
-OR (1=1 {SQLQueryStringHelper.DateFilter(R.degistirmeTarihi, R.bitisDegistirmeTarihi, ODEMEBASLIK_TABLE + ".editdate", "AND")})";
+OR (1=1 {SQLQueryStringHelper.DateFilter(R.degistirmeTarihi, R.bitisDegistirmeTarihi, ODEMEBASLIK_TABLE + ".editdate", "AND")}))";
                     }
                 }
 
