@@ -22,7 +22,7 @@ namespace Ralvaro.Classes
             else
             {
                 string s = value;
-                var charCount = value.Where(char.IsPunctuation).Distinct().Count();
+                var charCount = value.Where(c => char.IsPunctuation(c) && c != '-').Distinct().Count();
 
                 var numberFormatInfo = CultureInfo.InvariantCulture.NumberFormat;
 
@@ -32,7 +32,7 @@ namespace Ralvaro.Classes
                         s = value.Replace(",", ".");
                         break;
                     case 2:
-                        var charCountDistinct = value.Where(char.IsPunctuation).Distinct();
+                        var charCountDistinct = value.Where(c => char.IsPunctuation(c) && c != '-').Distinct();
                         if (charCountDistinct.ElementAt(0) == '.')
                         {
                             s = value.SwapChar('.', ',');

@@ -19,6 +19,13 @@ namespace Ralvaro.Tests
         }
 
         [Fact]
+        public void NegativeAmountWithADecimalCommaIsRead()
+        {
+            Assert.Equal(-1234.56m, "-1234,56".ToDecimal());
+            Assert.Equal(-1234.56m, "-1.234,56".ToDecimal());
+        }
+
+        [Fact]
         public void DiscountAboveTheGrossIsRefused()
         {
             var ex = Assert.Throws<RalvaroException>(() => NumericExpressionHelper.IndirimOraniHesapla(100m, 150m));
