@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Threading.Tasks;
+using System.Xml;
 
 namespace Ralvaro.Core.Modules.Contract
 {
@@ -44,8 +45,8 @@ namespace Ralvaro.Core.Modules.Contract
             HttpsBinding.MaxReceivedMessageSize = 52400288;
             HttpsBinding.MaxBufferSize = 52400288;
             HttpsBinding.MaxBufferPoolSize = 52400288;
-            // XML nesting deeper than 10 levels is rejected while reading.
-            HttpsBinding.ReaderQuotas.MaxDepth = 10;
+            // XML nesting depth uses the largest quota allowed, like the other raised limits.
+            HttpsBinding.ReaderQuotas.MaxDepth = XmlDictionaryReaderQuotas.Max.MaxDepth;
             HttpsBinding.ReaderQuotas.MaxStringContentLength = 52400288;
             HttpsBinding.ReaderQuotas.MaxArrayLength = 16300084;
             HttpsBinding.ReaderQuotas.MaxBytesPerRead = 9096;
