@@ -98,6 +98,18 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
+        public void GittiGidiyorServesASecondCallOnTheSameEngine()
+        {
+            var engine = GGEngine.Create();
+            engine.UserSet(User(Marketplace.GittiGidiyor));
+            Turkish(() => engine.GetData(January, JanuaryEnd, null, null).ToList());
+            engine.GetShipment();
+
+            Assert.Equal(3, Turkish(() => engine.GetData(January, JanuaryEnd, null, null).ToList()).Count);
+            Assert.Equal(3, engine.GetShipment()?.Count);
+        }
+
+        [Fact]
         public void PttAvmLinesOfTheDaysComeBackAsOrdersWithVatTotals()
         {
             var engine = PTTAvmEngine.Create();

@@ -58,9 +58,12 @@ namespace Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Class
                 // follow while the service reports more.
                 int PageNumber = 1;
                 bool NextPage;
-                GGClient.ClientCredentials.UserName.UserName = User.RoleName;
-                GGClient.ClientCredentials.UserName.Password = User.RolePass;
-                GGClient.Open();
+                if (GGClient.State == CommunicationState.Created)
+                {
+                    GGClient.ClientCredentials.UserName.UserName = User.RoleName;
+                    GGClient.ClientCredentials.UserName.Password = User.RolePass;
+                    GGClient.Open();
+                }
                 // Both bounds are sent as text in the form "dd/MM/yyyy HH:mm:ss". The invariant
                 // culture keeps the slash and colon separators fixed whatever the machine culture
                 // is.
@@ -171,7 +174,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Class
                     FaturaAdres2 = eMethods.SpecialCharReplace(eMethods.SubstringXChar(s.FaturaAdres1, 50, 50)),
                     FaturaIl = s.FaturaIl,
                     KargoAdres1 = eMethods.SpecialCharReplace(eMethods.SubstringXChar(s.KargoAdres1, 0, 50)),
-                    KargoAdres2 = eMethods.SpecialCharReplace(eMethods.SubstringXChar(s.KargoAdres2, 50, 50)),
+                    KargoAdres2 = eMethods.SpecialCharReplace(eMethods.SubstringXChar(s.KargoAdres1, 50, 50)),
                     KargoIl = s.KargoIl,
                     KargoFirmasi = s.KargoFirmasi,
                     KargoTakipNo = s.KargoTakipNo,
@@ -299,9 +302,12 @@ namespace Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Class
             {
                 List<userShippingCompanyType> Model = new List<userShippingCompanyType>();
 
-                GGCargoClient.ClientCredentials.UserName.UserName = User.RoleName;
-                GGCargoClient.ClientCredentials.UserName.Password = User.RolePass;
-                GGCargoClient.Open();
+                if (GGCargoClient.State == CommunicationState.Created)
+                {
+                    GGCargoClient.ClientCredentials.UserName.UserName = User.RoleName;
+                    GGCargoClient.ClientCredentials.UserName.Password = User.RolePass;
+                    GGCargoClient.Open();
+                }
                 using (new OperationContextScope(GGCargoClient.InnerChannel))
                 {
                     // Create the authentication object
