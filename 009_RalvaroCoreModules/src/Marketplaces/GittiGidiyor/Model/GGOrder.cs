@@ -601,16 +601,15 @@ namespace Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Model
             private byte cityCodeField;
 
             /// <summary>
-            /// ushort allows 0 to 65535. Leading zeros in the XML value are lost once it is parsed
-            /// as a number.
+            /// Kept as text, so leading zeros in the XML value are preserved.
             /// </summary>
-            private ushort zipCodeField;
+            private string zipCodeField;
 
             /// <summary>
-            /// uint holds at most 4294967295, so a phone number with more digits fails
-            /// deserialization. Leading zeros are also dropped.
+            /// ulong holds a ten or eleven digit phone number without overflow. Leading zeros are
+            /// dropped.
             /// </summary>
-            private uint phoneNumberField;
+            private ulong phoneNumberField;
 
             /// <summary>
             /// Typed as object, so an empty or missing title does not break parsing.
@@ -671,7 +670,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Model
                 }
             }
 
-            public ushort zipCode
+            public string zipCode
             {
                 get
                 {
@@ -683,7 +682,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Model
                 }
             }
 
-            public uint phoneNumber
+            public ulong phoneNumber
             {
                 get
                 {
