@@ -26,6 +26,14 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
+        public void LineTotalsSplitIntoBaseAndVatOnce()
+        {
+            var o = HepsiBuradaEngine.Create().With(User(Marketplace.HepsiBurada)).GetData(May1, May2, null, null).Single(x => x.Siparis_No == "880000");
+
+            Assert.Equal((200m, 40m), (o.Matrah20.Value, o.Kdv20.Value));
+        }
+
+        [Fact]
         public void OrderLinesComeWhenTheSettingListsOrders()
         {
             var user = User(Marketplace.HepsiBurada, settings: new CustomSettings { hBListingType = HBListType.Siparisler });

@@ -492,59 +492,58 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
                     }).ToList(),
                     Matrah20 = eMethods.Round(ss.Rows.Sum(b =>
                     {
-                        // The net amount is Tutar divided by (1 + rate/100), then multiplied by
-                        // Miktar. For example, Tutar 120 at 20 with Miktar 2 gives 100 × 2 = 200.
-                        return b.Kdv_Orani == 20 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) * b.Miktar : 0;
+                        // The net amount is the line total Tutar divided by (1 + rate/100). For
+                        // example, Tutar 120 at 20 gives 100.
+                        return b.Kdv_Orani == 20 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) : 0;
                     })),
                     Kdv20 = eMethods.Round(ss.Rows.Sum(b =>
                     {
-                        // VAT is Tutar × Miktar minus the net amount above. With the same numbers,
-                        // that is 240 − 200 = 40.
-                        return b.Kdv_Orani == 20 ? (b.Tutar * b.Miktar - ((b.Tutar / (1 + (b.Kdv_Orani / 100))) * b.Miktar)) : 0;
+                        // VAT is Tutar minus the net amount above. With the same numbers,
+                        // that is 120 − 100 = 20.
+                        return b.Kdv_Orani == 20 ? (b.Tutar - (b.Tutar / (1 + (b.Kdv_Orani / 100)))) : 0;
                     })),
                     Matrah18 = eMethods.Round(ss.Rows.Sum(b =>
                     {
                         // This applies the same formula to 18% rows. Only rows whose rate equals
                         // exactly 18 are counted.
-                        return b.Kdv_Orani == 18 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) * b.Miktar : 0;
+                        return b.Kdv_Orani == 18 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) : 0;
                     })),
                     Kdv18 = eMethods.Round(ss.Rows.Sum(b =>
                     {
-                        return b.Kdv_Orani == 18 ? (b.Tutar * b.Miktar - ((b.Tutar / (1 + (b.Kdv_Orani / 100))) * b.Miktar)) : 0;
+                        return b.Kdv_Orani == 18 ? (b.Tutar - (b.Tutar / (1 + (b.Kdv_Orani / 100)))) : 0;
                     })),
                     Matrah10 = eMethods.Round(ss.Rows.Sum(b =>
                     {
                         // This applies the same formula to 10% rows.
-                        return b.Kdv_Orani == 10 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) * b.Miktar : 0;
+                        return b.Kdv_Orani == 10 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) : 0;
                     })),
                     Kdv10 = eMethods.Round(ss.Rows.Sum(b =>
                     {
-                        return b.Kdv_Orani == 10 ? (b.Tutar * b.Miktar - ((b.Tutar / (1 + (b.Kdv_Orani / 100))) * b.Miktar)) : 0;
+                        return b.Kdv_Orani == 10 ? (b.Tutar - (b.Tutar / (1 + (b.Kdv_Orani / 100)))) : 0;
                     })),
                     Matrah08 = eMethods.Round(ss.Rows.Sum(b =>
                     {
                         // This applies the same formula to 8% rows.
-                        return b.Kdv_Orani == 8 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) * b.Miktar : 0;
+                        return b.Kdv_Orani == 8 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) : 0;
                     })),
                     Kdv08 = eMethods.Round(ss.Rows.Sum(b =>
                     {
-                        return b.Kdv_Orani == 8 ? (b.Tutar * b.Miktar - ((b.Tutar / (1 + (b.Kdv_Orani / 100))) * b.Miktar)) : 0;
+                        return b.Kdv_Orani == 8 ? (b.Tutar - (b.Tutar / (1 + (b.Kdv_Orani / 100)))) : 0;
                     })),
                     Matrah01 = eMethods.Round(ss.Rows.Sum(b =>
                     {
                         // This applies the same formula to 1% rows. Rows at any rate other than
                         // 20, 18, 10, 8, 1 or 0 fall into no bucket.
-                        return b.Kdv_Orani == 1 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) * b.Miktar : 0;
+                        return b.Kdv_Orani == 1 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) : 0;
                     })),
                     Kdv01 = eMethods.Round(ss.Rows.Sum(b =>
                     {
-                        return b.Kdv_Orani == 1 ? (b.Tutar * b.Miktar - ((b.Tutar / (1 + (b.Kdv_Orani / 100))) * b.Miktar)) : 0;
+                        return b.Kdv_Orani == 1 ? (b.Tutar - (b.Tutar / (1 + (b.Kdv_Orani / 100)))) : 0;
                     })),
                     Matrah00 = eMethods.Round(ss.Rows.Sum(b =>
                     {
-                        // Zero-rate rows have no VAT to strip, so the base is simply Tutar ×
-                        // Miktar.
-                        return b.Kdv_Orani == 0 ? b.Tutar * b.Miktar : 0;
+                        // Zero-rate rows have no VAT to strip, so the base is simply Tutar.
+                        return b.Kdv_Orani == 0 ? b.Tutar : 0;
                     }))
                 });
                 return (IEnumerable<T>)GeneralOrdersList;
