@@ -63,6 +63,18 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
+        public void N11ServesASecondCallOnTheSameEngine()
+        {
+            var engine = N11Engine.Create();
+            engine.UserSet(User(Marketplace.N11));
+            Turkish(() => engine.GetData(January, JanuaryEnd, null, null).ToList());
+            engine.GetShipments();
+
+            Assert.Equal(3, Turkish(() => engine.GetData(January, JanuaryEnd, null, null).ToList()).Count);
+            Assert.Equal(2, engine.GetShipments()?.Count);
+        }
+
+        [Fact]
         public void GittiGidiyorSalesOfTheDaysAndStatusComeBackMappedOverTwoPages()
         {
             var engine = GGEngine.Create();

@@ -133,7 +133,8 @@ namespace Ralvaro.Core.Modules.Marketplaces.N11.Class
                 List<OrderData> OrderList = new List<OrderData>();
                 // The channel is opened here and never closed in this method, so the same client
                 // instance is reused on later calls.
-                N11Client.Open();
+                if (N11Client.State == CommunicationState.Created)
+                    N11Client.Open();
                 OrderListRequest request = new OrderListRequest();
                 OrderListResponse GetOrders(int Page)
                 {
@@ -497,7 +498,10 @@ namespace Ralvaro.Core.Modules.Marketplaces.N11.Class
             try
             {
                 List<Ralvaro.Core.Modules.N11ShipmentService.ShipmentApiModel> ShipmentList = new List<Ralvaro.Core.Modules.N11ShipmentService.ShipmentApiModel>();
-                N11Adress.Open();
+                if (N11Adress.State == CommunicationState.Closed)
+                    N11Adress = new Ralvaro.Core.Modules.N11ShipmentService.ShipmentServicePortClient(N11Adress.Endpoint.Binding, N11Adress.Endpoint.Address);
+                if (N11Adress.State == CommunicationState.Created)
+                    N11Adress.Open();
                 GetShipmentTemplateListRequest request = new GetShipmentTemplateListRequest();
                 request.auth = ShipmentLogin();
                 GetShipmentTemplateListResponse Result = N11Adress.GetShipmentTemplateList(request);
