@@ -266,7 +266,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.OmniETicaret.Class
                     Kdv08 = s.Rows.Sum(b => b.Kdv_Orani == (decimal)8 ? (b.Tutar ?? (decimal)0) - ((b.Tutar ?? (decimal)0) / (((decimal)1) + (b.Kdv_Orani / ((decimal)100)))) : 0).Round(),
                     Matrah01 = s.Rows.Sum(b => b.Kdv_Orani == (decimal)1 ? (b.Tutar ?? (decimal)0) / (((decimal)1) + (b.Kdv_Orani / ((decimal)100))) : 0).Round(),
                     Kdv01 = s.Rows.Sum(b => b.Kdv_Orani == (decimal)1 ? (b.Tutar ?? (decimal)0) - ((b.Tutar ?? (decimal)0) / (((decimal)1) + (b.Kdv_Orani / ((decimal)100)))) : 0).Round(),
-                    Matrah00 = s.Rows.Sum(b => b.Kdv_Orani == (decimal)0 ? b.Tutar * b.Miktar : 0).Round(),
+                    Matrah00 = s.Rows.Sum(b => b.Kdv_Orani == (decimal)0 ? b.Tutar : 0).Round(),
                     Belge_Indirim_Tutar = s.Belge_Indirim_Tutar,
                     FaturaToplam = s.FaturaToplam ?? 0
                 });
