@@ -210,20 +210,20 @@ namespace Ralvaro.Core.Modules.Marketplaces.OpenCart.Class
                             Tutar = ss.Tutar,
                         }).ToList(),
                         
-                        Matrah20 = s.Rows.Sum(b => b.Kdv_Orani == 20 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) : 0).Round(),
+                        Matrah20 = s.Rows.Sum(b => b.Kdv_Orani == 20 ? b.Tutar : 0).Round(),
                         Kdv20 = s.Rows.Sum(b => b.Kdv_Orani == 20 ? b.Tutar * (b.Kdv_Orani / 100) : 0).Round(),
 
 
-                        Matrah18 = s.Rows.Sum(b => b.Kdv_Orani == 18 ? (b.Tutar / (1 + (b.Kdv_Orani / 100) )) : 0).Round(),
+                        Matrah18 = s.Rows.Sum(b => b.Kdv_Orani == 18 ? b.Tutar : 0).Round(),
                         Kdv18 = s.Rows.Sum(b => b.Kdv_Orani == 18 ? b.Tutar * (b.Kdv_Orani / 100) : 0).Round(),
 
-                        Matrah10 = s.Rows.Sum(b => b.Kdv_Orani == 10 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) : 0).Round(),
+                        Matrah10 = s.Rows.Sum(b => b.Kdv_Orani == 10 ? b.Tutar : 0).Round(),
                         Kdv10 = s.Rows.Sum(b => b.Kdv_Orani == 10 ? b.Tutar * (b.Kdv_Orani / 100) : 0).Round(),
 
-                        Matrah08 = s.Rows.Sum(b => b.Kdv_Orani == 8 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) : 0).Round(),
+                        Matrah08 = s.Rows.Sum(b => b.Kdv_Orani == 8 ? b.Tutar : 0).Round(),
                         Kdv08 = s.Rows.Sum(b => b.Kdv_Orani == 8 ? b.Tutar * (b.Kdv_Orani / 100) : 0).Round(),
 
-                        Matrah01 = s.Rows.Sum(b => b.Kdv_Orani == 1 ? (b.Tutar / (1 + (b.Kdv_Orani / 100))) : 0).Round(),
+                        Matrah01 = s.Rows.Sum(b => b.Kdv_Orani == 1 ? b.Tutar : 0).Round(),
                         Kdv01 = s.Rows.Sum(b => b.Kdv_Orani == 1 ? b.Tutar * (b.Kdv_Orani / 100) : 0).Round(),
 
                         Matrah00 = s.Rows.Sum(b => b.Kdv_Orani == 0 ? b.Tutar : 0).Round(),
