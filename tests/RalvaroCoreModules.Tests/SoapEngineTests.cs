@@ -138,6 +138,16 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
+        public void PttAvmServesASecondCallOnTheSameEngine()
+        {
+            var engine = PTTAvmEngine.Create();
+            engine.UserSet(User(Marketplace.PTTAvm));
+            engine.GetData(January, JanuaryEnd, null, null).ToList();
+
+            Assert.Equal(2, engine.GetData(January, JanuaryEnd, null, null).Count());
+        }
+
+        [Fact]
         public void PttAvmRefusesAWrongPasswordAndFindsNoLinesOnAnEmptyDay()
         {
             var refused = PTTAvmEngine.Create();

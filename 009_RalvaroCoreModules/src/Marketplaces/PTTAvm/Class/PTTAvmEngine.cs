@@ -57,9 +57,12 @@ namespace Ralvaro.Core.Modules.Marketplaces.PTTAvm.Class
 
                 // Credentials must be on ClientCredentials before Open. WCF rejects changes to
                 // them once the channel is open.
-                Login();
+                if (PTTAvmClient.State == CommunicationState.Created)
+                {
+                    Login();
 
-                PTTAvmClient.Open();
+                    PTTAvmClient.Open();
+                }
 
                 TedarikciSiparisKontrol[] items = PTTAvmClient.SiparisKontrolListesi(startDate, endDate, 0);
 
@@ -77,7 +80,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.PTTAvm.Class
                 Exception exception = ExceptionHandler.ExceptionControl(exp);
                 // Exceptions that ExceptionControl maps to RalvaroException keep their code.
                 // Anything else is wrapped under the $PTTAvmGetOrders key.
-                if (exception is RalvaroException) throw;
+                if (exception is RalvaroException) throw exception;
                 throw new Exception("$PTTAvmGetOrders", exception);
             }           
         }
@@ -103,7 +106,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.PTTAvm.Class
                         Fatura_Tarihi = DocumentDate == DocumentDateSetting.OrderDate ? s.Siparis_Tarihi : DocumentDate == DocumentDateSetting.TransferTarihi ? DateTime.Now : s.Siparis_Tarihi,
                         Siparis_Durumu = s.Siparis_Durumu?.FirstCharUpper(),
                         Stok_Durumu = "",
-                        E_Mail = s.E_Mail.Trim(),
+                        E_Mail = s.E_Mail?.Trim(),
                         Cari_Adi = s.Cari_Adi.Trim().SpecialCharReplace().SubstringXChar(0, 50),
                         Cari_No = s.Cari_No.Trim(),
                         Tc_No = s.Tc_No == "" ? "11111111111" : "11111111111",
@@ -114,7 +117,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.PTTAvm.Class
                         FaturaIl = s.FaturaIl?.Trim(),
                         KargoAdres1 = s.KargoAdres1?.Trim().SpecialCharReplace().SubstringXChar(0, 50),
                         KargoAdres2 = s.KargoAdres1?.Trim().SpecialCharReplace().SubstringXChar(50, 50),
-                        KargoIl = s.KargoIl.Trim(),
+                        KargoIl = s.KargoIl?.Trim(),
                         KargoFirmasi = s.KargoFirmasi,
                         KargoTakipNo = s.KargoTakipNo,
                         Rows = s.Rows.Select(ss =>
@@ -171,7 +174,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.PTTAvm.Class
 
                 // An empty result from the service is reported as KayitBulunamadi instead of
                 // returning an empty list.
-                if (SiparisList.Count > 0)
+                if (SiparisList != null && SiparisList.Count > 0)
                 {
                     SiparisList.ForEach(s =>
                     {
@@ -274,7 +277,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.PTTAvm.Class
                 Exception exception = ExceptionHandler.ExceptionControl(exp);
                 // RalvaroException passes through unchanged so its error code reaches the caller.
                 // Any other exception is wrapped.
-                if (exception is RalvaroException) throw;
+                if (exception is RalvaroException) throw exception;
                 throw new Exception("$PTTAvmGetData" + exception);
             }
         
