@@ -156,7 +156,8 @@ namespace Ralvaro.Core.Modules.Marketplaces.Pazarama.Class
                     KargoAdres1 = s.KargoAdres1?.Trim().SubstringXChar(0, 50),
                     KargoAdres2 = s.KargoAdres1?.Trim().SubstringXChar(50, 50) + s.KargoAdres2?.Trim().SubstringXChar(0, 50),
                     KargoIl = s.KargoIl?.Trim(),
-                    KargoFirmasi = s.KargoFirmasi.StartsWith("733") ? "Trendyol Express" :
+                    KargoFirmasi = s.KargoFirmasi == null ? "null" :
+                                   s.KargoFirmasi.StartsWith("733") ? "Trendyol Express" :
                                    s.KargoFirmasi.StartsWith("725") ? "Yurtiçi Kargo" :
                                    s.KargoFirmasi.StartsWith("726") ? "Aras Kargo" :
                                    s.KargoFirmasi.StartsWith("727") ? "Sürat Kargo" :
