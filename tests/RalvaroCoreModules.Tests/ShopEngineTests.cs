@@ -157,6 +157,13 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
+        public void TicariTi_ReadsEveryPageOfAWindow()
+        {
+            WithJulyOrders(StandIn.Server.Market<Stubs.Marketplaces.TicariTi>().Invoices, 51, (o, i) => { o["OrderNo"] = 91000 + i; o["CreatedAt"] = "2024-07-02T10:00:00Z"; },
+                () => Assert.Equal(51, Get(TicariTiEngine.Create(), User(Marketplace.TicariTi), start: new DateTime(2024, 7, 1), end: new DateTime(2024, 7, 31)).Count));
+        }
+
+        [Fact]
         public void ShopPhpAndPlatinMarket_FetchNothingYet()
         {
             var shopPhp = ShopPHPEngine.Create();

@@ -40,8 +40,8 @@ namespace Ralvaro.Core.Modules.Marketplaces.TicariTi.Class
 
         /// <summary>
         /// Splits the range into windows through DayBetween with a step of 10 and issues one
-        /// request for each pair of consecutive boundaries. Each request asks only for page 0 with
-        /// size 50. The status and code arguments are not sent.
+        /// request for each pair of consecutive boundaries. Each window is read page by page with
+        /// size 50 until a page returns fewer than 50 invoices. The status and code arguments are not sent.
         /// </summary>
         public List<TicariTiOrder.Faturalar> GetOrders(DateTime startDate, DateTime endDate, string status, string code)
         {
@@ -79,9 +79,18 @@ namespace Ralvaro.Core.Modules.Marketplaces.TicariTi.Class
 
                         // Any window whose response is not successful throws, and all windows
                         // gathered before it are discarded.
-                        var x = StartFetchData(ref pParam);
-                        if (x != null)
+                        int page = 0;
+                        while (true)
+                        {
+                            pParam.ProductsParameter["Page"] = page.ToString();
+                            var x = StartFetchData(ref pParam);
+                            if (x == null)
+                                break;
                             _faturalar.AddRange(x.Faturalar);
+                            if (x.Faturalar.Count() < 50)
+                                break;
+                            page++;
+                        }
                     }
                     previous = tDate;
                 }
