@@ -165,7 +165,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.TicariTi.Model
             public string ProductName { get; set; }
             public string UnitName { get; set; }
             public long? Qty { get; set; }
-            public long? UnitPrice { get; set; }
+            public decimal? UnitPrice { get; set; }
             public decimal? LineTotal { get; set; }
             public decimal? DiscountAmount { get; set; }
             public decimal? DiscountRate { get; set; }
