@@ -66,8 +66,8 @@ namespace Ralvaro.Core.Modules.Marketplaces.Ticimax.Class
                     SiparisNo = "",
                     UyeTelefon = ""
                 };
-                // Only one SelectSiparis call is made, starting at index 0 and sorted by id
-                // descending. Whatever that single page holds is the full result.
+                // SelectSiparis is called page by page, starting at index 0 and sorted by id
+                // descending, until a page comes back empty. All pages form the full result.
                 WebSiparisSayfalama pag = new WebSiparisSayfalama()
                 {
                     BaslangicIndex = 0,
@@ -76,6 +76,14 @@ namespace Ralvaro.Core.Modules.Marketplaces.Ticimax.Class
                 };
 
                 response = TicimaxClient.SelectSiparis(User.ApiKey, filter, pag);
+                List<WebSiparis> sayfa = response;
+                while (sayfa != null && sayfa.Count > 0)
+                {
+                    pag.BaslangicIndex += sayfa.Count;
+                    sayfa = TicimaxClient.SelectSiparis(User.ApiKey, filter, pag);
+                    if (sayfa != null)
+                        response.AddRange(sayfa);
+                }
 
         
                 return response;
@@ -301,11 +309,11 @@ namespace Ralvaro.Core.Modules.Marketplaces.Ticimax.Class
         var olcek = 1;
         var olcek2 = 100;
         // The gift-voucher amount (Belge_Indirim_Tutar) is spread over the rows in proportion to
-        // each row's Tutar. The shipping row EK0001 gets no share. The denominator leaves out both
-        // EK0001 and EK0002, but bank-commission rows still get a share. Example: a voucher of 30
+        // each row's Tutar. The shipping row EK0001 and bank-commission rows EK0002 get no share.
+        // The denominator leaves out both EK0001 and EK0002. Example: a voucher of 30
         // over product rows of 100 and 200 gives 10 and 20. If the denominator is zero, the
         // decimal division throws.
-        if (s.ToplamIndirimKullan == true && RowFor.Stok_Kod != "EK0001")
+        if (s.ToplamIndirimKullan == true && RowFor.Stok_Kod != "EK0001" && RowFor.Stok_Kod != "EK0002")
         {
             var yuzde = RowFor.Tutar / s.Rows.Where(k => k.Stok_Kod != "EK0001" && k.Stok_Kod != "EK0002").Sum(pk => pk.Tutar);
             var indirim = s.Belge_Indirim_Tutar * yuzde;
@@ -652,6 +660,14 @@ namespace Ralvaro.Core.Modules.Marketplaces.Ticimax.Class
                 };
 
                 response = TicimaxClient.SelectSiparis(User.ApiKey, filter, pag);
+                List<WebSiparis> sayfa = response;
+                while (sayfa != null && sayfa.Count > 0)
+                {
+                    pag.BaslangicIndex += sayfa.Count;
+                    sayfa = TicimaxClient.SelectSiparis(User.ApiKey, filter, pag);
+                    if (sayfa != null)
+                        response.AddRange(sayfa);
+                }
 
 
 
@@ -716,7 +732,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.Ticimax.Class
 
                     Matrah00 = s.Rows.Sum(b => b.Kdv_Orani == 0 ? b.Tutar : 0).Round(),
                     Belge_Indirim_Tutar = s.Belge_Indirim_Tutar,
-                    FaturaToplam = s.Rows.Sum(b => b.Kdv_Orani == 20 ? ((b.Tutar * (1 + (b.Kdv_Orani / 100))) - b.Tutar) + b.Tutar : b.Kdv_Orani == 18 ? ((b.Tutar * (1 + (b.Kdv_Orani / 100))) - b.Tutar) + b.Tutar : b.Kdv_Orani == 10 ? ((b.Tutar * (1 + (b.Kdv_Orani / 100))) - b.Tutar) + b.Tutar : b.Kdv_Orani == 8 ? ((b.Tutar * (1 + (b.Kdv_Orani / 100))) - b.Tutar) + b.Tutar : b.Kdv_Orani == 1 ? ((b.Tutar * (1 + (b.Kdv_Orani / 100))) - b.Tutar) + b.Tutar : 0).Round(),
+                    FaturaToplam = s.Rows.Sum(b => b.Kdv_Orani == 20 ? ((b.Tutar * (1 + (b.Kdv_Orani / 100))) - b.Tutar) + b.Tutar : b.Kdv_Orani == 18 ? ((b.Tutar * (1 + (b.Kdv_Orani / 100))) - b.Tutar) + b.Tutar : b.Kdv_Orani == 10 ? ((b.Tutar * (1 + (b.Kdv_Orani / 100))) - b.Tutar) + b.Tutar : b.Kdv_Orani == 8 ? ((b.Tutar * (1 + (b.Kdv_Orani / 100))) - b.Tutar) + b.Tutar : b.Kdv_Orani == 1 ? ((b.Tutar * (1 + (b.Kdv_Orani / 100))) - b.Tutar) + b.Tutar : b.Kdv_Orani == 0 ? b.Tutar : 0).Round(),
 
                 });
             }
