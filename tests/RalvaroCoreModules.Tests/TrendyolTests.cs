@@ -31,6 +31,14 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
+        public void CreatedPackagesAwaitShippingAndGroupedOrdersKeepTheRecipient()
+        {
+            Assert.Equal("Gönderim Bekleyen", TrendyolEngine.Create(User(Marketplace.Trendyol)).GetData(new DateTime(2024, 5, 4), new DateTime(2024, 5, 5), null, null).Single().Siparis_Durumu);
+            var grouped = User(Marketplace.Trendyol, settings: new CustomSettings { trendyolGroupOrders = TrendyolGroupOrders.Evet });
+            Assert.Equal("Ayşe Yılmaz", TrendyolEngine.Create(grouped).GetData(May1, May3, null, null).First().KargoTeslim);
+        }
+
+        [Fact]
         public void ClaimsOfTheDaysComeFromEveryPage()
         {
             var claims = TrendyolEngine.Create(User(Marketplace.Trendyol)).GetDataClaims(May1, May3, null, null).ToList();

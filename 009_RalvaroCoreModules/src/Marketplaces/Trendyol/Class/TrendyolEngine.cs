@@ -225,6 +225,8 @@ namespace Ralvaro.Core.Modules.Marketplaces.Trendyol.Class
 
                     // Siparişin Statusu
                     order.Siparis_Durumu = s.Siparis_Durumu == "ReadyToShip" ? "Gönderim Bekleyen" :
+                      s.Siparis_Durumu == "Created" ? "Gönderim Bekleyen" :
+                      s.Siparis_Durumu == "Invoiced" ? "Gönderim Bekleyen" :
                       s.Siparis_Durumu == "Picking" ? "Gönderim Bekleyen" :
                       s.Siparis_Durumu == "Cancelled" ? "İptal Edilen" :
                       s.Siparis_Durumu == "Delivered" ? "Teslim Edilen" :
@@ -1390,6 +1392,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.Trendyol.Class
                             KargoIlce = order.KargoIlce,
                             KargoFirmasi = order.KargoFirmasi,
                             KargoTakipNo = order.KargoTakipNo,
+                            KargoTeslim = order.KargoTeslim,
 
 
                             Belge_Indirim_Tutar = b.Sum(s => s.Belge_Indirim_Tutar), //belge indirimtutarı
