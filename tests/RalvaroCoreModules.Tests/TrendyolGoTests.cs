@@ -29,6 +29,12 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
+        public void CreatedPackagesAwaitShipping()
+        {
+            Assert.Equal("Gönderim Bekleyen", TrendyolGoEngine.Create(User(Marketplace.TrendyolGo)).GetData(May1, May3).Single(o => o.Siparis_No == "70001").Siparis_Durumu);
+        }
+
+        [Fact]
         public void BadCredentialsComeBackAsTheMessage()
         {
             var e = Assert.IsType<RalvaroException>(Record.Exception(() => TrendyolGoEngine.Create(User(Marketplace.TrendyolGo, key: "wrong")).GetData(May1, May3)));

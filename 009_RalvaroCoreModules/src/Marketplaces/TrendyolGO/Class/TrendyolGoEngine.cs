@@ -151,8 +151,12 @@ namespace Ralvaro.Core.Modules.Marketplaces.TrendyolGO.Class
                     Siparis_Tarihi = s.Siparis_Tarihi,
                     Fatura_Tarihi = s.Siparis_Tarihi,
                     Siparis_Durumu = s.Siparis_Durumu == "ReadyToShip" ? "Gönderim Bekleyen" :
+                    s.Siparis_Durumu == "Created" ? "Gönderim Bekleyen" :
                     s.Siparis_Durumu == "Picking" ? "Gönderim Bekleyen" :
+                    s.Siparis_Durumu == "Invoiced" ? "Gönderim Bekleyen" :
                     s.Siparis_Durumu == "Cancelled" ? "İptal Edilen" :
+                    s.Siparis_Durumu == "UnSupplied" ? "İptal Edilen" :
+                    s.Siparis_Durumu == "Returned" ? "İade" :
                     s.Siparis_Durumu == "Delivered" ? "Teslim Edilen" :
                     s.Siparis_Durumu == "UnDeliveredAndReturned" ? "Teslim Edilemeyen , İade" :
                     s.Siparis_Durumu == "UnDelivered" ? "Teslim Edilemedi" :
