@@ -48,13 +48,13 @@ namespace Ralvaro.Core.Modules.Marketplaces.TrendyolGO.Model
             public string currencyCode { get; set; }
             public decimal? grossAmount { get; set; }
             /// <summary>
-            /// totalDiscount and invoiceTaxAmount are whole-number longs while the other amounts
-            /// are decimals, so a fractional value in either would not fit.
+            /// totalDiscount and invoiceTaxAmount are decimals like the other amounts, so they keep
+            /// any fractional part.
             /// </summary>
-            public long? totalDiscount { get; set; }
+            public decimal? totalDiscount { get; set; }
             public decimal? totalPrice { get; set; }
             public decimal? sellerInvoiceAmount { get; set; }
-            public long? invoiceTaxAmount { get; set; }
+            public decimal? invoiceTaxAmount { get; set; }
             public List<Line> lines { get; set; }
 
             /// <summary>
