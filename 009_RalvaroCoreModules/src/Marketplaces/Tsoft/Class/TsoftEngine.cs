@@ -181,7 +181,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.Tsoft.Class
                                 E_Mail = s.E_Mail,
                                 Cari_Adi = s.Cari_Adi?.Trim().SubstringXChar(0, 50),
                                 Cari_No = s.Cari_No,
-                                Tc_No = s.Tc_No == "" ? "99999999999" : "",
+                                Tc_No = s.Tc_No == "" ? "99999999999" : s.Tc_No?.Trim().Length >= 11 ? s.Tc_No : "",
                                 Vergi_No = s.Vergi_No,
                                 Vergi_Dairesi = s.Vergi_Dairesi,
 
