@@ -73,11 +73,22 @@ namespace Ralvaro.Core.Repository.Concrete
 
         public bool AddIfNotExist(GNL_BAGLANTILAR user)
         {
-            return (_GnlBaglantilarDal.Get(s => s.ID == user.ID) == null) && _GnlBaglantilarDal.Add(user);
+            return (_GnlBaglantilarDal.Get(s => s.ID == user.ID) == null) && Add(user);
         }
 
         public bool Update(GNL_BAGLANTILAR user)
         {
+            //Password şifrelenir...
+            user.baglanti_01 = Crpyto.Encrypt(user.baglanti_01);
+            user.baglanti_02 = Crpyto.Encrypt(user.baglanti_02);
+            user.baglanti_03 = Crpyto.Encrypt(user.baglanti_03);
+            user.baglanti_04 = Crpyto.Encrypt(user.baglanti_04);
+            user.baglanti_05 = Crpyto.Encrypt(user.baglanti_05);
+            user.baglanti_06 = Crpyto.Encrypt(user.baglanti_06);
+            user.baglanti_07 = Crpyto.Encrypt(user.baglanti_07);
+            user.baglanti_08 = Crpyto.Encrypt(user.baglanti_08);
+            user.baglanti_10 = Crpyto.Encrypt(user.baglanti_10);
+            user.ayarlar = Crpyto.Encrypt(user.ayarlar);
             return _GnlBaglantilarDal.Update(user);
         }
         public bool Update(GNL_BAGLANTILAR user, int id)
