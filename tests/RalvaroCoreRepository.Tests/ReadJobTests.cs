@@ -55,7 +55,7 @@ namespace RalvaroCoreRepository.Tests
 
             Assert.Contains("GROUP BY IDistatistik,MONTH(belgetarihi)", dal.Queries[0]);
             Assert.Contains("CONVERT(datetime,'31''01/2023',103)", dal.Queries[0]);
-            Assert.Contains("GROUP BY IDistatistik,DAY(belgetarihi)", dal.Queries[1]);
+            Assert.Contains("GROUP BY IDistatistik,YEAR(belgetarihi),MONTH(belgetarihi),DAY(belgetarihi)", dal.Queries[1]);
             Assert.Contains("and KART.ID = 42", dal.Queries[2]);
             Assert.Contains("AND IDstokkod = 42", dal.Queries[3]);
         }

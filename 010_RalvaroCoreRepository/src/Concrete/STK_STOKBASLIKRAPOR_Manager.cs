@@ -36,7 +36,7 @@ namespace Ralvaro.Core.Repository.Concrete
                 ", dbo.fnc_grp_istatistikadi(IDistatistik) as istatistikAdi " +
                 "FROM STK_STOKBASLIK WITH (NOLOCK)" +
                 "WHERE belgetarihi >= CONVERT(datetime,'" + startDate + "',103) and belgetarihi <= CONVERT(datetime,'" + endDate + "',103) and IDistatistik is not null and IDistatistik > 0 " +
-                "GROUP BY IDistatistik,DAY(belgetarihi) " +
+                "GROUP BY IDistatistik,YEAR(belgetarihi),MONTH(belgetarihi),DAY(belgetarihi) " +
                 "ORDER BY Tarih").ToList<STK_STOKBASLIKRAPOR>();
         }
 
