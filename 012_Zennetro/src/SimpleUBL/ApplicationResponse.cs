@@ -822,9 +822,21 @@ namespace Zennetro.SimpleUBL {
 		public string GetValidationErrors(System.IO.Stream xml, string schemaFile, string xslFile) {
 			// Schema validation runs first, and the business rules are checked only when the
 			// schema reports no errors.
-			string validationError = GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			byte[] data;
+			using (System.IO.MemoryStream copy = new System.IO.MemoryStream()) {
+				byte[] chunk = new byte[4096];
+				int n;
+				while ((n = xml.Read(chunk, 0, chunk.Length)) > 0) copy.Write(chunk, 0, n);
+				data = copy.ToArray();
+			}
+			string validationError;
+			using (System.IO.MemoryStream first = new System.IO.MemoryStream(data))
+				validationError = GetSchemaValidationErrors(first, schemaFile);
 			if (!string.IsNullOrEmpty(validationError))	return validationError;
-			return GetValueValidationErrors(xml, xslFile);
+			using (System.IO.MemoryStream second = new System.IO.MemoryStream(data))
+				return GetValueValidationErrors(second, xslFile);
 		}
 
 		public string GetValidationErrors(string file, string schemaFile, string xslFile) {
