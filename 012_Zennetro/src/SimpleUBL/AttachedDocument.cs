@@ -849,12 +849,17 @@ namespace Zennetro.SimpleUBL
 		/// </summary>
 		public string GetValidationErrors(Stream xml, string schemaFile, string xslFile)
 		{
-			string result = GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			MemoryStream copy = new MemoryStream();
+			xml.CopyTo(copy);
+			byte[] data = copy.ToArray();
+			string result = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if (!string.IsNullOrEmpty(result))
 			{
 				return result;
 			}
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new MemoryStream(data), xslFile);
 		}
 
 		public string GetValidationErrors(string file, string schemaFile, string xslFile)
