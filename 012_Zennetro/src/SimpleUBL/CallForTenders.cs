@@ -1467,8 +1467,8 @@ namespace Zennetro.SimpleUBL {
             // Disposing the reader closes the caller's stream. The stream cannot be read again
             // after this call returns.
             settings.CloseInput = true;
-            // Validation uses only schemas the reader can locate itself, through the settings and
-            // the document. Schema problems arrive as events, not exceptions.
+            // Validation uses the given schema file. Schema problems arrive as events, not
+            // exceptions.
             settings.ValidationType = System.Xml.ValidationType.Schema;
             string validationError = "";
             settings.ValidationEventHandler += new System.Xml.Schema.ValidationEventHandler(delegate (object sender, System.Xml.Schema.ValidationEventArgs args) {
@@ -1478,6 +1478,7 @@ namespace Zennetro.SimpleUBL {
                 validationError = string.Format("{0}\n{1}", validationError, args.Message);
             });
             try {
+                settings.Schemas.Add(null, schemaFile);
                 using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(str, settings)) {
                     if ((reader != null)) {
                         // The loop only drives the reader. Validation events fire as each node is
@@ -1592,13 +1593,23 @@ namespace Zennetro.SimpleUBL {
         public string GetValidationErrors(System.IO.Stream xml, string schemaFile, string xslFile) {
             // The XSL rules are applied only when the schema check reports nothing, so callers see
             // one kind of error at a time.
-            string errors = GetSchemaValidationErrors(xml, schemaFile);
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+            System.IO.MemoryStream copy = new System.IO.MemoryStream();
+            byte[] buffer = new byte[4096];
+            int count;
+            while ((count = xml.Read(buffer, 0, buffer.Length)) > 0) {
+                copy.Write(buffer, 0, count);
+            }
+            byte[] data = copy.ToArray();
+            copy.Close();
+            string errors = GetSchemaValidationErrors(new System.IO.MemoryStream(data), schemaFile);
             if (!(string.IsNullOrEmpty(errors))) {
                 return errors;
             }
-            // This second pass reads the same stream again. The schema pass has already closed it,
-            // because CloseInput is set.
-            return GetValueValidationErrors(xml, xslFile);
+            // This second pass reads its own copy of the content, because the schema pass closes
+            // the stream it is given.
+            return GetValueValidationErrors(new System.IO.MemoryStream(data), xslFile);
         }
         
         /// <summary>
