@@ -1054,15 +1054,20 @@ namespace Zennetro.SimpleUBL
         {
             // Schema problems take priority. The value rules run only when the schema check
             // returned null or empty.
-            string validationError = GetSchemaValidationErrors(xml, schemaFile);
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+            MemoryStream buffer = new MemoryStream();
+            xml.CopyTo(buffer);
+            byte[] data = buffer.ToArray();
+            string validationError = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 
             if (!string.IsNullOrEmpty(validationError))
             {
                 return validationError;
             }
 
-            // Runs on the same stream the schema check already read to its end.
-            validationError = GetValueValidationErrors(xml, xslFile);
+            // Runs on a fresh copy of the buffered document, read from the start.
+            validationError = GetValueValidationErrors(new MemoryStream(data), xslFile);
 
             return validationError;
         }
