@@ -1078,6 +1078,7 @@ namespace Zennetro.SimpleUBL
 
             try
             {
+                settings.Schemas.Add(null, schemaFile);
                 using (XmlReader vreader = XmlReader.Create(str, settings))
                 {
                     // Reading to the end is what triggers every validation event. The loop body is
@@ -1175,16 +1176,21 @@ namespace Zennetro.SimpleUBL
 
         /// <summary>
         /// Schema errors are returned first. The stylesheet runs only when schema checking found
-        /// nothing, on the same stream.
+        /// nothing, on a copy of the same content.
         /// </summary>
         public String GetValidationErrors(Stream xml, string schemaFile, string xslFile)
         {
-            String retval = GetSchemaValidationErrors(xml, schemaFile);
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+            MemoryStream copy = new MemoryStream();
+            xml.CopyTo(copy);
+            byte[] data = copy.ToArray();
+            String retval = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
             if (!String.IsNullOrEmpty(retval))
             {
                 return retval;
             }
-            return GetValueValidationErrors(xml, xslFile);
+            return GetValueValidationErrors(new MemoryStream(data), xslFile);
         }
 
         /// <summary>
