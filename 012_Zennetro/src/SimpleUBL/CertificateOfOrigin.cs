@@ -785,9 +785,20 @@ namespace Zennetro.SimpleUBL
         /// </summary>
         public string GetValidationErrors(System.IO.Stream xml, string schemaFile, string xslFile)
         {
-            string schemaValidationErrors = GetSchemaValidationErrors(xml, schemaFile);
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+            byte[] data;
+            using (System.IO.MemoryStream copy = new System.IO.MemoryStream())
+            {
+                xml.CopyTo(copy);
+                data = copy.ToArray();
+            }
+            string schemaValidationErrors = GetSchemaValidationErrors(new System.IO.MemoryStream(data), schemaFile);
             if (!string.IsNullOrEmpty(schemaValidationErrors)) return schemaValidationErrors;
-            return GetValueValidationErrors(xml, xslFile);
+            using (System.IO.MemoryStream valueStream = new System.IO.MemoryStream(data))
+            {
+                return GetValueValidationErrors(valueStream, xslFile);
+            }
         }
 
         /// <summary>
