@@ -184,12 +184,12 @@ namespace Zennetro.SimpleUBL.Common
         {
             innerClass.__ID = new Zennetro.UBL2.Common.BasicComponents.ID(); m_ID.setInnerClass(innerClass.__ID);
             if (IsUUIDSet) { innerClass.UUID = new Zennetro.UBL2.Common.BasicComponents.UUID(); m_UUID.setInnerClass(innerClass.UUID); }
-            // Writes through the date element already held by innerClass. An unset date leaves the
+            // Writes each set date or time into a new element on innerClass. An unset date leaves the
             // target's previous value untouched.
-            if (IsIssueDateSet) { innerClass.IssueDate.Value = m_IssueDate.Value; }
-            if (IsIssueTimeSet) { innerClass.IssueTime.Value = m_IssueTime.Value; }
-            if (IsRevisionDateSet) { innerClass.RevisionDate.Value = m_RevisionDate.Value; }
-            if (IsRevisionTimeSet) { innerClass.RevisionTime.Value = m_RevisionTime.Value; }
+            if (IsIssueDateSet) { innerClass.IssueDate = new Zennetro.UBL2.Common.BasicComponents.IssueDate(); innerClass.IssueDate.Value = m_IssueDate.Value; }
+            if (IsIssueTimeSet) { innerClass.IssueTime = new Zennetro.UBL2.Common.BasicComponents.IssueTime(); innerClass.IssueTime.Value = m_IssueTime.Value; }
+            if (IsRevisionDateSet) { innerClass.RevisionDate = new Zennetro.UBL2.Common.BasicComponents.RevisionDate(); innerClass.RevisionDate.Value = m_RevisionDate.Value; }
+            if (IsRevisionTimeSet) { innerClass.RevisionTime = new Zennetro.UBL2.Common.BasicComponents.RevisionTime(); innerClass.RevisionTime.Value = m_RevisionTime.Value; }
             innerClass.Note.Clear();
             foreach (Text __note in m_Note)
             {
