@@ -90,6 +90,7 @@ namespace Zennetro.SimpleUBL.Common
 			}
 			if (IsHazardousRiskIndicatorSet)
 			{
+				innerClass.HazardousRiskIndicator = new Zennetro.UBL2.Common.BasicComponents.HazardousRiskIndicator();
 				innerClass.HazardousRiskIndicator.Value = m_HazardousRiskIndicator.Value;
 			}
 		}
