@@ -46,17 +46,19 @@ namespace Zennetro.SimpleUBL.Common
 		
 		
 		/// <summary>
-		/// Always writes Comment; IssueDate and IssueTime are set on elements the target already
-		/// holds.
+		/// Always writes Comment; IssueDate and IssueTime are written on new elements only when
+		/// set.
 		/// </summary>
 		internal void setInnerClass(Zennetro.UBL2.Common.AggregateComponents.EventCommentType innerClass)
 		{
 			innerClass.__Comment = new Comment();
 			m_Comment.setInnerClass(innerClass.__Comment);
 			 if (IsIssueDateSet) {
+				innerClass.__IssueDate = new IssueDate();
 				innerClass.IssueDate.Value = m_IssueDate.Value;
 			}
 			if (IsIssueTimeSet) {
+				innerClass.__IssueTime = new IssueTime();
 				innerClass.IssueTime.Value = m_IssueTime.Value;
 			}
 		}
