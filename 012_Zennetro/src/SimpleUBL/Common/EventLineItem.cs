@@ -113,8 +113,8 @@ namespace Zennetro.SimpleUBL.Common
 			// manage multi-type and primitive properties
 			if (IsLineNumberNumericSet)
 			{
-				// Writes into the existing LineNumberNumeric object on innerClass instead of
-				// assigning a new one, so that object has to exist on the schema type already.
+				// The LineNumberNumeric getter creates the object on innerClass when it is missing,
+				// and the value is written into it.
 				innerClass.LineNumberNumeric.Value = m_LineNumberNumeric.Value;
 			}
 
