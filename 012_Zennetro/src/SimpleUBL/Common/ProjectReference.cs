@@ -176,8 +176,8 @@ namespace Zennetro.SimpleUBL.Common
 
             if (IsIssueDateSet)
             {
-                // Only the Value of the existing IssueDate element is written, so the schema
-                // object must already hold a non-null IssueDate or this throws.
+                // A fresh IssueDate element is created and its Value filled from m_IssueDate.
+                innerClass.IssueDate = new Zennetro.UBL2.Common.BasicComponents.IssueDate();
                 innerClass.IssueDate.Value = m_IssueDate.Value;
             }
 
