@@ -1116,6 +1116,7 @@ namespace Zennetro.SimpleUBL
 			settings.CheckCharacters=true;
 			settings.CloseInput=true;
 			settings.ValidationType=ValidationType.Schema;
+			settings.Schemas.Add(null, schemaFile);
 			
 			string validationError = "";
 			
@@ -1218,11 +1219,22 @@ namespace Zennetro.SimpleUBL
 		/// </summary>
 		public string GetValidationErrors(Stream xml, string schemaFile, string xslFile)
 		{
-			string err = GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			MemoryStream copy = new MemoryStream();
+			byte[] buffer = new byte[4096];
+			int count;
+			while((count = xml.Read(buffer, 0, buffer.Length)) > 0) {
+				copy.Write(buffer, 0, count);
+			}
+			byte[] data = copy.ToArray();
+			string err = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if(!String.IsNullOrEmpty(err)) {
 				return err;
 			}
-			return GetValueValidationErrors(xml, xslFile);
+			using(Stream valueStream = new MemoryStream(data)) {
+				return GetValueValidationErrors(valueStream, xslFile);
+			}
 		}
 		
 		
