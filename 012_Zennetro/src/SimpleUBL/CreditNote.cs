@@ -1424,12 +1424,17 @@ namespace Zennetro.SimpleUBL
 		{
 			// The value check runs only when the schema check reports nothing, so at most one kind
 			// of error list is returned.
-			string result = GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			MemoryStream copy = new MemoryStream();
+			xml.CopyTo(copy);
+			byte[] data = copy.ToArray();
+			string result = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if (!String.IsNullOrEmpty(result))
 			{
 				return result;
 			}
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new MemoryStream(data), xslFile);
 		}
 
 		// Returns a string with schema & values validation errors.
