@@ -1450,12 +1450,17 @@ namespace Zennetro.SimpleUBL
 		{
 			// Schema errors take priority. When they exist they are returned alone, and the
 			// Schematron check does not run.
-			string str = GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			MemoryStream buffer = new MemoryStream();
+			xml.CopyTo(buffer);
+			byte[] data = buffer.ToArray();
+			string str = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if(!String.IsNullOrEmpty(str))
 			{
 				return str;
 			}
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new MemoryStream(data), xslFile);
 		}
 		
 		/// <summary> Return a list of all errors in string format if the XML data vs. both schemas is not valid </summary>
