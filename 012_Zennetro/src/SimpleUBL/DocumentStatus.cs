@@ -693,6 +693,7 @@ namespace Zennetro.SimpleUBL
 
             try
             {
+                settings.Schemas.Add(null, schemaFile);
                 using (XmlReader reader = XmlReader.Create(str, settings))
                 {
                     if (reader != null)
