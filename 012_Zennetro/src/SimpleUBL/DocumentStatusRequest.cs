@@ -787,6 +787,7 @@ namespace Zennetro.SimpleUBL
             settings.CheckCharacters = true;
             settings.CloseInput = true;
             settings.ValidationType = System.Xml.ValidationType.Schema;
+            settings.Schemas.Add(null, schemaFile);
             string validationError = "";
 
             settings.ValidationEventHandler +=
@@ -921,12 +922,17 @@ namespace Zennetro.SimpleUBL
         /// </summary>
         public string GetValidationErrors(System.IO.Stream xml, string schemaFile, string xslFile)
         {
-            string str = GetSchemaValidationErrors(xml, schemaFile);
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+            MemoryStream buffer = new MemoryStream();
+            xml.CopyTo(buffer);
+            byte[] data = buffer.ToArray();
+            string str = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
             if (!string.IsNullOrEmpty(str))
             {
                 return str;
             }
-            return GetValueValidationErrors(xml, xslFile);
+            return GetValueValidationErrors(new MemoryStream(data), xslFile);
         }
 
         public string GetValidationErrors(string file, string schemaFile, string xslFile)
