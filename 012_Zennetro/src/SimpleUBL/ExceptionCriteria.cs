@@ -855,18 +855,27 @@ namespace Zennetro.SimpleUBL
 		}
 		
 		/// <summary>
-		/// Schema errors take precedence, and the value check runs only on schema-valid input. Both
-		/// checks read the same stream, and the schema check closes it, so a stream passed here may
-		/// fail on the second read.
+		/// Schema errors take precedence, and the value check runs only on schema-valid input. The
+		/// stream is read once into memory and then closed, and each check reads its own copy.
 		/// </summary>
 		public string GetValidationErrors(Stream xml, string schemaFile, string xslFile)
 		{
-			string validationError = GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			MemoryStream buffer = new MemoryStream();
+			byte[] chunk = new byte[4096];
+			int count;
+			while ((count = xml.Read(chunk, 0, chunk.Length)) > 0) {
+				buffer.Write(chunk, 0, count);
+			}
+			xml.Close();
+			byte[] data = buffer.ToArray();
+			string validationError = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			
 			if (!string.IsNullOrEmpty(validationError)) {
 				return validationError;
 			} else {
-				return GetValueValidationErrors(xml, xslFile);
+				return GetValueValidationErrors(new MemoryStream(data), xslFile);
 			}
 		}
 		
