@@ -772,11 +772,18 @@ namespace Zennetro.SimpleUBL
 		/// </summary>
 		public String GetValidationErrors(System.IO.Stream xml, String schemaFile, String xslFile)
 		{
-			string errors = this.GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return this.GetSchemaValidationErrors(xml, schemaFile);
+			byte[] __data;
+			using (System.IO.MemoryStream __copy = new System.IO.MemoryStream()) {
+				xml.CopyTo(__copy);
+				__data = __copy.ToArray();
+			}
+			string errors = this.GetSchemaValidationErrors(new System.IO.MemoryStream(__data), schemaFile);
 			if (!string.IsNullOrEmpty(errors)) {
 				return errors;
 			}
-			return this.GetValueValidationErrors(xml, xslFile);
+			return this.GetValueValidationErrors(new System.IO.MemoryStream(__data), xslFile);
 		}
 		public String GetValidationErrors(String file, String schemaFile, String xslFile)
 		{
