@@ -574,12 +574,20 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{
-				// The string is turned into UTF-8 bytes before parsing. A declaration naming
-				// another encoding is still read from these bytes.
-				using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+				// The string is parsed as text, so an encoding named in its declaration does
+				// not change how it is decoded. A leading byte order mark is skipped, as the
+				// byte reader did.
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 				{
-					Read(stream);
-					stream.Close();
+					try
+					{
+						XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.Forecast.Forecast));
+						setOuterClass((Zennetro.UBL2.Docs.Forecast.Forecast) serializer.Deserialize(reader));
+					}
+					catch (Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}
