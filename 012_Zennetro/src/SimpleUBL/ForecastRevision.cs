@@ -818,6 +818,9 @@ namespace Zennetro.SimpleUBL {
         XmlSerializer xxs = new XmlSerializer(typeof(Zennetro.UBL2.Docs.ForecastRevision.ForecastRevision));
         Zennetro.UBL2.Docs.ForecastRevision.ForecastRevision xpd = new Zennetro.UBL2.Docs.ForecastRevision.ForecastRevision();
         xpd = (Zennetro.UBL2.Docs.ForecastRevision.ForecastRevision) xxs.Deserialize(str);
+        if (xpd.__ID == null || xpd.__IssueDate == null || xpd.__SequenceNumberID == null || xpd.__ForecastPeriod == null || xpd.__SenderParty == null || xpd.__ReceiverParty == null) {
+          throw new Exception("A required element is missing.");
+        }
         // The object is changed only after deserialization succeeds, so a failed read leaves the
         // previous state as it was.
         setOuterClass(xpd);
@@ -936,11 +939,16 @@ namespace Zennetro.SimpleUBL {
     /// stage's messages are returned.
     /// </summary>
     public string GetValidationErrors(Stream xml, string schemaFile, string xslFile) {
-      string err = GetSchemaValidationErrors(xml, schemaFile);
+      // A null stream is left to the schema check, which reports it as an error.
+      if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+      MemoryStream copy = new MemoryStream();
+      xml.CopyTo(copy);
+      byte[] data = copy.ToArray();
+      string err = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
       if (!string.IsNullOrEmpty(err)) {
         return err;
       }
-      return GetValueValidationErrors(xml, xslFile);
+      return GetValueValidationErrors(new MemoryStream(data), xslFile);
     }
 
     public string GetValidationErrors(string file, string schemaFile, string xslFile) {
