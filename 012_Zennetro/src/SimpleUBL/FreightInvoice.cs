@@ -1853,13 +1853,21 @@ public class FreightInvoice
   /// </summary>
   public string GetValidationErrors(Stream xml, string schemaFile, string xslFile)
   {
-    string error = GetSchemaValidationErrors(xml, schemaFile);
+    // A null stream is left to the schema check, which reports it as an error.
+    if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+    MemoryStream buffer = new MemoryStream();
+    xml.CopyTo(buffer);
+    byte[] data = buffer.ToArray();
+    buffer.Close();
+
+    string error = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
     
     if(!String.IsNullOrEmpty(error))
       return error;
     
-    // The value check reuses the same stream object that was handed to the schema check.
-    return GetValueValidationErrors(xml, xslFile);
+    // The value check reads its own copy of the buffered document, since the schema check closes
+    // the stream it is given.
+    return GetValueValidationErrors(new MemoryStream(data), xslFile);
   }
 
   /// <summary>
