@@ -851,6 +851,7 @@ namespace Zennetro.SimpleUBL
             };
             try
             {
+                settings.Schemas.Add(null, schemaFile);
                 using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(str, settings))
                 {
                     // Validation happens only as nodes are read, so the whole input must be
