@@ -963,10 +963,15 @@ namespace Zennetro.SimpleUBL
         /// </summary>
         public string GetValidationErrors(Stream xml, string schemaFile, string xslFile)
         {
-            string errors = GetSchemaValidationErrors(xml, schemaFile);
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+            MemoryStream copy = new MemoryStream();
+            xml.CopyTo(copy);
+            byte[] data = copy.ToArray();
+            string errors = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
             if (!string.IsNullOrEmpty(errors))
                 return errors;
-            return GetValueValidationErrors(xml, xslFile);
+            return GetValueValidationErrors(new MemoryStream(data), xslFile);
         }
 
         public string GetValidationErrors(string file, string schemaFile, string xslFile)
