@@ -532,9 +532,9 @@ namespace Zennetro.SimpleUBL
             m_ID.setInnerClass(innerClass.ID);
             if ( IsCopyIndicatorSet )
             {
-                // CopyIndicator, IssueDate and IssueTime are set through Value on objects the
-                // target is expected to already hold, unlike the other parts, which are created
-                // here.
+                // IssueDate is set through Value on an object the target is expected to already
+                // hold, unlike the other parts, which are created here.
+                innerClass.CopyIndicator = new UBL2.Common.BasicComponents.CopyIndicator();
                 innerClass.CopyIndicator.Value = m_CopyIndicator.Value;
             }
             if ( IsUUIDSet )
@@ -545,6 +545,7 @@ namespace Zennetro.SimpleUBL
             innerClass.IssueDate.Value = m_IssueDate;
             if ( IsIssueTimeSet )
             {
+                innerClass.IssueTime = new UBL2.Common.BasicComponents.IssueTime();
                 innerClass.IssueTime.Value = m_IssueTime.Value;
             }
             innerClass.Note.Clear();
