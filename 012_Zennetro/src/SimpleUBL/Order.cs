@@ -2001,13 +2001,23 @@ namespace Zennetro.SimpleUBL
 		{
 			// The schema check runs first, and the value rules run only when it reports nothing.
 			// The stylesheet can then rely on a structurally valid document.
-			string error = GetSchemaValidationErrors(xml, schemaFile);
+			// Each check reads its own copy of the content, because the schema check closes the
+			// stream it is given.
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			byte[] data;
+			using (MemoryStream copy = new MemoryStream())
+			{
+				xml.CopyTo(copy);
+				data = copy.ToArray();
+			}
+			string error = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if (!string.IsNullOrEmpty(error))
 			{
 				return error;
 			}
 
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new MemoryStream(data), xslFile);
 		}
 
 		public string GetValidationErrors(string file, string schemaFile, string xslFile)
