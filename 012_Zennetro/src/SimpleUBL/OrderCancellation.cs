@@ -525,6 +525,7 @@ m_OriginatorCustomerParty.setOuterClass(innerClass.__OriginatorCustomerParty);
 		public string GetSchemaValidationErrors(System.IO.Stream str, string schemaFile)
 		{
 			XmlReaderSettings settings = new XmlReaderSettings();
+			settings.Schemas.Add(null, schemaFile);
 			settings.CheckCharacters = true;
 			settings.CloseInput = true;
 			settings.ValidationType = ValidationType.Schema;
@@ -629,10 +630,15 @@ m_OriginatorCustomerParty.setOuterClass(innerClass.__OriginatorCustomerParty);
 		{
 			// The schema check runs first, and the value rules run only when it reports nothing,
 			// so a caller sees only one kind of error at a time.
-			string sErrors = GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			MemoryStream buffer = new MemoryStream();
+			xml.CopyTo(buffer);
+			byte[] data = buffer.ToArray();
+			string sErrors = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if (!string.IsNullOrEmpty(sErrors))
 				return sErrors;
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new MemoryStream(data), xslFile);
 		}
 
 		public string GetValidationErrors(string file, string schemaFile, string xslFile)
