@@ -1430,6 +1430,7 @@ namespace Zennetro.SimpleUBL {
 			// the stream cannot be read again after this call.
 			settings.CloseInput = true;
 			settings.ValidationType = ValidationType.Schema;
+			settings.Schemas.Add(null, schemaFile);
 			string validationError = "";
 			// Each message is prefixed with a newline. For example, messages "A" and "B" give
 			// "\nA\nB", which Trim turns into "A\nB".
@@ -1510,11 +1511,16 @@ namespace Zennetro.SimpleUBL {
 		/// nothing, so a returned string holds errors from one stage only.
 		/// </summary>
 		public string GetValidationErrors(Stream xml, string schemaFile, string xslFile) {
-			string schemaError = GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			MemoryStream buffer = new MemoryStream();
+			xml.CopyTo(buffer);
+			byte[] data = buffer.ToArray();
+			string schemaError = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if (!string.IsNullOrEmpty(schemaError)) {
 				return schemaError;
 			}
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new MemoryStream(data), xslFile);
 		}
 		/// <summary>
 		/// This is the file-based form. Each stage opens the file separately, so the second pass
