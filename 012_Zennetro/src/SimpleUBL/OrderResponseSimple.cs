@@ -1053,6 +1053,7 @@ namespace Zennetro.SimpleUBL
 			sett.CheckCharacters=true;
 			sett.CloseInput=true;
 			sett.ValidationType = ValidationType.Schema;
+			sett.Schemas.Add(null, schemaFile);
 			
 			string validationError = "";
             // Each message is appended after a newline. The first message therefore starts with a
