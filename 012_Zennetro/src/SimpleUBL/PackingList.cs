@@ -1063,18 +1063,23 @@ namespace Zennetro.SimpleUBL
 		}
 
         /// <summary>
-        /// Schema check first, then the rules check on the same stream. The schema pass reads to
-        /// the end and closes the stream, so the second pass needs a stream that can be re-read;
+        /// Schema check first, then the rules check on the same content. The stream is read once
+        /// into memory and each pass gets its own copy;
         /// the string and file overloads open fresh streams for each pass.
         /// </summary>
         public string GetValidationErrors(Stream xml, string schemaFile, string xslFile)
 		{
-			string schemaResult = GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			MemoryStream copy = new MemoryStream();
+			xml.CopyTo(copy);
+			byte[] data = copy.ToArray();
+			string schemaResult = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if (!string.IsNullOrEmpty(schemaResult))
 			{
 				return schemaResult;
 			}
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new MemoryStream(data), xslFile);
 		}
 		public string GetValidationErrors(string @file, string schemaFile, string xslFile)
 		{
