@@ -983,6 +983,7 @@ namespace Zennetro.SimpleUBL
             // read again afterwards.
             settings.CloseInput = true;
             settings.ValidationType = ValidationType.Schema;
+            settings.Schemas.Add(null, schemaFile);
             
             //In field
             string validationError = "";
@@ -1090,13 +1091,18 @@ namespace Zennetro.SimpleUBL
         //After other two
         public string GetValidationErrors(System.IO.Stream xml, string schemaFile, string xslFile)
         {
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
             // Schema errors take priority. Value rules run only when the schema check reports
             // nothing.
-            string ret = GetSchemaValidationErrors(xml, schemaFile);
+            System.IO.MemoryStream copy = new System.IO.MemoryStream();
+            xml.CopyTo(copy);
+            byte[] data = copy.ToArray();
+            string ret = GetSchemaValidationErrors(new System.IO.MemoryStream(data), schemaFile);
             if (!string.IsNullOrEmpty(ret)) {
                 return ret;
             }
-            return GetValueValidationErrors(xml, xslFile);
+            return GetValueValidationErrors(new System.IO.MemoryStream(data), xslFile);
         }
         public string GetValidationErrors(string file, string schemaFile, string xslFile)
         {
