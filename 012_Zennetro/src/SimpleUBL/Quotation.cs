@@ -1598,14 +1598,19 @@ namespace Zennetro.SimpleUBL
         /// </summary>
         public String GetValidationErrors(Stream xml, String schemaFile, String xslFile)
         {
-            String validationError = GetSchemaValidationErrors(xml, schemaFile);
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+            MemoryStream buffer = new MemoryStream();
+            xml.CopyTo(buffer);
+            byte[] data = buffer.ToArray();
+            String validationError = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
             if (!string.IsNullOrEmpty(validationError))
             {
                 return validationError;
             }
             else
             {
-                return GetValueValidationErrors(xml, xslFile);
+                return GetValueValidationErrors(new MemoryStream(data), xslFile);
             }
         }
 
