@@ -719,6 +719,7 @@ namespace Zennetro.SimpleUBL
 			 settings.CheckCharacters = true;
 			 settings.CloseInput = true;
 			 settings.ValidationType = ValidationType.Schema;
+			 settings.Schemas.Add(null, schemaFile);
 			 string validationError = "";
 			 ValidationEventHandler eventHandler = (sender, args) =>
 			 {
@@ -815,10 +816,18 @@ namespace Zennetro.SimpleUBL
 		/// </summary>
 		public string GetValidationErrors(Stream xml, string schemaFile, string xslFile)
 		{
-			string schemaErrs = GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			byte[] data;
+			using (MemoryStream copy = new MemoryStream())
+			{
+				xml.CopyTo(copy);
+				data = copy.ToArray();
+			}
+			string schemaErrs = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if (!string.IsNullOrEmpty(schemaErrs))
 				return schemaErrs;
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new MemoryStream(data), xslFile);
 		}
 		public string GetValidationErrors(string file, string schemaFile, string xslFile)
 		{
