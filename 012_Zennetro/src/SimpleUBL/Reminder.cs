@@ -875,13 +875,18 @@ namespace Zennetro.SimpleUBL
         /// </summary>
         public String GetValidationErrors(Stream xml, String schemaFile, String xslFile)
         {
-            String val = GetSchemaValidationErrors(xml, schemaFile);
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+            MemoryStream __Buffer = new MemoryStream();
+            xml.CopyTo(__Buffer);
+            byte[] __Data = __Buffer.ToArray();
+            String val = GetSchemaValidationErrors(new MemoryStream(__Data), schemaFile);
 
             if (!String.IsNullOrEmpty(val))
             {
                 return val;
             }
-            return GetValueValidationErrors(xml, xslFile);
+            return GetValueValidationErrors(new MemoryStream(__Data), xslFile);
         }
 
         /// <summary>
