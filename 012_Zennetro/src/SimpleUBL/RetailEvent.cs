@@ -995,12 +995,21 @@ namespace Zennetro.SimpleUBL {
 		* a while to evaluate. 
 		*/
 		public String GetValidationErrors(Stream xml, String schemaFile, String xslFile) {
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
 			// Schema errors take precedence. The slower value check runs only when the schema
 			// check reports nothing.
-			String retVal = GetSchemaValidationErrors(xml, schemaFile);
+			// The input is buffered once, because the schema step closes the stream it reads.
+			MemoryStream copy = new MemoryStream();
+			byte[] buf = new byte[4096];
+			int n;
+			while ((n = xml.Read(buf, 0, buf.Length)) > 0)
+				copy.Write(buf, 0, n);
+			byte[] data = copy.ToArray();
+			String retVal = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if (!String.IsNullOrEmpty(retVal)) 
 				return retVal;
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new MemoryStream(data), xslFile);
 		}
 
 		/*
