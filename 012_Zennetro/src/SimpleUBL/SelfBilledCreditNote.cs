@@ -2427,16 +2427,27 @@ namespace Zennetro.SimpleUBL {
         ///  %   are no validation errors the function returns null.
         /// </summary>
         public string GetValidationErrors(Stream xml, String schemaFile, String xslFile) {
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
             // The schema check runs first, and the rule check only runs if it finds no errors.
             // Rule stylesheets can assume the document is well-formed and matches the schema.
-            String schemaErrors = this.GetSchemaValidationErrors(xml, schemaFile);
+            MemoryStream buffer = new MemoryStream();
+            byte[] chunk = new byte[4096];
+            int count;
+            while((count = xml.Read(chunk, 0, chunk.Length)) > 0) {
+                buffer.Write(chunk, 0, count);
+            }
+            xml.Close();
+            byte[] data = buffer.ToArray();
+
+            String schemaErrors = this.GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
             if(!string.IsNullOrEmpty(schemaErrors)) {
                 return schemaErrors;
             }
 
             // The schema check closes the stream it reads (CloseInput), so this rule check
-            // receives the same stream object after that.
-            return this.GetValueValidationErrors(xml, xslFile);
+            // receives its own stream over the same buffered content.
+            return this.GetValueValidationErrors(new MemoryStream(data), xslFile);
         }
 
         public string GetValidationErrors(string file, String schemaFile, String xslFile) {
