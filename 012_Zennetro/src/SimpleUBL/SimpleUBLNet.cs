@@ -733,11 +733,16 @@ namespace Zennetro.SimpleUBL {
         /// or empty schema result falls through to the XSLT check.
         /// </summary>
         public string GetValidationErrors(Stream xml, string schemaFile, string xslFile) {
-            string result = GetSchemaValidationErrors(xml, schemaFile);
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+            MemoryStream copy = new MemoryStream();
+            xml.CopyTo(copy);
+            byte[] data = copy.ToArray();
+            string result = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
             if (!String.IsNullOrEmpty(result)) {
                 return result;
             }
-            return GetValueValidationErrors(xml, xslFile);
+            return GetValueValidationErrors(new MemoryStream(data), xslFile);
         }
         public string GetValidationErrors(string file, string schemaFile, string xslFile) {
             string result = GetSchemaValidationErrors(file, schemaFile);
