@@ -1417,16 +1417,21 @@ namespace Zennetro.SimpleUBL {
         /// </summary>
         public String GetValidationErrors(Stream xml, String schemaFile, String xslFile)
         {
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
             // The schema errors take priority: when they are present they are returned and the
             // XSLT rules are not applied.
-            String test = GetSchemaValidationErrors(xml, schemaFile);
+            MemoryStream copy = new MemoryStream();
+            xml.CopyTo(copy);
+            byte[] data = copy.ToArray();
+            String test = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 
             if (!String.IsNullOrEmpty(test)) {
                 return test;
             }
 
-            // This passes the same stream the schema check just consumed.
-            return GetValueValidationErrors(xml, xslFile);
+            // The rules check reads its own copy of the bytes, since the schema check closed its copy.
+            return GetValueValidationErrors(new MemoryStream(data), xslFile);
         }
 
         /// <summary>
