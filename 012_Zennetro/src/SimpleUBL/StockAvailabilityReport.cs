@@ -631,15 +631,18 @@ namespace Zennetro.SimpleUBL {
 		/// <param name="xslFile">File name of the UBLValidator XSLT-file.</param>
 		/// <returns>All schema and value violations, <code>null</code> if there are no schema and value violations found.</returns>
 		public String GetValidationErrors(Stream xml, String schemaFile, String xslFile) {
-			// The same stream is passed on to the value check after the schema pass. The schema
-			// reader is created with CloseInput set, so by this point the stream has been read to
-			// its end and closed. Any change here has to account for that before the second pass
-			// reads from it again.
-			String validationError = GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			// The input is buffered once and each pass reads its own copy. The schema reader is
+			// created with CloseInput set, so it closes the stream it is given.
+			MemoryStream __buffer = new MemoryStream();
+			xml.CopyTo(__buffer);
+			byte[] __bytes = __buffer.ToArray();
+			String validationError = GetSchemaValidationErrors(new MemoryStream(__bytes), schemaFile);
 			if (!String.IsNullOrEmpty(validationError)) {
 				return validationError;
 			}
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new MemoryStream(__bytes), xslFile);
 		}
 
 		/// <summary>
