@@ -727,11 +727,22 @@ namespace Zennetro.SimpleUBL
 		/// </summary>
 		public string GetValidationErrors(Stream xml, string schemaFile, string xslFile)
 		{	
-			string ret = GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			// The schema check closes the stream it reads, so the content is buffered once and
+			// each check reads its own copy.
+			MemoryStream buffer = new MemoryStream();
+			byte[] chunk = new byte[4096];
+			int count;
+			while((count = xml.Read(chunk, 0, chunk.Length)) > 0)
+				buffer.Write(chunk, 0, count);
+			byte[] data = buffer.ToArray();
+
+			string ret = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if(!string.IsNullOrEmpty(ret))
 				return ret;
 
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new MemoryStream(data), xslFile);
 		}
 		public string GetValidationErrors(string file, string schemaFile, string xslFile)
 		{	
