@@ -1248,13 +1248,18 @@ namespace Zennetro.SimpleUBL {
 		/// Name and path of the XSL document.
 		/// </param>
 		public String GetValidationErrors(System.IO.Stream xml, String schemaFile, String xslFile) {
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
 			// Schema errors take priority. The value check runs only when the schema check
 			// returned nothing.
-			String __returnSchema = GetSchemaValidationErrors(xml, schemaFile);
+			System.IO.MemoryStream buffer = new System.IO.MemoryStream();
+			xml.CopyTo(buffer);
+			byte[] data = buffer.ToArray();
+			String __returnSchema = GetSchemaValidationErrors(new System.IO.MemoryStream(data), schemaFile);
 			if (!String.IsNullOrEmpty(__returnSchema)) {
 				return __returnSchema;
 			}
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new System.IO.MemoryStream(data), xslFile);
 		}
 
 		/// <summary>
