@@ -1018,6 +1018,7 @@ namespace Zennetro.SimpleUBL
             settings.CheckCharacters = true;
             settings.CloseInput = true;
             settings.ValidationType = ValidationType.Schema;
+            settings.Schemas.Add(null, schemaFile);
 
             string validationError = "";
             // Schema warnings and errors are gathered rather than thrown, so a single pass reports
@@ -1141,12 +1142,22 @@ namespace Zennetro.SimpleUBL
 
         public String GetValidationErrors(Stream xml, String schemaFile, String xslFile)
         {
-            String res = GetSchemaValidationErrors(xml, schemaFile);
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+            byte[] data;
+            using (MemoryStream copy = new MemoryStream())
+            {
+                xml.CopyTo(copy);
+                data = copy.ToArray();
+            }
+
+            String res = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 
             if (!String.IsNullOrEmpty(res))
                 return res;
             else
-                return GetValueValidationErrors(xml, xslFile);
+                using (MemoryStream mem = new MemoryStream(data))
+                    return GetValueValidationErrors(mem, xslFile);
         }
 
         /// <summary>
