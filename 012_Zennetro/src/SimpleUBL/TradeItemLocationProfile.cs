@@ -859,6 +859,7 @@ namespace Zennetro.SimpleUBL
 			// read again afterward.
 			settings.CloseInput = true;
 			settings.ValidationType = ValidationType.Schema;
+			settings.Schemas.Add(null, schemaFile);
 			string validationError = "";
 			settings.ValidationEventHandler +=
 				delegate(object sender, ValidationEventArgs args)
@@ -962,9 +963,17 @@ namespace Zennetro.SimpleUBL
 		/// </summary>
 		public String GetValidationErrors(Stream xml, String schemaFile, String xslFile)
 		{
-			String schemaValidation = GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			byte[] data;
+			using (MemoryStream copy = new MemoryStream())
+			{
+				xml.CopyTo(copy);
+				data = copy.ToArray();
+			}
+			String schemaValidation = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if (!string.IsNullOrEmpty(schemaValidation)) return (schemaValidation);
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new MemoryStream(data), xslFile);
 		}
 
 		public String GetValidationErrors(String file, String schemaFile, String xslFile)
