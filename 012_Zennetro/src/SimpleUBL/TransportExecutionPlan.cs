@@ -1891,9 +1891,14 @@ InternalZennetroLicense.checkLicense("TransportExecutionPlan");
         /// </summary>
         public String GetValidationErrors(Stream xml, string schemaFile, string xslFile)
         {
-            String res = GetSchemaValidationErrors(xml, schemaFile);
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+            MemoryStream copy = new MemoryStream();
+            xml.CopyTo(copy);
+            byte[] data = copy.ToArray();
+            String res = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
             if (!String.IsNullOrEmpty(res)) return res;
-            return GetValueValidationErrors(xml, xslFile);
+            return GetValueValidationErrors(new MemoryStream(data), xslFile);
         }
 
         /// <summary>
