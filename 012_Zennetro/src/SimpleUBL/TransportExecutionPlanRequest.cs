@@ -1594,6 +1594,7 @@ namespace Zennetro.SimpleUBL
             // cannot be read again afterwards.
             settings.CloseInput = true;
             settings.ValidationType = System.Xml.ValidationType.Schema;
+            settings.Schemas.Add(null, schemaFile);
 
             string validationError = "";
             // Each validation event appends its message behind a newline. With messages "A" and
@@ -1789,15 +1790,26 @@ namespace Zennetro.SimpleUBL
         /// </returns>
         public string GetValidationErrors(System.IO.Stream xml, string schemaFile, string xslFile)
         {
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
             // The schema check runs first, and the value rules are applied only when it reports no
             // error, so at most one kind of error is returned.
-            string validationError = GetSchemaValidationErrors(xml, schemaFile);
+            System.IO.MemoryStream copy = new System.IO.MemoryStream();
+            byte[] buffer = new byte[4096];
+            int count;
+            while ((count = xml.Read(buffer, 0, buffer.Length)) > 0)
+            {
+                copy.Write(buffer, 0, count);
+            }
+            byte[] data = copy.ToArray();
+
+            string validationError = GetSchemaValidationErrors(new System.IO.MemoryStream(data), schemaFile);
             if (!string.IsNullOrEmpty(validationError))
             {
                 return validationError;
             }
 
-            return GetValueValidationErrors(xml, xslFile);
+            return GetValueValidationErrors(new System.IO.MemoryStream(data), xslFile);
         }
 
         /// <summary>
