@@ -712,6 +712,7 @@ namespace Zennetro.SimpleUBL {
 			// cannot be read again afterwards.
 			settings.CloseInput = true;
 			settings.ValidationType = ValidationType.Schema;
+			settings.Schemas.Add(null, schemaFile);
 
 /// <summary>
 /// Event handler for validation errors
@@ -824,13 +825,18 @@ namespace Zennetro.SimpleUBL {
 /// Validates this object with a given UBL XML Schema and XSL transformation from a stream and returns a possible schema and/or value validation error.
 /// </summary>
 		public string GetValidationErrors(Stream xml, string schemaFile, string xslFile) {
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
 			// Schema errors take precedence, and value rules run only when the schema check
 			// passes.
-			string schemaErrors = this.GetSchemaValidationErrors(xml, schemaFile);
+			MemoryStream buffer = new MemoryStream();
+			xml.CopyTo(buffer);
+			byte[] data = buffer.ToArray();
+			string schemaErrors = this.GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if (!string.IsNullOrEmpty(schemaErrors)) {
 				return schemaErrors;
 			}
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new MemoryStream(data), xslFile);
 		}
 
 /// <summary>
