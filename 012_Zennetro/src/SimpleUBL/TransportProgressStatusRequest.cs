@@ -639,11 +639,20 @@ InternalZennetroLicense.checkLicense("TransportProgressStatusRequest");
       /// Schema errors come first. The value check runs only when the schema check finds none.
       /// </summary>
       public string GetValidationErrors(Stream xml, string schemaFile, string xslFile) {
-         string ret = GetSchemaValidationErrors(xml, schemaFile);
+         // A null stream is left to the schema check, which reports it as an error.
+         if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+         byte[] data;
+         using (MemoryStream buffer = new MemoryStream()) {
+            xml.CopyTo(buffer);
+            data = buffer.ToArray();
+         }
+         string ret = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
          if (!String.IsNullOrEmpty(ret)) {
             return ret;
          }
-         return GetValueValidationErrors(xml, xslFile);
+         using (Stream str = new MemoryStream(data)) {
+            return GetValueValidationErrors(str, xslFile);
+         }
       }
       public string GetValidationErrors(string file, string schemaFile, string xslFile) {
          string ret = GetSchemaValidationErrors(file, schemaFile);
