@@ -1084,6 +1084,7 @@ namespace Zennetro.SimpleUBL {
         public string GetSchemaValidationErrors( Stream str, string schemaFile )
         {
             XmlReaderSettings settings = new XmlReaderSettings();
+            settings.Schemas.Add( null, schemaFile );
 
             settings.CheckCharacters = true;
             // The reader closes the supplied stream when it is disposed, so the stream cannot be
@@ -1209,13 +1210,18 @@ namespace Zennetro.SimpleUBL {
         // XML Stream, Both XSD and XSL are Files
         public string GetValidationErrors( Stream xml, string schemaFile, string xslFile )
         {
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
             // Schema errors short-circuit the check, so the value rules run only on documents that
             // passed the schema check.
-            string ret = GetSchemaValidationErrors( xml, schemaFile );
+            MemoryStream copy = new MemoryStream();
+            xml.CopyTo( copy );
+            byte[] data = copy.ToArray();
+            string ret = GetSchemaValidationErrors( new MemoryStream( data ), schemaFile );
             if( !string.IsNullOrEmpty( ret ) ){
                 return ret;
             }
-            return GetValueValidationErrors( xml, xslFile );
+            return GetValueValidationErrors( new MemoryStream( data ), xslFile );
         }
 
         // With Schema and Value with XSL
