@@ -867,14 +867,19 @@ namespace Zennetro.SimpleUBL
 		/// </summary>
 		public string GetValidationErrors(System.IO.Stream xml, string schemaFile, string xslFile)
 		{
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
 			// The schema check runs first. Value rules are applied only when it reported nothing,
 			// so the two kinds of error are never combined.
-			string validationError = GetSchemaValidationErrors(xml, schemaFile);
+			System.IO.MemoryStream buffer = new System.IO.MemoryStream();
+			xml.CopyTo(buffer);
+			byte[] data = buffer.ToArray();
+			string validationError = GetSchemaValidationErrors(new System.IO.MemoryStream(data), schemaFile);
 			if (!String.IsNullOrEmpty(validationError))
 			{
 				return validationError;
 			}
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new System.IO.MemoryStream(data), xslFile);
 		}
 
 		/// <summary>
