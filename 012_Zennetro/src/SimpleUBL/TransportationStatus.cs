@@ -1385,9 +1385,9 @@ namespace Zennetro.SimpleUBL
             XmlReaderSettings settings = new XmlReaderSettings();
             settings.CheckCharacters = true;
             settings.CloseInput = true;
-            // ValidationType.Schema validates only against schemas the document itself references,
-            // or none at all. No schema set is added to these settings.
+            // ValidationType.Schema validates against the schema file added to these settings.
             settings.ValidationType = System.Xml.ValidationType.Schema;
+            settings.Schemas.Add(null, schemaFile);
             string validationError = "";
             // Every warning and error is appended on a new line. Later events keep accumulating
             // instead of stopping the read.
@@ -1534,14 +1534,19 @@ namespace Zennetro.SimpleUBL
         /// <returns>Schema violations and constraint violations found</returns>
         public string GetValidationErrors(Stream xml, String schemaFile, string xslFile)
         {
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
             // The schema check runs first, and the XSL rules run only when it reports nothing, so
             // the two kinds of message are never mixed in one result.
-            string validationError = GetSchemaValidationErrors(xml, schemaFile);
+            MemoryStream buffer = new MemoryStream();
+            xml.CopyTo(buffer);
+            byte[] data = buffer.ToArray();
+            string validationError = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
             if (!string.IsNullOrEmpty(validationError))
             {
                 return validationError;
             }
-            return GetValueValidationErrors(xml, xslFile);
+            return GetValueValidationErrors(new MemoryStream(data), xslFile);
         }
 
         /// <summary>
