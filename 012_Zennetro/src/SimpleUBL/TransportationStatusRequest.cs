@@ -1009,16 +1009,25 @@ namespace Zennetro.SimpleUBL {
         
         /// <summary>
         /// Schema validation runs first. The rule check runs only when the schema check reports
-        /// nothing, so rule errors never mix with schema errors. The same stream object is passed
-        /// to both steps.
+        /// nothing, so rule errors never mix with schema errors. The stream is read once into
+        /// memory, and each step gets its own stream over that copy.
         /// </summary>
         public string GetValidationErrors(Stream xml, string schemaFile, string xslFile) {
-            string sSchemaValdiationErrors = GetSchemaValidationErrors(xml, schemaFile);
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+            MemoryStream copy = new MemoryStream();
+            byte[] buffer = new byte[4096];
+            int read;
+            while ((read = xml.Read(buffer, 0, buffer.Length)) > 0) {
+                copy.Write(buffer, 0, read);
+            }
+            byte[] data = copy.ToArray();
+            string sSchemaValdiationErrors = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
             if(!String.IsNullOrEmpty(sSchemaValdiationErrors))
             {
                 return sSchemaValdiationErrors;
             }
-            return GetValueValidationErrors(xml, xslFile);
+            return GetValueValidationErrors(new MemoryStream(data), xslFile);
         }
 
         /// <summary>
