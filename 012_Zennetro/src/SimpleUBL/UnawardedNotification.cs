@@ -977,9 +977,17 @@ namespace Zennetro.SimpleUBL
 		/// </summary>
 		public String GetValidationErrors(Stream xml, String schemaFile, String xslFile)
 		{
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
 			String retVal = null;
-			retVal = GetSchemaValidationErrors(xml, schemaFile);
-			return !String.IsNullOrEmpty(retVal) ? retVal : GetValueValidationErrors(xml, xslFile);
+			byte[] data;
+			using (MemoryStream buffer = new MemoryStream())
+			{
+				xml.CopyTo(buffer);
+				data = buffer.ToArray();
+			}
+			retVal = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
+			return !String.IsNullOrEmpty(retVal) ? retVal : GetValueValidationErrors(new MemoryStream(data), xslFile);
 		}
 
 		public String GetValidationErrors(string file, String schemaFile, String xslFile)
