@@ -642,12 +642,17 @@ namespace Zennetro.SimpleUBL
         /// </summary>
         public string GetValidationErrors(System.IO.Stream xml, string schemaFile, string xslFile)
         {
-            string result = GetSchemaValidationErrors(xml, schemaFile);
+            // A null stream is left to the schema check, which reports it as an error.
+            if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+            System.IO.MemoryStream buffer = new System.IO.MemoryStream();
+            xml.CopyTo(buffer);
+            byte[] data = buffer.ToArray();
+            string result = GetSchemaValidationErrors(new System.IO.MemoryStream(data), schemaFile);
             if (!string.IsNullOrEmpty(result))
             {
                 return result;
             }
-            return GetValueValidationErrors(xml, xslFile);
+            return GetValueValidationErrors(new System.IO.MemoryStream(data), xslFile);
         }
         
         public string GetValidationErrors(string file, string schemaFile, string xslFile)
