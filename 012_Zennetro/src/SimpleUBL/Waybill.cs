@@ -963,6 +963,7 @@ namespace Zennetro.SimpleUBL {
 			settings.CheckCharacters=true;
 			settings.CloseInput=true;
 			settings.ValidationType=System.Xml.ValidationType.Schema;
+			settings.Schemas.Add(null, schemaFile);
 			String validationError="";
 			// Each message is prefixed with a newline. For messages "A" then "B", the result
 			// builds as "\nA\nB", and Trim below turns it into "A\nB".
@@ -1054,11 +1055,16 @@ namespace Zennetro.SimpleUBL {
 		/// nothing.
 		/// </summary>
 		public String GetValidationErrors(System.IO.Stream xml, String schemaFile, String xslFile) {
-			String schemaError=GetSchemaValidationErrors(xml, schemaFile);
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
+			System.IO.MemoryStream buffer=new System.IO.MemoryStream();
+			xml.CopyTo(buffer);
+			byte[] data=buffer.ToArray();
+			String schemaError=GetSchemaValidationErrors(new System.IO.MemoryStream(data), schemaFile);
 			if(!String.IsNullOrEmpty(schemaError)) {
 				return schemaError;
 			}
-			return GetValueValidationErrors(xml, xslFile);
+			return GetValueValidationErrors(new System.IO.MemoryStream(data), xslFile);
 		}
 
 		public String GetValidationErrors(String file, String schemaFile, String xslFile) {
