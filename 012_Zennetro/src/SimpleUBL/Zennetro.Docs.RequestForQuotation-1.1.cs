@@ -1316,6 +1316,7 @@ namespace Zennetro.SimpleUBL
 			// in. That stream cannot be read again after this method returns.
 			settings.CloseInput = true;
 			settings.ValidationType = ValidationType.Schema;
+			settings.Schemas.Add(null, schemaFile);
 
 			string validationError = "";
 			// Validation warnings and errors are gathered rather than thrown, so reading goes on
@@ -1490,16 +1491,21 @@ namespace Zennetro.SimpleUBL
         /// <returns>all errors of UBL file in string</returns>
         public string GetValidationErrors(System.IO.Stream xml, string schemaFile, string xslFile)
         {
+			// A null stream is left to the schema check, which reports it as an error.
+			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
 			// Schema errors take priority. Value rules are run only when the schema pass reports
 			// nothing.
-			string value = GetSchemaValidationErrors(xml, schemaFile);
+			MemoryStream copy = new MemoryStream();
+			xml.CopyTo(copy);
+			byte[] data = copy.ToArray();
+			string value = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
             if (!String.IsNullOrEmpty(value))
             {
                 return value;
             }
             else
             {
-				return GetValueValidationErrors(xml, xslFile);
+				return GetValueValidationErrors(new MemoryStream(data), xslFile);
             }
         }
 
