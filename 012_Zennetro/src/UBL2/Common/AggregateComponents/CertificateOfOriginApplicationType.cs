@@ -99,6 +99,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__ReferenceID = value;
+                this.RaisePropertyChanged("ReferenceID");
             }
         }
 
@@ -116,6 +117,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__CertificateType = value;
+                this.RaisePropertyChanged("CertificateType");
             }
         }
 
@@ -133,6 +135,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__ApplicationStatusCode = value;
+                this.RaisePropertyChanged("ApplicationStatusCode");
             }
         }
 
@@ -150,6 +153,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__OriginalJobID = value;
+                this.RaisePropertyChanged("OriginalJobID");
             }
         }
 
@@ -167,6 +171,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__PreviousJobID = value;
+                this.RaisePropertyChanged("PreviousJobID");
             }
         }
 
@@ -191,6 +196,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__Remarks = value;
+                this.RaisePropertyChanged("Remarks");
             }
         }
 
@@ -213,6 +219,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__Shipment = value;
+                this.RaisePropertyChanged("Shipment");
             }
         }
 
@@ -230,6 +237,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__EndorserParty = value;
+                this.RaisePropertyChanged("EndorserParty");
             }
         }
 
@@ -247,6 +255,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__PreparationParty = value;
+                this.RaisePropertyChanged("PreparationParty");
             }
         }
 
@@ -264,6 +273,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__IssuerParty = value;
+                this.RaisePropertyChanged("IssuerParty");
             }
         }
 
@@ -281,6 +291,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__ExporterParty = value;
+                this.RaisePropertyChanged("ExporterParty");
             }
         }
 
@@ -298,6 +309,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__ImporterParty = value;
+                this.RaisePropertyChanged("ImporterParty");
             }
         }
 
@@ -315,6 +327,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__IssuingCountry = value;
+                this.RaisePropertyChanged("IssuingCountry");
             }
         }
 
@@ -332,6 +345,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__DocumentDistribution = value;
+                this.RaisePropertyChanged("DocumentDistribution");
             }
         }
 
@@ -349,6 +363,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__SupportingDocumentReference = value;
+                this.RaisePropertyChanged("SupportingDocumentReference");
             }
         }
 
@@ -366,6 +381,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__Signature = value;
+                this.RaisePropertyChanged("Signature");
             }
         }
 
