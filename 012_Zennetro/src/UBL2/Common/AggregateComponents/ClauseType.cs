@@ -43,6 +43,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__ID = value;
+                this.RaisePropertyChanged("ID");
             }
         }
 
@@ -66,6 +67,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 this.__Content = value;
+                this.RaisePropertyChanged("Content");
             }
         }
 
