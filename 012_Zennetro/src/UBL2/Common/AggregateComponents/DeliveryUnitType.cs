@@ -46,6 +46,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents {
             }
             set {
                 this.__BatchQuantity = value;
+                this.RaisePropertyChanged("BatchQuantity");
             }
         }
         
@@ -59,6 +60,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents {
             }
             set {
                 this.__ConsumerUnitQuantity = value;
+                this.RaisePropertyChanged("ConsumerUnitQuantity");
             }
         }
         
@@ -76,6 +78,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents {
             }
             set {
                 this.__HazardousRiskIndicator = value;
+                this.RaisePropertyChanged("HazardousRiskIndicator");
             }
         }
         
