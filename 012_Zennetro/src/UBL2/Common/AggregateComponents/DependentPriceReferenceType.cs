@@ -52,6 +52,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             // creates a fresh empty instance.
             set {
                 this.__Percent = value;
+                this.RaisePropertyChanged("Percent");
             }
         }
         
@@ -67,6 +68,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__LocationAddress = value;
+                this.RaisePropertyChanged("LocationAddress");
             }
         }
 
@@ -81,6 +83,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__DependentLineReference = value;
+                this.RaisePropertyChanged("DependentLineReference");
             }
         }
 
