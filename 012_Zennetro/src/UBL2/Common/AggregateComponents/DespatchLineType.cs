@@ -95,6 +95,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__ID = value;
+                this.RaisePropertyChanged("ID");
             }
         }
         
@@ -108,6 +109,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__UUID = value;
+                this.RaisePropertyChanged("UUID");
             }
         }
         
@@ -122,6 +124,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__Note = value;
+                this.RaisePropertyChanged("Note");
             }
         }
         
@@ -135,6 +138,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__LineStatusCode = value;
+                this.RaisePropertyChanged("LineStatusCode");
             }
         }
         
@@ -150,6 +154,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__DeliveredQuantity = value;
+                this.RaisePropertyChanged("DeliveredQuantity");
             }
         }
         
@@ -163,6 +168,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__BackorderQuantity = value;
+                this.RaisePropertyChanged("BackorderQuantity");
             }
         }
         
@@ -177,6 +183,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__BackorderReason = value;
+                this.RaisePropertyChanged("BackorderReason");
             }
         }
         
@@ -190,6 +197,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__OutstandingQuantity = value;
+                this.RaisePropertyChanged("OutstandingQuantity");
             }
         }
         
@@ -203,6 +211,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__OutstandingReason = value;
+                this.RaisePropertyChanged("OutstandingReason");
             }
         }
         
@@ -216,6 +225,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__OversupplyQuantity = value;
+                this.RaisePropertyChanged("OversupplyQuantity");
             }
         }
 
@@ -229,6 +239,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__OrderLineReference = value;
+                this.RaisePropertyChanged("OrderLineReference");
             }
         }
         
@@ -242,6 +253,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__DocumentReference = value;
+                this.RaisePropertyChanged("DocumentReference");
             }
         }
 
@@ -256,6 +268,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__Item = value;
+                this.RaisePropertyChanged("Item");
             }
         }
         
@@ -271,6 +284,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 this.__Shipment = value;
+                this.RaisePropertyChanged("Shipment");
             }
         }
 
