@@ -53,6 +53,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set {
                 // Assigning null clears the element; the next read creates a fresh empty one.
                 __AttributeID = value;
+                RaisePropertyChanged("AttributeID");
             }
         }
         
@@ -66,6 +67,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 __Measure = value;
+                RaisePropertyChanged("Measure");
             }
         }
         
@@ -79,6 +81,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 __Description = value;
+                RaisePropertyChanged("Description");
             }
         }
         
@@ -92,6 +95,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 __MinimumMeasure = value;
+                RaisePropertyChanged("MinimumMeasure");
             }
         }
         
@@ -105,6 +109,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             }
             set {
                 __MaximumMeasure = value;
+                RaisePropertyChanged("MaximumMeasure");
             }
         }
         
@@ -122,7 +127,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
         }
         
         /// <summary>
-        /// No property setter here calls this, so changing a property raises no PropertyChanged
+        /// Each property setter here calls this, so changing a property raises a PropertyChanged
         /// event.
         /// </summary>
         private void RaisePropertyChanged(string propertyName) {
