@@ -70,6 +70,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 __LineExtensionAmount = value;
+                RaisePropertyChanged("LineExtensionAmount");
             }
         }
         
@@ -87,6 +88,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 __TaxExclusiveAmount = value;
+                RaisePropertyChanged("TaxExclusiveAmount");
             }
         }
         
@@ -104,6 +106,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 __TaxInclusiveAmount = value;
+                RaisePropertyChanged("TaxInclusiveAmount");
             }
         }
         
@@ -121,6 +124,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 __AllowanceTotalAmount = value;
+                RaisePropertyChanged("AllowanceTotalAmount");
             }
         }
         
@@ -138,6 +142,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 __ChargeTotalAmount = value;
+                RaisePropertyChanged("ChargeTotalAmount");
             }
         }
         
@@ -155,6 +160,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 __PrepaidAmount = value;
+                RaisePropertyChanged("PrepaidAmount");
             }
         }
         
@@ -172,6 +178,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 __PayableRoundingAmount = value;
+                RaisePropertyChanged("PayableRoundingAmount");
             }
         }
         
@@ -193,6 +200,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 __PayableAmount = value;
+                RaisePropertyChanged("PayableAmount");
             }
         }
         
@@ -210,6 +218,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
             set
             {
                 __PayableAlternativeAmount = value;
+                RaisePropertyChanged("PayableAlternativeAmount");
             }
         }
         
@@ -233,7 +242,7 @@ namespace Zennetro.UBL2.Common.AggregateComponents
     
         /// <summary>
         /// The handler field is read twice without a local copy, so concurrent removal can leave it
-        /// null between the check and the call. No setter shown calls this method.
+        /// null between the check and the call. Every setter shown calls this method.
         /// </summary>
         private void RaisePropertyChanged(string propertyName)
   {
