@@ -21,13 +21,13 @@ namespace Zennetro.UBL2.Common.CoreComponents
         /// The currency code is written as an unqualified attribute. A null value writes no
         /// attribute, which leaves the currency implied.
         /// </summary>
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="currencyID", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString", Namespace="urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2")]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="currencyID", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
         public string __currencyID;
         
         /// <summary>
         /// This gives the version of the currency code list. It is left out of the XML when null.
         /// </summary>
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="currencyCodeListVersionID", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString", Namespace="urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2")]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="currencyCodeListVersionID", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
         public string __currencyCodeListVersionID;
         
         /// <summary>
