@@ -127,6 +127,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __UBLExtensions = value;
+                RaisePropertyChanged("UBLExtensions");
             }
         }
 
@@ -146,6 +147,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __UBLVersionID = value;
+                RaisePropertyChanged("UBLVersionID");
             }
         }
 
@@ -163,6 +165,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __CustomizationID = value;
+                RaisePropertyChanged("CustomizationID");
             }
         }
 
@@ -180,6 +183,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __ProfileID = value;
+                RaisePropertyChanged("ProfileID");
             }
         }
 
@@ -197,6 +201,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __ProfileExecutionID = value;
+                RaisePropertyChanged("ProfileExecutionID");
             }
         }
 
@@ -218,6 +223,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __ID = value;
+                RaisePropertyChanged("ID");
             }
         }
 
@@ -235,6 +241,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __UUID = value;
+                RaisePropertyChanged("UUID");
             }
         }
 
@@ -252,6 +259,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __ActionCode = value;
+                RaisePropertyChanged("ActionCode");
             }
         }
 
@@ -269,6 +277,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __Name = value;
+                RaisePropertyChanged("Name");
             }
         }
 
@@ -286,6 +295,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __IssueDate = value;
+                RaisePropertyChanged("IssueDate");
             }
         }
 
@@ -303,6 +313,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __IssueTime = value;
+                RaisePropertyChanged("IssueTime");
             }
         }
 
@@ -320,6 +331,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __RevisionDate = value;
+                RaisePropertyChanged("RevisionDate");
             }
         }
 
@@ -337,6 +349,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __RevisionTime = value;
+                RaisePropertyChanged("RevisionTime");
             }
         }
 
@@ -363,6 +376,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __Note = value;
+                RaisePropertyChanged("Note");
             }
         }
 
@@ -380,6 +394,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __Description = value;
+                RaisePropertyChanged("Description");
             }
         }
 
@@ -397,6 +412,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __VersionID = value;
+                RaisePropertyChanged("VersionID");
             }
         }
 
@@ -414,6 +430,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __PreviousVersionID = value;
+                RaisePropertyChanged("PreviousVersionID");
             }
         }
 
@@ -431,6 +448,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __LineCountNumeric = value;
+                RaisePropertyChanged("LineCountNumeric");
             }
         }
 
@@ -448,6 +466,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __ValidityPeriod = value;
+                RaisePropertyChanged("ValidityPeriod");
             }
         }
 
@@ -465,6 +484,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __ReferencedContract = value;
+                RaisePropertyChanged("ReferencedContract");
             }
         }
 
@@ -486,6 +506,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __SourceCatalogueReference = value;
+                RaisePropertyChanged("SourceCatalogueReference");
             }
         }
 
@@ -503,6 +524,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __DocumentReference = value;
+                RaisePropertyChanged("DocumentReference");
             }
         }
 
@@ -520,6 +542,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __Signature = value;
+                RaisePropertyChanged("Signature");
             }
         }
 
@@ -540,6 +563,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __ProviderParty = value;
+                RaisePropertyChanged("ProviderParty");
             }
         }
 
@@ -557,6 +581,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __ReceiverParty = value;
+                RaisePropertyChanged("ReceiverParty");
             }
         }
 
@@ -574,6 +599,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __SellerSupplierParty = value;
+                RaisePropertyChanged("SellerSupplierParty");
             }
         }
 
@@ -591,6 +617,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __ContractorCustomerParty = value;
+                RaisePropertyChanged("ContractorCustomerParty");
             }
         }
 
@@ -608,6 +635,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __TradingTerms = value;
+                RaisePropertyChanged("TradingTerms");
             }
         }
 
@@ -629,6 +657,7 @@ namespace Zennetro.UBL2.Docs.Catalogue
             set
             {
                 __CatalogueLine = value;
+                RaisePropertyChanged("CatalogueLine");
             }
         }
 
