@@ -122,6 +122,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
                 // Assigning null removes the element from the output. The next get puts an empty
                 // instance back.
                 this.__UBLExtensions = value;
+                this.RaisePropertyChanged("UBLExtensions");
             }
         }
 
@@ -138,6 +139,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__UBLVersionID = value;
+                this.RaisePropertyChanged("UBLVersionID");
             }
         }
         
@@ -151,6 +153,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__CustomizationID = value;
+                this.RaisePropertyChanged("CustomizationID");
             }
         }
 
@@ -164,6 +167,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__ProfileID = value;
+                this.RaisePropertyChanged("ProfileID");
             }
         }
         
@@ -177,6 +181,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__ProfileExecutionID = value;
+                this.RaisePropertyChanged("ProfileExecutionID");
             }
         }
         
@@ -190,6 +195,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__ID = value;
+                this.RaisePropertyChanged("ID");
             }
         }
 
@@ -203,6 +209,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__CopyIndicator = value;
+                this.RaisePropertyChanged("CopyIndicator");
             }
         }
         
@@ -216,6 +223,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__UUID = value;
+                this.RaisePropertyChanged("UUID");
             }
         }
 
@@ -229,6 +237,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__IssueDate = value;
+                this.RaisePropertyChanged("IssueDate");
             }
         }
         
@@ -242,6 +251,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__IssueTime = value;
+                this.RaisePropertyChanged("IssueTime");
             }
         }
         
@@ -258,6 +268,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__Note = value;
+                this.RaisePropertyChanged("Note");
             }
         }
 
@@ -271,6 +282,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__Signature = value;
+                this.RaisePropertyChanged("Signature");
             }
         }
 
@@ -284,6 +296,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__SenderParty = value;
+                this.RaisePropertyChanged("SenderParty");
             }
         }
 
@@ -297,6 +310,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__ReceiverParty = value;
+                this.RaisePropertyChanged("ReceiverParty");
             }
         }
 
@@ -310,6 +324,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__DocumentResponse = value;
+                this.RaisePropertyChanged("DocumentResponse");
             }
         }
         
@@ -323,6 +338,7 @@ namespace Zennetro.UBL2.Docs.DocumentStatus {
             }
             set {
                 this.__AdditionalDocumentResponse = value;
+                this.RaisePropertyChanged("AdditionalDocumentResponse");
             }
         }
         
