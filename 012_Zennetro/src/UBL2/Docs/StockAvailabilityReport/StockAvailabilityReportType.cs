@@ -106,6 +106,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             // then creates a fresh empty instance again.
             set {
                 this.__UBLExtensions = value;
+                this.RaisePropertyChanged("UBLExtensions");
             }
         }
         
@@ -122,6 +123,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__UBLVersionID = value;
+                this.RaisePropertyChanged("UBLVersionID");
             }
         }
         
@@ -135,6 +137,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__CustomizationID = value;
+                this.RaisePropertyChanged("CustomizationID");
             }
         }
 
@@ -148,6 +151,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__ProfileID = value;
+                this.RaisePropertyChanged("ProfileID");
             }
         }
 
@@ -161,6 +165,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__ProfileExecutionID = value;
+                this.RaisePropertyChanged("ProfileExecutionID");
             }
         }
 
@@ -174,6 +179,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__ID = value;
+                this.RaisePropertyChanged("ID");
             }
         }
         
@@ -187,6 +193,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__CopyIndicator = value;
+                this.RaisePropertyChanged("CopyIndicator");
             }
         }
         
@@ -200,6 +207,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__UUID = value;
+                this.RaisePropertyChanged("UUID");
             }
         }
         
@@ -213,6 +221,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__IssueDate = value;
+                this.RaisePropertyChanged("IssueDate");
             }
         }
         
@@ -226,6 +235,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__IssueTime = value;
+                this.RaisePropertyChanged("IssueTime");
             }
         }
         
@@ -241,6 +251,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             // makes to that list show up in this document.
             set {
                 this.__Note = value;
+                this.RaisePropertyChanged("Note");
             }
         }
         
@@ -254,6 +265,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__DocumentCurrencyCode = value;
+                this.RaisePropertyChanged("DocumentCurrencyCode");
             }
         }
         
@@ -269,6 +281,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__InventoryPeriod = value;
+                this.RaisePropertyChanged("InventoryPeriod");
             }
         }
         
@@ -282,6 +295,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__DocumentReference = value;
+                this.RaisePropertyChanged("DocumentReference");
             }
         }
         
@@ -295,6 +309,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__Signature = value;
+                this.RaisePropertyChanged("Signature");
             }
         }
         
@@ -310,6 +325,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__SellerSupplierParty = value;
+                this.RaisePropertyChanged("SellerSupplierParty");
             }
         }
         
@@ -323,6 +339,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__RetailerCustomerParty = value;
+                this.RaisePropertyChanged("RetailerCustomerParty");
             }
         }
         
@@ -336,6 +353,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__InventoryReportingParty = value;
+                this.RaisePropertyChanged("InventoryReportingParty");
             }
         }
         
@@ -349,6 +367,7 @@ namespace Zennetro.UBL2.Docs.StockAvailabilityReport
             }
             set {
                 this.__StockAvailabilityReportLine = value;
+                this.RaisePropertyChanged("StockAvailabilityReportLine");
             }
         }
         
