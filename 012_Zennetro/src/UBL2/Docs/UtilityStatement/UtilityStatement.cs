@@ -147,6 +147,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__UBLExtensions = value;
+                this.RaisePropertyChanged("UBLExtensions");
             }
         }
         
@@ -164,6 +165,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__UBLVersionID = value;
+                this.RaisePropertyChanged("UBLVersionID");
             }
         }
         
@@ -177,6 +179,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__CustomizationID = value;
+                this.RaisePropertyChanged("CustomizationID");
             }
         }
         
@@ -190,6 +193,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__ProfileID = value;
+                this.RaisePropertyChanged("ProfileID");
             }
         }
         
@@ -203,6 +207,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__ProfileExecutionID = value;
+                this.RaisePropertyChanged("ProfileExecutionID");
             }
         }
         
@@ -220,6 +225,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__ID = value;
+                this.RaisePropertyChanged("ID");
             }
         }
         
@@ -233,6 +239,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__CopyIndicator = value;
+                this.RaisePropertyChanged("CopyIndicator");
             }
         }
         
@@ -246,6 +253,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__UUID = value;
+                this.RaisePropertyChanged("UUID");
             }
         }
         
@@ -259,6 +267,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__IssueDate = value;
+                this.RaisePropertyChanged("IssueDate");
             }
         }
         
@@ -272,6 +281,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__IssueTime = value;
+                this.RaisePropertyChanged("IssueTime");
             }
         }
         
@@ -285,6 +295,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__UtilityStatementTypeCode = value;
+                this.RaisePropertyChanged("UtilityStatementTypeCode");
             }
         }
         
@@ -305,6 +316,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             // show up in the document. Assigning null makes the next read create a new empty list.
             set {
                 this.__Note = value;
+                this.RaisePropertyChanged("Note");
             }
         }
         
@@ -318,6 +330,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__DocumentCurrencyCode = value;
+                this.RaisePropertyChanged("DocumentCurrencyCode");
             }
         }
         
@@ -331,6 +344,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__AccountingCostCode = value;
+                this.RaisePropertyChanged("AccountingCostCode");
             }
         }
         
@@ -344,6 +358,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__AccountingCost = value;
+                this.RaisePropertyChanged("AccountingCost");
             }
         }
         
@@ -357,6 +372,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__ParentDocumentReference = value;
+                this.RaisePropertyChanged("ParentDocumentReference");
             }
         }
         
@@ -374,6 +390,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__AdditionalDocumentReference = value;
+                this.RaisePropertyChanged("AdditionalDocumentReference");
             }
         }
         
@@ -390,6 +407,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__Signature = value;
+                this.RaisePropertyChanged("Signature");
             }
         }
         
@@ -403,6 +421,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__SenderParty = value;
+                this.RaisePropertyChanged("SenderParty");
             }
         }
         
@@ -416,6 +435,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__ReceiverParty = value;
+                this.RaisePropertyChanged("ReceiverParty");
             }
         }
         
@@ -429,6 +449,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__CustomerParty = value;
+                this.RaisePropertyChanged("CustomerParty");
             }
         }
         
@@ -442,6 +463,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__SubscriberParty = value;
+                this.RaisePropertyChanged("SubscriberParty");
             }
         }
         
@@ -458,6 +480,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__MainOnAccountPayment = value;
+                this.RaisePropertyChanged("MainOnAccountPayment");
             }
         }
         
@@ -475,6 +498,7 @@ namespace Zennetro.UBL2.Docs.UtilityStatement {
             }
             set {
                 this.__SubscriberConsumption = value;
+                this.RaisePropertyChanged("SubscriberConsumption");
             }
         }
         
