@@ -97,5 +97,16 @@ namespace Zennetro.Tests
             Assert.Equal("intact", Read<TransportEquipmentSealType>(Write(seal)).Condition.Value);
             Assert.Equal("Electricity", Read<UtilityItemType>(Write(utility)).ConsumptionType.Value);
         }
+
+        [Fact]
+        public void AmountSubscriber_IsToldOfANewValueAndCurrency()
+        {
+            var total = new MonetaryTotalType();
+            var changed = new List<string>();
+            total.PayableAmount.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+            total.PayableAmount.Value = 729m;
+            total.PayableAmount.currencyID = "EUR";
+            Assert.Equal(new[] { "Value", "currencyID" }, changed);
+        }
     }
 }

@@ -21,8 +21,8 @@ namespace Zennetro.UBL2.Types.Unqualified
         }
 
         /// <summary>
-        /// Declared with new, so this hides the core AmountType event. The currencyID and Value
-        /// setters inherited from the core type raise the core list instead.
+        /// Declared with new, so this hides the core AmountType event. Handlers are also added to
+        /// the core list, which the currencyID and Value setters inherited from the core type raise.
         /// </summary>
         public new event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             // Synchronized locks on this instance, so concurrent add and remove calls cannot lose
@@ -30,10 +30,12 @@ namespace Zennetro.UBL2.Types.Unqualified
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 fieldPropertyChanged += value;
+                base.PropertyChanged += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 fieldPropertyChanged -= value;
+                base.PropertyChanged -= value;
             }
         }
 

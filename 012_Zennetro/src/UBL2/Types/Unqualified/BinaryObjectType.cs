@@ -27,11 +27,13 @@ namespace Zennetro.UBL2.Types.Unqualified
 			add
 			{
 				this.propertyChanged += value;
+				base.PropertyChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
 				this.propertyChanged -= value;
+				base.PropertyChanged -= value;
 			}
 		}
 

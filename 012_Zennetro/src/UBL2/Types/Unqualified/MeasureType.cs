@@ -33,10 +33,12 @@ namespace Zennetro.UBL2.Types.Unqualified
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
 				this.propertyChangedHandler += value;
+				base.PropertyChanged += value;
 			}
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
 				this.propertyChangedHandler -= value;
+				base.PropertyChanged -= value;
 			}
 		}
 		

@@ -20,8 +20,8 @@ namespace Zennetro.UBL2.Types.Unqualified
         }
 
         /// <summary>
-        /// Declared with new, so this hides the core TextType event. Inherited setters raise the
-        /// core list, not the handlers added here.
+        /// Declared with new, so this hides the core TextType event. Handlers are also added to
+        /// the core list, which the inherited setters raise.
         /// </summary>
         public new event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             // Synchronized locks on this instance, so concurrent add and remove calls cannot lose
@@ -29,10 +29,12 @@ namespace Zennetro.UBL2.Types.Unqualified
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 fieldPropertyChanged += value;
+                base.PropertyChanged += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 fieldPropertyChanged -= value;
+                base.PropertyChanged -= value;
             }
         }
 

@@ -16,7 +16,7 @@ namespace Zennetro.UBL2.Types.Unqualified
 		
 		/// <summary>
 		/// This hides the listener field of NumericType. The inherited format and Value setters
-		/// raise through NumericType's own field, not this one.
+		/// raise through NumericType's own field, to which the event also adds its handlers.
 		/// </summary>
 		[global::System.NonSerializedAttribute()]
 		private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
@@ -33,10 +33,12 @@ namespace Zennetro.UBL2.Types.Unqualified
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
 				this.propertyChangedHandler += value;
+				base.PropertyChanged += value;
 			}
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
 				this.propertyChangedHandler -= value;
+				base.PropertyChanged -= value;
 			}
 		}
 		

@@ -24,8 +24,8 @@ namespace Zennetro.UBL2.Types.Unqualified
         }
 
         /// <summary>
-        /// Declared with new, so this hides the core PropertyChanged. The unitCode and Value
-        /// setters inherited from the core type raise the core list, not the handlers added here.
+        /// Declared with new, so this hides the core PropertyChanged. Handlers are also added to
+        /// the core list, which the unitCode and Value setters inherited from the core type raise.
         /// </summary>
         public new event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             // Synchronized locks on this instance, so concurrent add and remove calls cannot lose
@@ -33,10 +33,12 @@ namespace Zennetro.UBL2.Types.Unqualified
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 fieldPropertyChanged += value;
+                base.PropertyChanged += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 fieldPropertyChanged -= value;
+                base.PropertyChanged -= value;
             }
         }
 

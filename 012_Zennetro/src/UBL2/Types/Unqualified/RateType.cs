@@ -32,11 +32,13 @@ namespace Zennetro.UBL2.Types.Unqualified
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
 				this.propertyChangedHandler += value;
+				base.PropertyChanged += value;
 			}
 			// Paired with add's lock.
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
 				this.propertyChangedHandler -= value;
+				base.PropertyChanged -= value;
 			}
 		}
 		
