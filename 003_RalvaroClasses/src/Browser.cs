@@ -13,7 +13,7 @@ using OpenQA.Selenium.Interactions;
 using OpenQA.Selenium.Remote;
 using OpenQA.Selenium.Support.UI;
 using static Ralvaro.Dialogs.wDialog;
-using AddOutCome = SeleniumExtras.WaitHelpers.ExpectedConditions;
+using ExpectedConditions = SeleniumExtras.WaitHelpers.ExpectedConditions;
 
 namespace Ralvaro.Classes
 {
@@ -411,8 +411,8 @@ try
 var wait = new WebDriverWait(dr, ts);
 // A timeout here is not caught, so it reaches the caller. If only the clickable wait below fails,
 // the method still returns true.
-wait.Until<IWebElement>(AddOutCome.ElementExists(B));
-wait.Until<IWebElement>(AddOutCome.ElementIsVisible(B));
+wait.Until<IWebElement>(ExpectedConditions.ElementExists(B));
+wait.Until<IWebElement>(ExpectedConditions.ElementIsVisible(B));
 }
 catch (ThreadAbortException)
 {
@@ -421,7 +421,7 @@ return false;
 try
 {
 var wait = new WebDriverWait(dr, ts);
-wait.Until<IWebElement>(AddOutCome.ElementToBeClickable(B));
+wait.Until<IWebElement>(ExpectedConditions.ElementToBeClickable(B));
 }
 catch (ThreadAbortException)
 {
@@ -465,7 +465,7 @@ try
 {
 var wait = new WebDriverWait(dr, ts);
 // Returns true only once the address contains the text. A timeout reaches the caller.
-wait.Until(AddOutCome.UrlContains(ContainsString));
+wait.Until(ExpectedConditions.UrlContains(ContainsString));
 }
 catch (ThreadAbortException)
 {
@@ -501,8 +501,8 @@ try
 try
 {
 var wait = new WebDriverWait(dr, ts.Value);
-wait.Until<IWebElement>(AddOutCome.ElementExists(B));
-wait.Until<IWebElement>(AddOutCome.ElementIsVisible(B));
+wait.Until<IWebElement>(ExpectedConditions.ElementExists(B));
+wait.Until<IWebElement>(ExpectedConditions.ElementIsVisible(B));
 }
 catch (ThreadAbortException)
 {
@@ -515,7 +515,7 @@ catch (Exception)
 try
 {
 var wait = new WebDriverWait(dr, ts.Value);
-wait.Until<IWebElement>(AddOutCome.ElementToBeClickable(B));
+wait.Until<IWebElement>(ExpectedConditions.ElementToBeClickable(B));
 }
 catch (ThreadAbortException)
 {
