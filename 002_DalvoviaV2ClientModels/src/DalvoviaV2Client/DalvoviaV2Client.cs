@@ -175,7 +175,7 @@ namespace DalvoviaV2Client
             {
                 // Copying the stream here consumes it; callers must read Response, not the
                 // returned response's stream.
-                using (var stream = (returnValue as HttpWebResponse).GetResponseStream())
+                using (var stream = returnValue.GetResponseStream())
                 {
                     using (var ms = new MemoryStream())
                     {
