@@ -5,7 +5,7 @@ namespace Common.Logger
 {
     public class LogJson
     {
-        private string m_exePath = string.Empty;
+        private string m_restPath = string.Empty;
         public LogJson(JsonInfoLog json)
         {
 
@@ -17,14 +17,14 @@ namespace Common.Logger
         /// </summary>
         public void LogWrite(JsonInfoLog json)
         {
-            m_exePath = LogSettingsDTO.restPath;
+            m_restPath = LogSettingsDTO.restPath;
             // Any failure, such as an unset path or a locked file, is swallowed and that record is
             // lost.
             try
             {
                 // AppendText creates the file if missing and disposes the writer after each
                 // record.
-                using (StreamWriter txtWriter = File.AppendText(m_exePath))
+                using (StreamWriter txtWriter = File.AppendText(m_restPath))
                 {
                     Log(json, txtWriter);
                 }
