@@ -23,13 +23,13 @@ public static void KillToBrowserProcesses()
 {
 try
 {
-string btxt = ProgramTanimlar<ORTAK>.KillBrowserExeName;
+string processName = ProgramTanimlar<ORTAK>.KillBrowserExeName;
 // When a driver path is set, its file name without extension is the process that gets killed.
 if (!string.IsNullOrWhiteSpace(ProgramTanimlar<ORTAK>.Tarayici_Driver_Exe_Yolu))
 {
-btxt = Path.GetFileNameWithoutExtension(ProgramTanimlar<ORTAK>.Tarayici_Driver_Exe_Yolu);
+processName = Path.GetFileNameWithoutExtension(ProgramTanimlar<ORTAK>.Tarayici_Driver_Exe_Yolu);
 }
-eMethods.KillFile(btxt);
+eMethods.KillFile(processName);
 }
 catch { }
 }
