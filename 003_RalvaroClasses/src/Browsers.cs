@@ -210,8 +210,7 @@ namespace Ralvaro.Classes
                 // appended.
                 for (int i = 0; i < Deger.Length; i++)
                 {
-                    string S = Convert.ToChar(Deger[i]).ToString();
-                    E.SendKeys(S);
+                    E.SendKeys(Deger[i].ToString());
                 }
             }
             catch (Exception ex)
