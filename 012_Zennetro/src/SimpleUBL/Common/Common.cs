@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using Zennetro.UBL2.Common.AggregateComponents;
 using Zennetro.UBL2.Common.BasicComponents;
-using DateTimeTime = System.DateTime;
 
 namespace Zennetro.SimpleUBL.Common
 {
@@ -170,8 +169,8 @@ namespace Zennetro.SimpleUBL.Common
 		/// <summary>
 		/// Nullable so that "not given" can be told apart from any DateTime value.
 		/// </summary>
-		private DateTimeTime? m_ValidationDate = null;
-		private DateTimeTime? m_ValidationTime = null;
+		private DateTime? m_ValidationDate = null;
+		private DateTime? m_ValidationTime = null;
 		private Text m_ValidateProcess = null;
 		private Text m_ValidateTool = null;
 		private Text m_ValidateToolVersion = null;
@@ -197,7 +196,7 @@ namespace Zennetro.SimpleUBL.Common
 		/// When no date has been assigned this returns default(DateTime), which is 0001-01-01
 		/// 00:00:00. Use IsValidationDateSet to tell that apart from a real value.
 		/// </summary>
-		public DateTimeTime ValidationDate
+		public DateTime ValidationDate
 		{
 			get { return m_ValidationDate.GetValueOrDefault(); }
 			// Any assignment, including default(DateTime), marks the date as set.
@@ -209,7 +208,7 @@ namespace Zennetro.SimpleUBL.Common
 		public bool IsValidationDateSet { get { return m_ValidationDate.HasValue; } }
 
 
-		public DateTimeTime ValidationTime
+		public DateTime ValidationTime
 		{
 			get { return m_ValidationTime.GetValueOrDefault(); }
 			set { m_ValidationTime = value; }
