@@ -1200,11 +1200,9 @@ namespace Zennetro.SimpleUBL.Common
 			}
 
 			m_Certificate.Clear();
-			// The loop variable's spelling has no effect; it is only the local name for each
-			// schema certificate.
-			foreach (Zennetro.UBL2.Common.AggregateComponents.Certificate certifiate in innerClass.__Certificate) {
+			foreach (Zennetro.UBL2.Common.AggregateComponents.Certificate certificate in innerClass.__Certificate) {
 				Certificate certificateObj = new Certificate();
-				certificateObj.setOuterClass(certifiate);
+				certificateObj.setOuterClass(certificate);
 				m_Certificate.Add(certificateObj);
 			}
 
