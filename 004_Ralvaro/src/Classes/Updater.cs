@@ -23,16 +23,16 @@ namespace Ralvaro.Classes
 
                 var Report = new Progress<string>(SplashHelper.Change);
 
-                var halledecektir = Path.Combine(ProgramTanimlar<ORTAK>.TempDirectory, "Version_" + eMethods.ToStr(Guid.NewGuid()) + ".Ini");
+                var versiyonDosyasi = Path.Combine(ProgramTanimlar<ORTAK>.TempDirectory, "Version_" + eMethods.ToStr(Guid.NewGuid()) + ".Ini");
 
-                halledecektir = await DownloadHelper.DownloadFile(GuncellemeAdresi, halledecektir, null, 2000);
+                versiyonDosyasi = await DownloadHelper.DownloadFile(GuncellemeAdresi, versiyonDosyasi, null, 2000);
 
                 var guncellemeYapildi = false;
 
                 var RestartApp = false;
-                if (File.Exists(halledecektir))
+                if (File.Exists(versiyonDosyasi))
                 {
-                    using (var IniFile = new INIFile(halledecektir))
+                    using (var IniFile = new INIFile(versiyonDosyasi))
                     {
                         if (Ralvaro.Classes.eMethods.IsNull(IniFile) == false)
                         {
@@ -101,13 +101,13 @@ namespace Ralvaro.Classes
                                                 SplashHelper.OpenDialog("Güncellemeler İşlemleri", "Bekleyiniz");
                                                 SplashHelper.Change(oIni_Dosya_Baslik_Adi + " dosyası indiriliyor");
 
-                                                var yoldd = Path.Combine(ProgramTanimlar<ORTAK>.TempDirectory, oIni_Dosya_Baslik_Adi + ".zip");
+                                                var zipDosyasi = Path.Combine(ProgramTanimlar<ORTAK>.TempDirectory, oIni_Dosya_Baslik_Adi + ".zip");
 
-                                                yoldd = await DownloadHelper.DownloadFile(oIni_Dosya_UrlYol, yoldd, Report);
+                                                zipDosyasi = await DownloadHelper.DownloadFile(oIni_Dosya_UrlYol, zipDosyasi, Report);
 
                                                 SplashHelper.Change(oIni_Dosya_Baslik_Adi + ".zip çözülüyor.");
 
-                                                oZip.UnZipToDirectoryAsync(yoldd, ProgramTanimlar<ORTAK>.RunningDirectory).Wait();
+                                                oZip.UnZipToDirectoryAsync(zipDosyasi, ProgramTanimlar<ORTAK>.RunningDirectory).Wait();
                                                 guncellemeYapildi = true;
                                             }
                                         }
