@@ -33,14 +33,14 @@ namespace Ralvaro.Classes
 
         protected override WebRequest GetWebRequest(Uri address)
         {
-            var OR = base.GetWebRequest(address);
+            var request = base.GetWebRequest(address);
 
-            if (OR != null)
+            if (request != null)
             {
-                OR.Timeout = this.Timeout;
+                request.Timeout = this.Timeout;
             }
 
-            return OR;
+            return request;
         }
     }
 }
