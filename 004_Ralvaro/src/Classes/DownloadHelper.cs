@@ -32,8 +32,8 @@ namespace Ralvaro.Classes
             {
                 using (var WebClient = new oWebClient(timeout))
                 {
-                    var e2 = new System.Threading.ManualResetEvent(false);
-                    WebClient.DownloadFileCompleted += (sender, e) => { e2.Set(); };
+                    var indirmeBitti = new System.Threading.ManualResetEvent(false);
+                    WebClient.DownloadFileCompleted += (sender, e) => { indirmeBitti.Set(); };
                     WebClient.DownloadProgressChanged += (sender, e) =>
                      {
                          try
@@ -50,7 +50,7 @@ namespace Ralvaro.Classes
                      };
                     // The event wait holds the worker until DownloadFileCompleted fires; the lock
                     // is on a new object each time, so it never blocks another call.
-                    lock (new object()) { WebClient.DownloadFileTaskAsync(new Uri(URL), SaveFilePath); e2.WaitOne(); }
+                    lock (new object()) { WebClient.DownloadFileTaskAsync(new Uri(URL), SaveFilePath); indirmeBitti.WaitOne(); }
                 }
             });
         }
