@@ -40,8 +40,8 @@ namespace Ralvaro.Classes
                          {
                              // Percentage example: 512000 of 1024000 bytes gives 50% and "500 /
                              // 1000 kB".
-                             double bytesIn = double.Parse(e.BytesReceived.ToString());
-                             double totalBytes = double.Parse(e.TotalBytesToReceive.ToString());
+                             double bytesIn = e.BytesReceived;
+                             double totalBytes = e.TotalBytesToReceive;
                              double percentage = bytesIn / totalBytes * 100;
                              R?.Report(string.Format("{0}\n{1}%  -  {2} / {3} kB", System.IO.Path.GetFileName(SaveFilePath), Convert.ToInt32(percentage), Convert.ToInt32(bytesIn / 1024), Convert.ToInt32(totalBytes / 1024)));
                          }
@@ -64,8 +64,8 @@ namespace Ralvaro.Classes
                     {
                         try
                         {
-                            double bytesIn = double.Parse(e.BytesReceived.ToString());
-                            double totalBytes = double.Parse(e.TotalBytesToReceive.ToString());
+                            double bytesIn = e.BytesReceived;
+                            double totalBytes = e.TotalBytesToReceive;
                             double percentage = bytesIn / totalBytes * 100;
                         }
                         catch (Exception hata) when (!(hata is System.Threading.ThreadAbortException)) { hata.Logla("", null, "Hata ile karşılaşıldı"); throw new Exception("Dosya indirilemedi." + "\n" + hata.Message); }
