@@ -150,7 +150,7 @@ namespace Ralvaro.Classes
                 var Row = G.GetRowCellValue(i, KolonAdi);
                 // Reads the cell straight from the view, so rows without a DataRow can match as
                 // well.
-                if (Row.ToStr().ToStr() == Value.ToStr())
+                if (Row.ToStr() == Value.ToStr())
                 {
                     yield return i;
                 }
@@ -337,7 +337,7 @@ namespace Ralvaro.Classes
                 }
                 K.Focus();
                 // An existing form is only focused; the Acilis mode and Parameters are ignored.
-                return (TCiktiType)(object)K;
+                return (TCiktiType)K;
             }
             catch (Exception hata) { throw new Exception(type2.Name + " <- Form Oluşturulamadı", hata); }
         }
