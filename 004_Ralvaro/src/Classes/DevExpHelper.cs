@@ -271,35 +271,35 @@ namespace Ralvaro.Classes
         }
         public static SuperToolTip SuperTipEkle(string Baslik, string Satir, string SatirSonu)
         {
-            SuperToolTip superToolTip1 = new SuperToolTip();
-            superToolTip1.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
+            SuperToolTip superToolTip = new SuperToolTip();
+            superToolTip.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
 
-            SuperToolTipSetupArgs toolTipTitleItem2 = new SuperToolTipSetupArgs();
-            toolTipTitleItem2.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
+            SuperToolTipSetupArgs setupArgs = new SuperToolTipSetupArgs();
+            setupArgs.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
 
-            toolTipTitleItem2.Title.Text = Baslik;
-            toolTipTitleItem2.ShowFooterSeparator = true;
-            toolTipTitleItem2.Contents.Text = Satir;
-            toolTipTitleItem2.Footer.Text = SatirSonu;
-            superToolTip1.Setup(toolTipTitleItem2);
-            return superToolTip1;
+            setupArgs.Title.Text = Baslik;
+            setupArgs.ShowFooterSeparator = true;
+            setupArgs.Contents.Text = Satir;
+            setupArgs.Footer.Text = SatirSonu;
+            superToolTip.Setup(setupArgs);
+            return superToolTip;
         }
         public static SuperToolTip SuperTipEkle(object Images = null, string Baslik = "", int BaslikImageIndex = -1, string Satir = "", string SatirSonu = "")
         {
-            SuperToolTip superToolTip1 = new SuperToolTip();
-            superToolTip1.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
+            SuperToolTip superToolTip = new SuperToolTip();
+            superToolTip.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
 
-            SuperToolTipSetupArgs toolTipTitleItem2 = new SuperToolTipSetupArgs();
-            toolTipTitleItem2.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
+            SuperToolTipSetupArgs setupArgs = new SuperToolTipSetupArgs();
+            setupArgs.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
 
-            toolTipTitleItem2.Title.Text = Baslik;
-            toolTipTitleItem2.ShowFooterSeparator = true;
-            toolTipTitleItem2.Contents.Text = Satir;
-            toolTipTitleItem2.Footer.Text = SatirSonu;
-            toolTipTitleItem2.Title.Images = Images;
-            toolTipTitleItem2.Title.ImageIndex = BaslikImageIndex;
-            superToolTip1.Setup(toolTipTitleItem2);
-            return superToolTip1;
+            setupArgs.Title.Text = Baslik;
+            setupArgs.ShowFooterSeparator = true;
+            setupArgs.Contents.Text = Satir;
+            setupArgs.Footer.Text = SatirSonu;
+            setupArgs.Title.Images = Images;
+            setupArgs.Title.ImageIndex = BaslikImageIndex;
+            superToolTip.Setup(setupArgs);
+            return superToolTip;
         }
 
         public enum FormAcilis
