@@ -314,11 +314,11 @@ namespace Ralvaro.Classes
         /// </summary>
         public static TCiktiType FormOlustur<TCiktiType>(Form _Form, FormAcilis Acilis, params object[] Parameters) where TCiktiType : XtraForm
         {
-            var type2 = typeof(TCiktiType);
+            var formTipi = typeof(TCiktiType);
             try
             {
-                var K = Application.OpenForms[type2.Name];
-                if (K == null)
+                var acikForm = Application.OpenForms[formTipi.Name];
+                if (acikForm == null)
                 {
                     // Parameters must match a constructor of TCiktiType in count and type, or
                     // CreateInstance throws.
@@ -335,11 +335,11 @@ namespace Ralvaro.Classes
                     // form is already closed.
                     return CiktiFormum;
                 }
-                K.Focus();
+                acikForm.Focus();
                 // An existing form is only focused; the Acilis mode and Parameters are ignored.
-                return (TCiktiType)K;
+                return (TCiktiType)acikForm;
             }
-            catch (Exception hata) { throw new Exception(type2.Name + " <- Form Oluşturulamadı", hata); }
+            catch (Exception hata) { throw new Exception(formTipi.Name + " <- Form Oluşturulamadı", hata); }
         }
         public class Return<TCiktiTipi, DialogResult>
         {
@@ -353,7 +353,7 @@ namespace Ralvaro.Classes
         public static Return<TCiktiTipi, DialogResult> FormOlustur<TFormTipi, TCiktiTipi>(Form _Form, string Deger_Alani, params object[] Parameters)
             where TFormTipi : XtraForm
         {
-            var type2 = typeof(TFormTipi);
+            var formTipi = typeof(TFormTipi);
             TCiktiTipi Dondur = default(TCiktiTipi);
             var dialogResult = DialogResult.Cancel;
             try
@@ -379,7 +379,7 @@ namespace Ralvaro.Classes
                     dialogResult = dialogResult
                 };
             }
-            catch (Exception hata) { throw new Exception(type2.Name + " <- Form Oluşturulamadı", hata); }
+            catch (Exception hata) { throw new Exception(formTipi.Name + " <- Form Oluşturulamadı", hata); }
         }
     }
 }
