@@ -60,10 +60,9 @@ namespace Ralvaro.Common.Helpers
         }
         public static T FileXMLtoClass<T>(string Dosya) where T : class
         {
-            var File = @Dosya;
             var settings = new XmlReaderSettings() { ConformanceLevel = ConformanceLevel.Document };
             // Disposal closes the file even when deserialization throws.
-            using (XmlReader kReader = XmlReader.Create(File, settings))
+            using (XmlReader kReader = XmlReader.Create(Dosya, settings))
             {
                 return new XmlSerializer(typeof(T)).Deserialize(kReader) as T;
             }
