@@ -42,8 +42,8 @@ namespace Ralvaro.Common.Helpers
         {
             XmlSchemaSet sc = new XmlSchemaSet();
             sc.Add("", XSDDir);
-            XDocument reader = XDocument.Parse(XML);
-            reader.Validate(sc, (o, e) =>
+            XDocument document = XDocument.Parse(XML);
+            document.Validate(sc, (o, e) =>
             {
                 throw new Exception(e.Message, e.Exception);
 
