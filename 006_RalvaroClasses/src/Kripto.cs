@@ -81,7 +81,7 @@ public static class RalvaroCryptoHelper
             {
 
                 bytPwdSifreli[i] = Convert.ToByte(bytPwd[i] ^ Convert.ToByte(v_EnCryptRalvaro >> 8));
-                v_EnCryptRalvaro = (ushort)((Convert.ToByte(bytPwdSifreli[i]) + v_EnCryptRalvaro) * EnCryptKey1 + EnCryptKey2);
+                v_EnCryptRalvaro = (ushort)((bytPwdSifreli[i] + v_EnCryptRalvaro) * EnCryptKey1 + EnCryptKey2);
 
             }
             return string.Join(" ", bytPwdSifreli.Select(s => s.ToString()));
@@ -104,10 +104,10 @@ public static class RalvaroCryptoHelper
 
                     bytPwdCozulmus[i] = Convert.ToByte(by_ByteArray_Sifre[i] ^ Convert.ToByte(v_EnCryptRalvaro1 >> 8) );
 
-                    v_EnCryptRalvaro1 = (ushort)((Convert.ToByte(by_ByteArray_Sifre[i]) + v_EnCryptRalvaro1) * EnCryptKey1 + EnCryptKey2);
+                    v_EnCryptRalvaro1 = (ushort)((by_ByteArray_Sifre[i] + v_EnCryptRalvaro1) * EnCryptKey1 + EnCryptKey2);
 
                 }
-                return System.Text.Encoding.UTF8.GetString((byte[])(bytPwdCozulmus));
+                return System.Text.Encoding.UTF8.GetString(bytPwdCozulmus);
             }
             catch (Exception ex)
             {
