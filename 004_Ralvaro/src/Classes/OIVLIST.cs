@@ -217,7 +217,7 @@ namespace Ralvaro.Classes
                     {
                         Matrah1 = MatrahToplam;
                         KdvOran1 = o;
-                        KdvTutar1 = System.Math.Round(Matrah1 * (System.Convert.ToDecimal(o) / 100M), 2);
+                        KdvTutar1 = System.Math.Round(Matrah1 * (o / 100M), 2);
                         KdvOran2 = 0;
                         IkiliKdvYontem = IkiliKdvEnums.TekOran;
                         return;
@@ -241,8 +241,8 @@ namespace Ralvaro.Classes
         /// </summary>
         public void IkiliKdvHesaplat()
         {
-            var Oran1 = ((decimal)KdvOran1 / 100M);
-            var Oran2 = ((decimal)KdvOran2 / 100M);
+            var Oran1 = (KdvOran1 / 100M);
+            var Oran2 = (KdvOran2 / 100M);
 
             switch (KdvOran1)
             {
@@ -267,8 +267,8 @@ namespace Ralvaro.Classes
             }
 
             Matrah2 = System.Math.Round(System.Math.Abs(MatrahToplam - Matrah1), 2);
-            KdvTutar1 = System.Math.Round(Matrah1 * (System.Convert.ToDecimal(KdvOran1) / 100M), 2);
-            KdvTutar2 = System.Math.Round(Matrah2 * (System.Convert.ToDecimal(KdvOran2) / 100M), 2);
+            KdvTutar1 = System.Math.Round(Matrah1 * (KdvOran1 / 100M), 2);
+            KdvTutar2 = System.Math.Round(Matrah2 * (KdvOran2 / 100M), 2);
         }
 
         public static IkiliKdvHesapla Create(decimal KdvToplam, decimal MatrahToplam, decimal GenelToplam, int KdvOran1, int KdvOran2, string VKN)
