@@ -481,11 +481,19 @@ namespace Zennetro.SimpleUBL {
 				}
 			}
 			set {
-				// The string is encoded as UTF-8 before parsing, so any encoding named in the XML
-				// declaration should agree with UTF-8.
-				using (System.IO.MemoryStream mem = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value))) {
-					Read(mem);
-					mem.Close();
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did.
+				using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF'))) {
+					try
+					{
+						System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(Zennetro.UBL2.Docs.ApplicationResponse.ApplicationResponse));
+						setOuterClass((Zennetro.UBL2.Docs.ApplicationResponse.ApplicationResponse)ser.Deserialize(reader));
+					}
+					catch (System.Exception e)
+					{
+						throw new System.Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

@@ -715,13 +715,19 @@ namespace Zennetro.SimpleUBL
 			}
 			set 
 			{ 
-				// The string is turned into UTF-8 bytes before parsing. An encoding declared in
-				// the XML text is therefore read against these bytes.
-				byte[] array = Encoding.UTF8.GetBytes(value);
-				using (MemoryStream str = new MemoryStream(array)) 
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did.
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 				{
-				    Read(str);
-					str.Close();
+					try
+					{
+						XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.AttachedDocument.AttachedDocument));
+						setOuterClass((Zennetro.UBL2.Docs.AttachedDocument.AttachedDocument)serializer.Deserialize(reader));
+					} catch (Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

@@ -707,7 +707,8 @@ namespace Zennetro.SimpleUBL
     }
     /// <summary>
     /// Round-trips through Write/Read in memory. The getter rewinds the buffer after Write so that
-    /// ReadToEnd sees the whole document. The setter encodes the string as UTF-8 before parsing.
+    /// ReadToEnd sees the whole document. The setter parses the string as text, so an encoding
+    /// named in its declaration does not change how it is decoded.
     /// </summary>
     public string XML
     {
@@ -726,10 +727,17 @@ namespace Zennetro.SimpleUBL
       }
       set
       {
-        using(MemoryStream str=new MemoryStream(UTF8Encoding.UTF8.GetBytes(value)))
+        using(StringReader reader=new StringReader(value.TrimStart('\uFEFF')))
         {
-          this.Read(str);
-          str.Close();
+          try
+          {
+            XmlSerializer ser=new XmlSerializer(typeof(Zennetro.UBL2.Docs.AwardedNotification.AwardedNotification));
+            setOuterClass((Zennetro.UBL2.Docs.AwardedNotification.AwardedNotification)ser.Deserialize(reader));
+          }
+          catch(Exception inner)
+          {
+            throw new Exception("Can not read XML document, try to validate first.", inner);
+          }
         }
       }
     }

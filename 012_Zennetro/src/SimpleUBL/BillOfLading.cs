@@ -768,14 +768,22 @@ namespace Zennetro.SimpleUBL
                     return res;
                 }
             }
-            // The setter encodes the string as UTF-8 without a byte order mark and parses it with
-            // Read. A parse failure throws the wrapped exception from Read.
+            // The setter parses the string as text, so an encoding named in its declaration does
+            // not change how it is decoded, and a leading byte order mark is skipped. A parse
+            // failure throws the same wrapped exception as Read.
             set
             {
-                using (MemoryStream str = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(value)))
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(str);
-                    str.Close();
+                    try
+                    {
+                        XmlSerializer xmlSer = new XmlSerializer(typeof(UBL2.Docs.BillOfLading.BillOfLading));
+                        setOuterClass((UBL2.Docs.BillOfLading.BillOfLading)xmlSer.Deserialize(reader));
+                    }
+                    catch (Exception e)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", e);
+                    }
                 }
             }
         }

@@ -1054,14 +1054,19 @@ namespace Zennetro.SimpleUBL {
                 return _xml;
             }
             set {
-                // The string is encoded as UTF-8 before parsing. An encoding named in the XML
-                // declaration that differs from UTF-8 can make the parser misread non-ASCII
-                // characters.
-                System.IO.MemoryStream xml = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value));
-                // Assigning this property replaces the object's contents by the same path as Read.
-                // Malformed input raises the wrapped exception from Read.
-                Read(xml);
-                xml.Close();
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did. Assigning this property replaces the object's contents as Read does,
+                // and malformed input raises the same wrapped exception as Read.
+                using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF'))) {
+                    try {
+                        System.Xml.Serialization.XmlSerializer s = new System.Xml.Serialization.XmlSerializer(typeof(Zennetro.UBL2.Docs.CallForTenders.CallForTenders));
+                        setOuterClass((Zennetro.UBL2.Docs.CallForTenders.CallForTenders)s.Deserialize(reader));
+                    }
+                    catch (System.Exception err) {
+                        throw new System.Exception("Can not read XML document, try to validate first.", err);
+                    }
+                }
             }
         }
         

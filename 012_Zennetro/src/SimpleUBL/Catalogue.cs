@@ -789,12 +789,21 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                // The setter encodes the string as UTF-8 before parsing. Setting the property
-                // replaces the whole model through Read and throws on invalid XML.
-                using (MemoryStream memStream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did. Setting the property replaces the whole model as Read does and throws
+                // on invalid XML.
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(memStream);
-                    memStream.Close();
+                    try
+                    {
+                        System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Zennetro.UBL2.Docs.Catalogue.Catalogue));
+                        setOuterClass((Zennetro.UBL2.Docs.Catalogue.Catalogue)serializer.Deserialize(reader));
+                    }
+                    catch(System.Exception ex)
+                    {
+                        throw new System.Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }
             }
         }

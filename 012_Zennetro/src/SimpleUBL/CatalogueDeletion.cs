@@ -513,13 +513,24 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                // The string is re-encoded as UTF-8. A prolog declaring another encoding can make
-                // the serializer misread non-ASCII characters.
-                using (MemoryStream s = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did. As in Read, any failure is wrapped in an Exception whose
+                // InnerException holds the cause.
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    // Read wraps any failure in an Exception whose InnerException holds the cause.
-                    Read(s);
-                    s.Close();
+                    try
+                    {
+                        XmlSerializer s =
+                            new XmlSerializer(typeof(Zennetro.UBL2.Docs.CatalogueDeletion.CatalogueDeletion));
+                        setOuterClass((Zennetro.UBL2.Docs.CatalogueDeletion.CatalogueDeletion)s.Deserialize(reader));
+                    }
+                    catch (Exception e)
+                    {
+                        throw new Exception(
+                            "Can not read XML document, try to validate first.",
+                            e);
+                    }
                 }
             }
         }

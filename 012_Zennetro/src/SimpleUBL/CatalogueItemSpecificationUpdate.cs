@@ -787,12 +787,20 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                // The string is encoded as UTF-8 before parsing. All current state is replaced as
-                // described for Read.
-                using (MemoryStream mstr = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did. All current state is replaced as described for Read.
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(mstr);
-                    mstr.Close();
+                    try
+                    {
+                        System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.CatalogueItemSpecificationUpdate));
+                        setOuterClass((Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.CatalogueItemSpecificationUpdate)ser.Deserialize(reader));
+                    }
+                    catch (Exception ex)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }
             }
         }

@@ -1042,14 +1042,22 @@ namespace Zennetro.SimpleUBL
                     return xml;
                 }
             }
-            // The setter encodes the string as UTF-8 before parsing. A null value makes GetBytes
-            // throw before Read is reached.
+            // The setter parses the string as text, so an encoding named in its declaration does
+            // not change how it is decoded. A leading byte order mark is skipped, as the byte
+            // reader did.
             set 
             {
-                using (MemoryStream s = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(s);
-                    s.Close();
+                    try
+                    {
+                        XmlSerializer s = new XmlSerializer(typeof(Zennetro.UBL2.Docs.CataloguePricingUpdate.CataloguePricingUpdate));
+                        setOuterClass((Zennetro.UBL2.Docs.CataloguePricingUpdate.CataloguePricingUpdate)s.Deserialize(reader));
+                    }
+                    catch (Exception e)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", e);
+                    }
                 }
             }
         }

@@ -1012,15 +1012,21 @@ namespace Zennetro.SimpleUBL
 					return xml;
 				}
 			}		
-			// The string is encoded as UTF-8 before parsing. An encoding declared inside the text
-			// is handled by the XML reader from these bytes.
+			// The string is parsed as text, so an encoding named in its declaration does not change
+			// how it is decoded. A leading byte order mark is skipped, as the byte reader did.
 			set
 			{
-				using(MemoryStream str = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+				using(StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 				{
-					Read(str);
-				
-					str.Close();
+					try
+					{
+						XmlSerializer ser = new XmlSerializer(typeof(Zennetro.UBL2.Docs.CatalogueRequest.CatalogueRequest));
+						setOuterClass((Zennetro.UBL2.Docs.CatalogueRequest.CatalogueRequest)ser.Deserialize(reader));
+					}
+					catch(Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}			
 			}			
 		}

@@ -635,8 +635,8 @@ namespace Zennetro.SimpleUBL
 
         /// <summary>
         /// The getter serializes to memory and rewinds before reading the text back. The
-        /// StreamReader detects the encoding from the written bytes. The setter encodes the string
-        /// as UTF-8 before parsing, which replaces all current content.
+        /// StreamReader detects the encoding from the written bytes. The setter parses the string
+        /// as text, whatever encoding its declaration names, which replaces all current content.
         /// </summary>
         public string XML
         {
@@ -655,10 +655,17 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                using (System.IO.MemoryStream str = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+                using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(str);
-                    str.Close();
+                    try
+                    {
+                        System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(Zennetro.UBL2.Docs.CertificateOfOrigin.CertificateOfOrigin));
+                        setOuterClass((Zennetro.UBL2.Docs.CertificateOfOrigin.CertificateOfOrigin)ser.Deserialize(reader));
+                    }
+                    catch (System.Exception ex)
+                    {
+                        throw new System.Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }
             }
         }

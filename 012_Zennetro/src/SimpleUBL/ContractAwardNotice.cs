@@ -731,7 +731,7 @@ namespace Zennetro.SimpleUBL
 
 		/// <summary>
 		/// The getter serializes the current state on every access; it is not cached. The setter
-		/// decodes the string as UTF-8 and replaces the object's contents through Read.
+		/// parses the string as text and replaces the object's contents as Read does.
 		/// </summary>
 		public string XML {
 			get {
@@ -750,9 +750,13 @@ namespace Zennetro.SimpleUBL
 				}
 			}
 			set {
-				using(MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(value))) {
-					Read(ms);
-					ms.Close();
+				using(StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+					try {
+						XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.ContractAwardNotice.ContractAwardNotice));
+						setOuterClass((Zennetro.UBL2.Docs.ContractAwardNotice.ContractAwardNotice)serializer.Deserialize(reader));
+					} catch(Exception ex) {
+						throw new Exception("Can not read XML document, try to validate first.", ex);
+					}
 				}
 			}
 		}

@@ -653,14 +653,22 @@ namespace Zennetro.SimpleUBL
                 }
                 return xml;
             }
-            // Encodes the string as UTF-8 with no byte-order mark. Setting this replaces the
+            // Parses the string as text, so an encoding named in its declaration does not change
+            // how it is decoded; a leading byte-order mark is skipped. Setting this replaces the
             // current content exactly as Read does.
             set
             {
-                using (MemoryStream mem = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(mem);
-                    mem.Close();
+                    try
+                    {
+                        XmlSerializer serializer = new XmlSerializer(typeof(UBL2.Docs.ContractNotice.ContractNotice));
+                        setOuterClass((UBL2.Docs.ContractNotice.ContractNotice)serializer.Deserialize(reader));
+                    }
+                    catch (Exception ex)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }
             }
         }

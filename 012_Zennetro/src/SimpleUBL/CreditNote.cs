@@ -482,12 +482,21 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{
-				// The string is encoded as UTF-8 before it is parsed. Setting this property
-				// replaces the current contents, exactly as Read does.
-				using (MemoryStream str = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did. Setting this property replaces the current contents, exactly as Read
+				// does.
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 				{
-					Read(str);
-					str.Close();
+					try
+					{
+						System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Zennetro.UBL2.Docs.CreditNote.CreditNote));
+						setOuterClass((Zennetro.UBL2.Docs.CreditNote.CreditNote)serializer.Deserialize(reader));
+					}
+					catch (Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

@@ -536,19 +536,26 @@ namespace Zennetro.SimpleUBL
 					    return s;
 					}
 				}
-				// Assigning XML replaces the whole content of this object through Read. Optional
+				// Assigning XML replaces the whole content of this object as Read does. Optional
 				// members missing from the text come back unset, and lists are replaced, not
 				// appended to.
 				set
 				{
-					// The string is encoded as UTF-8 bytes. An encoding declaration in the text
-					// that names another encoding can make the parser disagree with these bytes.
-					using (MemoryStream str = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+					// The string is parsed as text, so an encoding named in its declaration does
+					// not change how it is decoded. A leading byte order mark is skipped, as the
+					// byte reader did. Parse failures surface as the same wrapping exception Read
+					// throws, with the parser error as its inner exception.
+					using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 					{
-						// Parse failures surface as the wrapping exception thrown by Read, with
-						// the parser error as its inner exception.
-						Read(str);
-						str.Close();
+						try
+						{
+							XmlSerializer ser = new XmlSerializer(typeof(UBL2.Docs.DebitNote.DebitNote));
+							setOuterClass((UBL2.Docs.DebitNote.DebitNote)ser.Deserialize(reader));
+						}
+						catch(Exception e)
+						{
+							throw new Exception("Can not read XML document, try to validate first.", e);
+						}
 					}
 				}
 			}

@@ -462,7 +462,7 @@ namespace Zennetro.SimpleUBL
         public int getDespatchLineCount() { return m_DespatchLine.Count; }
 
         /// <summary>
-        /// Setting this replaces the whole content through Read, and reading it serialises the
+        /// Setting this replaces the whole content as Read does, and reading it serialises the
         /// current state through Write.
         /// </summary>
         public string XML
@@ -484,12 +484,20 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                // The string is encoded as UTF-8 bytes, so an encoding declared inside the XML
-                // text does not change how it is decoded here.
-                using (System.IO.MemoryStream stream = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did.
+                using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(stream);
-                    stream.Close();
+                    try
+                    {
+                        System.Xml.Serialization.XmlSerializer s = new System.Xml.Serialization.XmlSerializer(typeof(UBL2.Docs.DespatchAdvice.DespatchAdvice));
+                        setOuterClass((UBL2.Docs.DespatchAdvice.DespatchAdvice)s.Deserialize(reader));
+                    }
+                    catch (Exception e)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", e);
+                    }
                 }
             }
         }

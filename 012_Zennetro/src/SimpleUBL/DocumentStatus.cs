@@ -392,12 +392,20 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                // The string is encoded as UTF-8 bytes for the deserializer. Passing null throws
-                // before Read is reached.
-                using (MemoryStream mstream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did.
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(mstream);
-                    mstream.Close();
+                    try
+                    {
+                        System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Zennetro.UBL2.Docs.DocumentStatus.DocumentStatus));
+                        setOuterClass((Zennetro.UBL2.Docs.DocumentStatus.DocumentStatus)serializer.Deserialize(reader));
+                    }
+                    catch (Exception e)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", e);
+                    }
                 }
             }
         }

@@ -470,11 +470,21 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                // The string is encoded as UTF-8 bytes before parsing.
-                using (MemoryStream str = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did.
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(str);
-                    str.Close();
+                    try
+                    {
+                        System.Xml.Serialization.XmlSerializer serializer =
+                            new System.Xml.Serialization.XmlSerializer(typeof(Zennetro.UBL2.Docs.DocumentStatusRequest.DocumentStatusRequest));
+                        setOuterClass((Zennetro.UBL2.Docs.DocumentStatusRequest.DocumentStatusRequest)serializer.Deserialize(reader));
+                    }
+                    catch (System.Exception e)
+                    {
+                        throw new System.Exception("Can not read XML document, try to validate first.", e);
+                    }
                 }
             }
         }

@@ -427,7 +427,7 @@ namespace Zennetro.SimpleUBL
 		}
 		/// <summary>
 		/// Getter serialises the whole object to a fresh stream; setter replaces every member with
-		/// what is parsed from the string, which is treated as UTF-8.
+		/// what is parsed from the string, which is read as text whatever encoding it declares.
 		/// </summary>
 		public string XML
 		{
@@ -444,9 +444,15 @@ namespace Zennetro.SimpleUBL
 				return internalXML;
 			}
 			set {
-				MemoryStream stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value));
-				Read(stream);
-				stream.Close();
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+					try {
+						XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.ExceptionCriteria.ExceptionCriteria));
+						setOuterClass((Zennetro.UBL2.Docs.ExceptionCriteria.ExceptionCriteria)serializer.Deserialize(reader));
+					} catch (Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
+				}
 			}
 		}
 		

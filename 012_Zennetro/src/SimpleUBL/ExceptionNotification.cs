@@ -620,8 +620,8 @@ namespace Zennetro.SimpleUBL
 			}
 		}
 		/// <summary>
-		/// The getter returns the written XML as a string. The setter parses the string as UTF-8
-		/// and replaces the current content through Read.
+		/// The getter returns the written XML as a string. The setter parses the string as text
+		/// and replaces the current content as Read does.
 		/// </summary>
 		public string XML
 		{
@@ -641,9 +641,13 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{ 
-				using (System.IO.MemoryStream __stream = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value))) {
-					this.Read(__stream);
-					__stream.Close();
+				using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF'))) {
+					try {
+						XmlSerializer __serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.ExceptionNotification.ExceptionNotification));
+						this.setOuterClass((Zennetro.UBL2.Docs.ExceptionNotification.ExceptionNotification)__serializer.Deserialize(reader));
+					} catch (Exception e) {
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

@@ -987,12 +987,22 @@ namespace Zennetro.SimpleUBL {
           return ret;
         }
       }
-      // Replaces the current content through Read, with the same exception wrapping and the same
-      // state kept on failure.
+      // Replaces the current content as Read does, with the same required-element check, the same
+      // exception wrapping and the same state kept on failure. The string is parsed as text, so an
+      // encoding named in its declaration does not change how it is decoded; a leading byte order
+      // mark is skipped.
       set {
-        using (MemoryStream ms = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value))) {
-          Read(ms);
-          ms.Close();
+        using (StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+          try {
+            XmlSerializer xxs = new XmlSerializer(typeof(Zennetro.UBL2.Docs.ForecastRevision.ForecastRevision));
+            Zennetro.UBL2.Docs.ForecastRevision.ForecastRevision xpd = (Zennetro.UBL2.Docs.ForecastRevision.ForecastRevision) xxs.Deserialize(reader);
+            if (xpd.__ID == null || xpd.__IssueDate == null || xpd.__SequenceNumberID == null || xpd.__ForecastPeriod == null || xpd.__SenderParty == null || xpd.__ReceiverParty == null) {
+              throw new Exception("A required element is missing.");
+            }
+            setOuterClass(xpd);
+          } catch (Exception e) {
+            throw new Exception("Can not read XML document, try to validate first.", e);
+          }
         }
       }
     }

@@ -527,11 +527,16 @@ namespace Zennetro.SimpleUBL {
 				return str;
 			}
 			set {
-				// The text is encoded as UTF-8 before parsing. An encoding named in the XML
-				// declaration does not change how these bytes were produced.
-				using (MemoryStream s = new MemoryStream(Encoding.UTF8.GetBytes(value))) {
-					Read(s);
-					s.Close();
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did.
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+					try {
+						XmlSerializer s = new XmlSerializer(typeof(Zennetro.UBL2.Docs.ForwardingInstructions.ForwardingInstructions));
+						setOuterClass((Zennetro.UBL2.Docs.ForwardingInstructions.ForwardingInstructions)s.Deserialize(reader));
+					} catch (Exception e) {
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

@@ -1034,15 +1034,21 @@ public class FreightInvoice
       }
       set
       {
-        // The string is encoded as UTF-8 bytes before parsing. An encoding declared in the XML
-        // text that differs from UTF-8 may make Read fail.
-        MemoryStream str = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value));
-
-        // Replaces the whole content of this instance with the parsed document, as setOuterClass
-        // does.
-        this.Read(str);
-        
-        str.Close();
+        // The string is parsed as text, so an encoding named in its declaration does not change
+        // how it is decoded. A leading byte order mark is skipped, as the byte reader did. Replaces
+        // the whole content of this instance with the parsed document, as setOuterClass does.
+        using (StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF')))
+        {
+          try
+          {
+            XmlSerializer xs = new XmlSerializer(typeof(Zennetro.UBL2.Docs.FreightInvoice.FreightInvoice));
+            setOuterClass((Zennetro.UBL2.Docs.FreightInvoice.FreightInvoice)xs.Deserialize(reader));
+          }
+          catch(Exception e)
+          {
+            throw new Exception("Can not read XML document, try to validate first.", e);
+          }
+        }
       }
     }
 

@@ -435,13 +435,17 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                // The string is encoded as UTF-8 bytes before parsing. An encoding declared inside
-                // the XML text is not used to produce these bytes.
-                using (System.IO.MemoryStream str = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did.
+                using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF')))
                 {
-                    this.Read(str);
-
-                    str.Close();
+                    try
+                    {
+                        XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.FulfilmentCancellation.FulfilmentCancellation));
+                        setOuterClass((Zennetro.UBL2.Docs.FulfilmentCancellation.FulfilmentCancellation)serializer.Deserialize(reader));
+                    }
+                    catch(Exception ex) { throw (new System.Exception("Can not read XML document, try to validate first.", ex)); }
                 }
             }
         }

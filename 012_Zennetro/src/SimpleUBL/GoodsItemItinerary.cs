@@ -483,7 +483,7 @@ namespace Zennetro.SimpleUBL
 
         /// <summary>
         /// Round trip through Write and Read. The getter returns indented XML text. The setter
-        /// encodes the string as UTF-8 and replaces the whole state of this object, as Read does.
+        /// parses the string as text and replaces the whole state of this object, as Read does.
         /// </summary>
         public string XML
         {
@@ -504,10 +504,17 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                using (MemoryStream str = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(str);
-                    str.Close();
+                    try
+                    {
+                        XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.GoodsItemItinerary.GoodsItemItinerary));
+                        setOuterClass((Zennetro.UBL2.Docs.GoodsItemItinerary.GoodsItemItinerary)serializer.Deserialize(reader));
+                    }
+                    catch (Exception e)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", e);
+                    }
                 }
             }
         }

@@ -614,13 +614,21 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                // The value is encoded as UTF-8 bytes whatever encoding its XML declaration names.
-                using (MemoryStream ms = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+                // The value is parsed as text, so an encoding named in its XML declaration does not
+                // change how it is decoded; a leading byte order mark is skipped. Assigning XML
+                // replaces the whole state, the same as Read. Bad text throws the same wrapped
+                // exception as Read.
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    // Assigning XML replaces the whole state, the same as Read. Bad text throws
-                    // the wrapped exception from Read.
-                    this.Read(ms);
-                    ms.Close();
+                    try
+                    {
+                        XmlSerializer xmlSerializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.GuaranteeCertificate.GuaranteeCertificate));
+                        setOuterClass((Zennetro.UBL2.Docs.GuaranteeCertificate.GuaranteeCertificate)xmlSerializer.Deserialize(reader));
+                    }
+                    catch (Exception ex)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }
             }
 

@@ -462,7 +462,7 @@ namespace Zennetro.SimpleUBL
         }
 
         /// <summary>
-        /// Reading serialises the whole document through Write; setting parses it through Read and
+        /// Reading serialises the whole document through Write; setting parses it as Read does and
         /// replaces the current contents.
         /// </summary>
         public String XML
@@ -485,12 +485,20 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                // The string is encoded as UTF-8 before parsing, so an encoding named in its XML
-                // declaration that differs from UTF-8 may not match the bytes.
-                using ( MemoryStream mem = new MemoryStream(Encoding.UTF8.GetBytes(value)) )
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did.
+                using ( StringReader reader = new StringReader(value.TrimStart('\uFEFF')) )
                 {
-                    Read(mem);
-                    mem.Close();
+                    try
+                    {
+                        XmlSerializer ser = new XmlSerializer(typeof(Zennetro.UBL2.Docs.InventoryReport.InventoryReport));
+                        setOuterClass((Zennetro.UBL2.Docs.InventoryReport.InventoryReport)ser.Deserialize(reader));
+                    }
+                    catch ( Exception ex )
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }
             }
         }

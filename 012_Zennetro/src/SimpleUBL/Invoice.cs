@@ -2228,10 +2228,15 @@ public class Invoice {
             }
         }
         set {
-            // The string is treated as UTF-8 bytes before parsing.
-            using (Stream str = new MemoryStream(Encoding.UTF8.GetBytes(value))) {
-                Read(str);
-                str.Close();
+            // The string is parsed as text, so an encoding named in its declaration does not change
+            // how it is decoded. A leading byte order mark is skipped, as the byte reader did.
+            using (StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+                try {
+                    XmlSerializer xslzInvoice= new XmlSerializer(typeof(Zennetro.UBL2.Docs.Invoice.Invoice));
+                    setOuterClass((Zennetro.UBL2.Docs.Invoice.Invoice)xslzInvoice.Deserialize(reader));
+                } catch (Exception ex) {
+                    throw new Exception("Can not read XML document, try to validate first.", ex);
+                }
             }
         }
     }

@@ -497,12 +497,17 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{
-				// The string is encoded as UTF-8 bytes before reading, so any encoding named in
-				// its XML declaration is not what these bytes are in.
-				using (System.IO.MemoryStream ms = new System.IO.MemoryStream(Encoding.UTF8.GetBytes(value)))
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did.
+				using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF')))
 				{
-					this.Read(ms);
-					ms.Close();
+					try {
+						XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.ItemInformationRequest.ItemInformationRequest));
+						this.setOuterClass((Zennetro.UBL2.Docs.ItemInformationRequest.ItemInformationRequest)serializer.Deserialize(reader));
+					} catch (Exception e) {
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

@@ -1780,12 +1780,20 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{
-				// The string is encoded as UTF-8 bytes before parsing. An encoding declared inside
-				// the XML text is handled by the XML reader from those bytes.
-				using (MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did.
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 				{
-					Read(ms);
-					ms.Close();
+					try
+					{
+						XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.Order.Order));
+						setOuterClass((Zennetro.UBL2.Docs.Order.Order)serializer.Deserialize(reader));
+					}
+					catch (Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

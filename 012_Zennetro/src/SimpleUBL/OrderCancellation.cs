@@ -438,10 +438,21 @@ m_OriginatorCustomerParty.setOuterClass(innerClass.__OriginatorCustomerParty);
 		{
 			set
 			{
-				// The string is encoded as UTF-8 bytes before parsing. An encoding stated in the
-				// XML declaration does not change how these bytes were produced.
-				using (MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(value)))
-				{ Read(ms); ms.Close(); }
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did.
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
+				{
+					try
+					{
+						XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.OrderCancellation.OrderCancellation));
+						setOuterClass((Zennetro.UBL2.Docs.OrderCancellation.OrderCancellation)serializer.Deserialize(reader));
+					}
+					catch(Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
+				}
 			}
 			get
 			{

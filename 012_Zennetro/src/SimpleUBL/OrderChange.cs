@@ -880,12 +880,18 @@ namespace Zennetro.SimpleUBL {
 				}
 			}
 			set {
-				// The text is encoded as UTF-8 bytes before it is parsed, so a different encoding
-				// named in an XML declaration does not match these bytes. Read replaces the whole
-				// object state, and any failure is rethrown as the generic read exception.
-				using (MemoryStream str = new MemoryStream(Encoding.UTF8.GetBytes(value))) {
-					Read(str);
-					str.Close();
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did. As in Read, the whole object state is replaced, and any failure is
+				// rethrown as the generic read exception.
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+					try {
+						XmlSerializer XmlReader = new XmlSerializer(typeof(Zennetro.UBL2.Docs.OrderChange.OrderChange));
+						setOuterClass((Zennetro.UBL2.Docs.OrderChange.OrderChange)XmlReader.Deserialize(reader));
+					}
+					catch (Exception e) {
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

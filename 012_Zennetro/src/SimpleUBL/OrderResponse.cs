@@ -1501,13 +1501,21 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{
-				// The string is encoded as UTF-8 bytes. Read replaces every field that
-				// setOuterClass handles, so the object's previous content is not merged with the
-				// new document.
-				using (System.IO.MemoryStream str = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did. As in Read, every field that setOuterClass handles is replaced, so
+				// the object's previous content is not merged with the new document.
+				using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF')))
 				{
-					Read(str);
-					str.Close();
+					try
+					{
+						XmlSerializer ser = new XmlSerializer(typeof(UBLDoc));
+						setOuterClass((UBLDoc)ser.Deserialize(reader));
+					}
+					catch (Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

@@ -634,7 +634,7 @@ namespace Zennetro.SimpleUBL
 		 
 		/// <summary>
 		/// The getter serializes to an in-memory stream and returns its text. The setter parses the
-		/// string as UTF-8 and replaces this instance's contents through Read.
+		/// string as text and replaces this instance's contents as Read does.
 		/// </summary>
 		public string XML 
 		{
@@ -655,10 +655,16 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{
-				using(Stream str = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+				using(StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 				{
-					Read(str);
-					str.Close();
+					try
+					{
+						XmlSerializer ser = new XmlSerializer(typeof(Zennetro.UBL2.Docs.OrderResponseSimple.OrderResponseSimple));
+						setOuterClass((Zennetro.UBL2.Docs.OrderResponseSimple.OrderResponseSimple)ser.Deserialize(reader));
+					} catch(Exception ex)
+					{
+						throw new System.Exception("Can not read XML document, try to validate first.", ex);
+					}
 				}
 			}
 		}     

@@ -547,8 +547,8 @@ namespace Zennetro.SimpleUBL
 			return m_Signature.Count;
 		}
 		/// <summary>
-		/// Round-trips through Write and Read in memory. Both use UTF-8, so the string form matches
-		/// the encoding the writer declares.
+		/// Round-trips through Write and Read's deserializer in memory. The setter parses the
+		/// string as text, so the encoding its declaration names does not change how it is decoded.
 		/// </summary>
 		public string XML
 		{
@@ -570,10 +570,17 @@ namespace Zennetro.SimpleUBL
 			{
 				// The setter replaces every member from the parsed document. Fields absent from
 				// the XML become null or empty.
-				using (MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 				{
-					Read(ms);
-					ms.Close();
+					try
+					{
+						XmlSerializer ser = new XmlSerializer(typeof(UBL2.Docs.PackingList.PackingList));
+						setOuterClass((UBL2.Docs.PackingList.PackingList)ser.Deserialize(reader));
+					}
+					catch (Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

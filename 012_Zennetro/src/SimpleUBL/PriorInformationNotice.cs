@@ -641,12 +641,20 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                // The string is encoded as UTF-8 before parsing. Assigning replaces the whole
-                // state of this object, like Read.
-                using (System.IO.MemoryStream ms = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did. Assigning replaces the whole state of this object, like Read.
+                using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(ms);
-                    ms.Close();
+                    try
+                    {
+                        XmlSerializer xs = new XmlSerializer(typeof(Zennetro.UBL2.Docs.PriorInformationNotice.PriorInformationNotice));
+                        setOuterClass((Zennetro.UBL2.Docs.PriorInformationNotice.PriorInformationNotice)xs.Deserialize(reader));
+                    }
+                    catch (Exception ex)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }
             }
         }

@@ -836,10 +836,18 @@ namespace Zennetro.SimpleUBL
 			set
 			{
 				
-				// The string is encoded as UTF-8 before parsing.
-				System.IO.MemoryStream memoryStream = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value));
-				Read(memoryStream);
-				memoryStream.Close();
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did.
+				using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF')))
+				{
+					try {
+						XmlSerializer s = new XmlSerializer(typeof(PAD2::ProductActivity.ProductActivity));
+						setOuterClass((PAD2::ProductActivity.ProductActivity)s.Deserialize(reader));
+					} catch (Exception e) {
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
+				}
 				
 			}
 		}

@@ -1671,11 +1671,20 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                // The value is encoded as UTF-8 before parsing, as in the FromXML methods.
-                using (Stream str = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+                // The value is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did.
+                using (StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(str);
-                    str.Close();
+                    try
+                    {
+                        XmlSerializer ser = new XmlSerializer(typeof(UBL2.Docs.Quotation.Quotation));
+                        setOuterClass((UBL2.Docs.Quotation.Quotation)ser.Deserialize(reader));
+                    }
+                    catch (Exception ex)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }
             }
         }       

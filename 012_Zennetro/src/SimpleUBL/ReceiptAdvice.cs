@@ -382,12 +382,20 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{
-				// The string is encoded as UTF-8 before parsing. A document whose declaration
-				// names another encoding is still read from these UTF-8 bytes.
-				using (MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did.
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 				{
-					Read(ms);
-					ms.Close();
+					try
+					{
+						XmlSerializer ser = new XmlSerializer(typeof(UBL2.Docs.ReceiptAdvice.ReceiptAdvice));
+						setOuterClass((UBL2.Docs.ReceiptAdvice.ReceiptAdvice)ser.Deserialize(reader));
+					}
+					catch (Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

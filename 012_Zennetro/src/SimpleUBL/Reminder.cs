@@ -1958,14 +1958,22 @@ namespace Zennetro.SimpleUBL
                     return val;
                 }
             }
-            // Setting this replaces the whole content, just as Read does. The string is read as
-            // UTF-8 bytes.
+            // Setting this replaces the whole content, just as Read does. The string is parsed as
+            // text, so an encoding named in its declaration does not change how it is decoded, and
+            // a leading byte order mark is skipped.
             set
             {
-                using (MemoryStream sr = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(sr);
-                    sr.Close();
+                    try
+                    {
+                        XmlSerializer __Serializer = new XmlSerializer(typeof(UBL2.Docs.Reminder.Reminder));
+                        setOuterClass((UBL2.Docs.Reminder.Reminder)__Serializer.Deserialize(reader));
+                    }
+                    catch (Exception ex)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }
             }
         }

@@ -1003,7 +1003,7 @@ namespace Zennetro.SimpleUBL
 		/// <summary>
 		/// The getter serializes into memory and returns the text. StreamReader detects the
 		/// encoding from the UTF-8 byte order mark and does not include the mark in the returned
-		/// string. The setter encodes the string as UTF-8 and reads it back into this object.
+		/// string. The setter parses the string as text and reads it back into this object.
 		/// </summary>
 		public String XML
 		{
@@ -1022,10 +1022,17 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{
-				using(MemoryStream str = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+				using(StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 				{
-					Read(str);
-					str.Close();
+					try
+					{
+						XmlSerializer s = new XmlSerializer(typeof(Zennetro.UBL2.Docs.RemittanceAdvice.RemittanceAdvice));
+						setOuterClass((Zennetro.UBL2.Docs.RemittanceAdvice.RemittanceAdvice)s.Deserialize(reader));
+					}
+					catch(Exception ex)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", ex);
+					}
 				}
 			}
 		}

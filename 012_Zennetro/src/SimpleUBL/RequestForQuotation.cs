@@ -832,13 +832,22 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{
-				// The string is encoded as UTF-8 before parsing, so the input should be a complete
-				// document that starts at its root or declaration.
-				using (MemoryStream ms = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
-                {
-                    Read(ms);
-                    ms.Close();
-                }
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did. The input should be a complete document that starts at its root or
+				// declaration.
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
+				{
+					try
+					{
+						XmlSerializer s = new XmlSerializer(typeof(Zennetro.UBL2.Docs.RequestForQuotation.RequestForQuotation));
+						setOuterClass((Zennetro.UBL2.Docs.RequestForQuotation.RequestForQuotation)s.Deserialize(reader));
+					}
+					catch (Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
+				}
 			}
 		}
 		

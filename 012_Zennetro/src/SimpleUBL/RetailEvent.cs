@@ -538,7 +538,7 @@ namespace Zennetro.SimpleUBL {
 		
 		/// <summary>
 		/// Serializes this object to an XML string and, on set, replaces its contents by parsing
-		/// one. The setter encodes the string as UTF-8 before parsing, so any encoding named in the
+		/// one. The setter parses the string as text, so any encoding named in the
 		/// XML declaration is not used to decode it.
 		/// </summary>
 		public string XML {
@@ -558,9 +558,13 @@ namespace Zennetro.SimpleUBL {
 		    }
 		    set 
 		    {
-				using (MemoryStream m = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value))) {
-					this.Read(m);
-					m.Close();
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+					try {
+						XmlSerializer xs = new XmlSerializer(typeof(Zennetro.UBL2.Docs.RetailEvent.RetailEvent));
+						setOuterClass((Zennetro.UBL2.Docs.RetailEvent.RetailEvent)xs.Deserialize(reader));
+					} catch(Exception ex) {
+						throw new Exception("Can not read XML document, try to validate first.", ex);
+					}
 				}
 		    }
 		}

@@ -2226,11 +2226,16 @@ namespace Zennetro.SimpleUBL {
                 }
             }
             set {
-                // The string is encoded as UTF-8 before parsing. An encoding declared inside the
-                // XML text does not change how these bytes were produced.
-                using(MemoryStream str = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value))) {
-                    this.Read(str);
-                    str.Close();
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did.
+                using(StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+                    try {
+                        XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.SelfBilledCreditNote.SelfBilledCreditNote));
+                        this.setOuterClass((Zennetro.UBL2.Docs.SelfBilledCreditNote.SelfBilledCreditNote)serializer.Deserialize(reader));
+                    } catch(Exception ex) {
+                        throw new Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }
             }
         }

@@ -2388,14 +2388,21 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{
-				// The string is encoded as UTF-8 before parsing. An encoding declared inside the
-				// XML text does not change those bytes.
-				using (MemoryStream stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did. As Read does, this replaces this object's content with the parsed
+				// document. On failure, an exception is thrown.
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 				{
-					// Read replaces this object's content with the parsed document. On failure, an
-					// exception is thrown.
-					Read(stream);
-					stream.Close();
+					try
+					{
+						XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.SelfBilledInvoice.SelfBilledInvoice));
+						setOuterClass((Zennetro.UBL2.Docs.SelfBilledInvoice.SelfBilledInvoice)serializer.Deserialize(reader));
+					}
+					catch (Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

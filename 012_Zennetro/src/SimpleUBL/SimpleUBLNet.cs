@@ -556,7 +556,7 @@ namespace Zennetro.SimpleUBL {
         }
         /// <summary>
         /// Reading XML serializes the whole document each time. Setting it parses the string as
-        /// UTF-8 and replaces the current contents through Read.
+        /// text and replaces the current contents as Read does.
         /// </summary>
         public string XML {
             get {
@@ -573,9 +573,14 @@ namespace Zennetro.SimpleUBL {
                 }
             }
             set {
-                using (MemoryStream str = new MemoryStream(Encoding.UTF8.GetBytes(value))) {
-                    Read(str);
-                    str.Close();
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+                    try {
+                        XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.InstructionForReturns.InstructionForReturns));
+                        this.setOuterClass((Zennetro.UBL2.Docs.InstructionForReturns.InstructionForReturns)serializer.Deserialize(reader));
+                    }
+                    catch (Exception ex) {
+                        throw new Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }
             }
         }

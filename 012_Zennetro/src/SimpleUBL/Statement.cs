@@ -884,13 +884,16 @@ namespace Zennetro.SimpleUBL {
                 }
             }
             set {
-                // The string is encoded as UTF-8 bytes before parsing. An encoding declared inside
-                // the XML text that differs from UTF-8 can therefore clash with the actual bytes.
-                using (MemoryStream str = new MemoryStream(Encoding.UTF8.GetBytes(value))) {
-                    // Reading replaces the current contents, as setOuterClass describes, and a
-                    // parse failure is rethrown by Read with a generic message.
-                    Read(str);
-                    str.Close();
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did. Reading replaces the current contents, as setOuterClass describes,
+                // and a parse failure is rethrown with the same generic message as Read.
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+                    try {
+                        XmlSerializer s = new XmlSerializer(typeof(Zennetro.UBL2.Docs.Statement.Statement));
+                        setOuterClass((Zennetro.UBL2.Docs.Statement.Statement)s.Deserialize(reader));
+                    }
+                    catch (Exception e) { throw new Exception("Can not read XML document, try to validate first.", e); }
                 }
             }
         }

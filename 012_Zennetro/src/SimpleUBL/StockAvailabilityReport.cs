@@ -466,11 +466,16 @@ namespace Zennetro.SimpleUBL {
               }
             }
             set {
-              // The string is encoded as UTF-8 bytes regardless of any encoding named in its XML
-              // declaration.
-              using (MemoryStream str = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value))) {                  
-                  Read(str);                          
-                  str.Close();
+              // The string is parsed as text, so an encoding named in its declaration does not
+              // change how it is decoded. A leading byte order mark is skipped, as the byte reader
+              // did.
+              using (StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+                  try {
+                      XmlSerializer __xmlSerializer = new XmlSerializer(typeof(UBL2.Docs.StockAvailabilityReport.StockAvailabilityReport));
+                      setOuterClass((UBL2.Docs.StockAvailabilityReport.StockAvailabilityReport)__xmlSerializer.Deserialize(reader));
+                  } catch (Exception e) {
+                      throw new Exception("Can not read XML document, try to validate first.", e);
+                  }
               }
             }
         }

@@ -148,12 +148,20 @@ namespace Zennetro.SimpleUBL
                 }
                 set
                 {
-                    // The string is encoded as UTF-8 before parsing. An XML declaration naming
-                    // some other encoding is still read from these UTF-8 bytes.
-                    using (MemoryStream str = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+                    // The string is parsed as text, so an encoding named in its declaration does
+                    // not change how it is decoded. A leading byte order mark is skipped, as the
+                    // byte reader did.
+                    using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                     {
-                        Read(str);
-                        str.Close();
+                        try
+                        {
+                            XmlSerializer ser = new XmlSerializer(typeof(Zennetro.UBL2.Docs.Tender.Tender));
+                            setOuterClass((Zennetro.UBL2.Docs.Tender.Tender)ser.Deserialize(reader));
+                        }
+                        catch (Exception e)
+                        {
+                            throw new Exception("Can not read XML document, try to validate first.", e);
+                        }
                     }
                 }
             }

@@ -318,12 +318,20 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{
-				// The string is re-encoded as UTF-8 regardless of any encoding named in its XML
-				// declaration.
-				using(MemoryStream str = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did.
+				using(StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 				{
-					Read(str);
-					str.Close();
+					try
+					{
+						XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.TenderReceipt.TenderReceipt));
+						setOuterClass((Zennetro.UBL2.Docs.TenderReceipt.TenderReceipt)serializer.Deserialize(reader));
+					}
+					catch (Exception ex)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", ex);
+					}
 				}
 			}
 		}

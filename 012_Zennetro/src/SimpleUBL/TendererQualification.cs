@@ -780,11 +780,18 @@ namespace Zennetro.SimpleUBL {
 				}
 			}
 			set {
-				// The string is encoded as UTF-8 bytes before parsing, and Read replaces the
-				// current contents of this object.
-				using (System.IO.MemoryStream memStr = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value))) {
-					this.Read(memStr);
-					memStr.Close();
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did. The parsed document replaces the current contents of this object, as
+				// Read does.
+				using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF'))) {
+					try
+					{
+						System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Zennetro.UBL2.Docs.TendererQualification.TendererQualification));
+						setOuterClass((Zennetro.UBL2.Docs.TendererQualification.TendererQualification)serializer.Deserialize(reader));
+					} catch (Exception e) {
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

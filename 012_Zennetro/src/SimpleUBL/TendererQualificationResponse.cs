@@ -641,14 +641,21 @@ namespace Zennetro.SimpleUBL
             }
              set
             {
-                // The string is encoded as UTF-8 before parsing. An encoding named in the XML
-                // declaration does not change how these bytes were produced.
-                using (MemoryStream mem = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did. Every field of this instance is replaced, and errors come back
+                // wrapped, as in Read.
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    // Read replaces every field of this instance. Errors come back wrapped, as in
-                    // Read.
-                    this.Read(mem);
-                    mem.Close();
+                    try
+                    {
+                        XmlSerializer deserializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.TendererQualificationResponse.TendererQualificationResponse));
+                        this.setOuterClass((Zennetro.UBL2.Docs.TendererQualificationResponse.TendererQualificationResponse)deserializer.Deserialize(reader));
+                    }
+                    catch (Exception ex)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }
             }
         }

@@ -514,11 +514,20 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{
-				// The string is encoded as UTF-8 before parsing.
-				using (MemoryStream ms = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did.
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 				{
-					Read(ms);
-					ms.Close();
+					try
+					{
+						XmlSerializer innerSerializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.TradeItemLocationProfile.TradeItemLocationProfile));
+						setOuterClass((Zennetro.UBL2.Docs.TradeItemLocationProfile.TradeItemLocationProfile)innerSerializer.Deserialize(reader));
+					}
+					catch (Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

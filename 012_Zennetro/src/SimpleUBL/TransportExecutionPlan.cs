@@ -1136,12 +1136,20 @@ InternalZennetroLicense.checkLicense("TransportExecutionPlan");
             }
             set
             {
-                // The string is encoded as UTF-8 before parsing. The XML declaration in the text
-                // should therefore not name a different encoding.
-                using (MemoryStream m = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did.
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(m);
-                    m.Close();
+                    try
+                    {
+                        XmlSerializer ser = new XmlSerializer(typeof(Zennetro.UBL2.Docs.TransportExecutionPlan.TransportExecutionPlan));
+                        setOuterClass((Zennetro.UBL2.Docs.TransportExecutionPlan.TransportExecutionPlan)ser.Deserialize(reader));
+                    }
+                    catch(Exception e)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.",e);
+                    }
                 }
             }
         }

@@ -935,12 +935,20 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                // The string is encoded as UTF-8 bytes before parsing. An encoding declaration
-                // inside the text that names another encoding may then not match the bytes.
-                using (System.IO.MemoryStream str = new System.IO.MemoryStream(Encoding.UTF8.GetBytes(value)))
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did.
+                using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(str);
-                    str.Close();
+                    try
+                    {
+                        System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(Zennetro.UBL2.Docs.TransportExecutionPlanRequest.TransportExecutionPlanRequest));
+                        setOuterClass((Zennetro.UBL2.Docs.TransportExecutionPlanRequest.TransportExecutionPlanRequest)ser.Deserialize(reader));
+                    }
+                    catch (Exception ex)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }                
             }
         }

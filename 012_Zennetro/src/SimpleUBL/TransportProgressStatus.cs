@@ -286,9 +286,19 @@ namespace Zennetro.SimpleUBL {
 			// rewound and read. The StreamReader detects the UTF-8 byte order mark that XmlWriter
 			// emits and does not include it in the returned string.
 			get { using (MemoryStream stream = new MemoryStream() ) {this.Write(stream); stream.Position = 0; StreamReader reader = new StreamReader(stream); string xml = reader.ReadToEnd(); reader.Close(); stream.Close(); return xml;} }
-			// The string is encoded as UTF-8 bytes before parsing, and Read then replaces this
-			// object's content.
-			set { using(MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(value))) {this.Read(stream); stream.Close();}}
+			// The string is parsed as text, so an encoding named in its declaration does not change
+			// how it is decoded; a leading byte order mark is skipped. The parsed document then
+			// replaces this object's content, as Read does.
+			set {
+				using(StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+					try {
+						XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.TransportProgressStatus.TransportProgressStatus));
+						this.setOuterClass((Zennetro.UBL2.Docs.TransportProgressStatus.TransportProgressStatus) serializer.Deserialize(reader));
+					} catch(Exception e) {
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
+				}
+			}
 		}
 
 /// <summary>

@@ -311,7 +311,7 @@ namespace Zennetro.SimpleUBL {
 
 		/// <summary>
 		/// Getter writes the whole document to memory and reads it back as text. Setter parses the
-		/// text as UTF-8 and replaces this object's contents.
+		/// text as it is, whatever encoding it declares, and replaces this object's contents.
 		/// </summary>
 		public string XML {
 			get {
@@ -326,10 +326,16 @@ namespace Zennetro.SimpleUBL {
 				}
 			}
 			set {
-				// Encodes as UTF-8 bytes, so the text must not declare any other encoding.
-				using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(value))) {
-					Read(stream);
-					stream.Close();
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did.
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+					try {
+						XmlSerializer xmlSerializer = new XmlSerializer(typeof(UBL2.Docs.TransportProgressStatusRequest.TransportProgressStatusRequest));
+						setOuterClass((UBL2.Docs.TransportProgressStatusRequest.TransportProgressStatusRequest)xmlSerializer.Deserialize(reader));
+					} catch (Exception x) {
+						throw new Exception("Can not read XML document, try to validate first.", x);
+					}
 				}
 			}
 		}

@@ -411,12 +411,20 @@ namespace Zennetro.SimpleUBL
 			}
 			set
 			{
-				// The text is encoded as UTF-8 before parsing. Reading replaces this object's
-				// state as described in setOuterClass.
-				using (System.IO.MemoryStream str = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did. Reading replaces this object's state as described in setOuterClass.
+				using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF')))
 				{
-					Read(str);
-					str.Close();
+					try
+					{
+						XmlSerializer xmlSerializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.TransportServiceDescriptionRequest.TransportServiceDescriptionRequest));
+						setOuterClass((Zennetro.UBL2.Docs.TransportServiceDescriptionRequest.TransportServiceDescriptionRequest)xmlSerializer.Deserialize(reader));
+					}
+					catch (Exception e)
+					{
+						throw new Exception("Can not read XML document, try to validate first.", e);
+					}
 				}
 			}
 		}

@@ -1614,14 +1614,21 @@ namespace Zennetro.SimpleUBL
                 }
             }
             set {
-                // The string is encoded as UTF-8 bytes before parsing. Any encoding named in the
-                // XML declaration is then read against these UTF-8 bytes.
-                using (Stream str = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+                // The string is parsed as text, so an encoding named in its declaration does not
+                // change how it is decoded. A leading byte order mark is skipped, as the byte
+                // reader did. As in Read, every mapped field is replaced with the parsed content,
+                // so assigning XML discards all earlier state of this object.
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
                 {
-                    // Read replaces every mapped field with the parsed content, so assigning XML
-                    // discards all earlier state of this object.
-                    Read(str);
-                    str.Close();
+                    try
+                    {
+                        XmlSerializer x = new XmlSerializer(typeof(Zennetro.UBL2.Docs.TransportationStatus.TransportationStatus));
+                        setOuterClass((Zennetro.UBL2.Docs.TransportationStatus.TransportationStatus)x.Deserialize(reader));
+                    }
+                    catch (Exception e)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", e);
+                    }
                 }
             }
 	}

@@ -517,12 +517,21 @@ namespace Zennetro.SimpleUBL {
                     return sXml;
                 }
             }
-            // The setter encodes the string as UTF-8 and replaces the whole object state through
-            // Read. Bad XML throws the wrapped exception from Read.
+            // The setter parses the string as text, so an encoding named in its declaration does
+            // not change how it is decoded, and a leading byte order mark is skipped. It replaces
+            // the whole object state as Read does, and bad XML throws the same wrapped exception as
+            // Read.
             set{    
-                using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(value))) {
-                    this.Read(stream);
-                    stream.Close();
+                using (StringReader reader = new StringReader(value.TrimStart('\uFEFF'))) {
+                    try
+                    {
+                        XmlSerializer serializer  = new XmlSerializer(typeof(Zennetro.UBL2.Docs.TransportationStatusRequest.TransportationStatusRequest));
+                        this.setOuterClass((Zennetro.UBL2.Docs.TransportationStatusRequest.TransportationStatusRequest)serializer.Deserialize(reader));
+                    }
+                    catch(Exception ex)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", ex);
+                    }
                 }
             }
         }

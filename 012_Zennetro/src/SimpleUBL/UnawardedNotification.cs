@@ -825,7 +825,7 @@ namespace Zennetro.SimpleUBL
 
 		/// <summary>
 		/// Round-trips through Write and Read in memory. The getter output depends on the writer
-		/// settings in Write. The setter encodes the string as UTF-8 before parsing.
+		/// settings in Write. The setter parses the string as text, whatever encoding it declares.
 		/// </summary>
 		public String XML 
 		{
@@ -846,10 +846,17 @@ namespace Zennetro.SimpleUBL
 			}
 			set 
 			{
-				using (MemoryStream str = new MemoryStream(Encoding.UTF8.GetBytes(value)))
+				using (StringReader reader = new StringReader(value.TrimStart('\uFEFF')))
 				{
-					Read(str);
-					str.Close();
+					try
+					{
+						XmlSerializer ser = new XmlSerializer(typeof(Zennetro.UBL2.Docs.UnawardedNotification.UnawardedNotification));
+						setOuterClass((Zennetro.UBL2.Docs.UnawardedNotification.UnawardedNotification)ser.Deserialize(reader));
+					}
+					catch (Exception e)
+					{
+						throw new Exception ("Can not read XML document, try to validate first.",e);
+					}
 				}
 			}
 		}

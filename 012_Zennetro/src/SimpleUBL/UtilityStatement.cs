@@ -138,7 +138,7 @@ namespace Zennetro.SimpleUBL
 
         /// <summary>
         /// Round-trips through Write and Read. Getting serializes the current state. Setting parses
-        /// the string as UTF-8 and replaces every field, and it throws the same wrapped exception
+        /// the string as text and replaces every field, and it throws the same wrapped exception
         /// as Read on bad input.
         /// </summary>
         public string XML
@@ -161,10 +161,17 @@ namespace Zennetro.SimpleUBL
             }
             set
             {
-                using (System.IO.MemoryStream stream = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value)))
+                using (System.IO.StringReader reader = new System.IO.StringReader(value.TrimStart('\uFEFF')))
                 {
-                    Read(stream);
-                    stream.Close();
+                    try
+                    {
+                        System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(UBL2.Docs.UtilityStatement.UtilityStatement));
+                        setOuterClass((UBL2.Docs.UtilityStatement.UtilityStatement)ser.Deserialize(reader));
+                    }
+                    catch (Exception e)
+                    {
+                        throw new Exception("Can not read XML document, try to validate first.", e);
+                    }
                 }
             }
         }

@@ -607,11 +607,17 @@ namespace Zennetro.SimpleUBL {
 				}
 			}
 			set {
-				// The string is encoded as UTF-8 before parsing. A null value throws from GetBytes
-				// before Read is reached.
-				using(System.IO.MemoryStream ms=new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(value))) {
-					this.Read(ms);
-					ms.Close();
+				// The string is parsed as text, so an encoding named in its declaration does not
+				// change how it is decoded. A leading byte order mark is skipped, as the byte
+				// reader did.
+				using(System.IO.StringReader reader=new System.IO.StringReader(value.TrimStart('\uFEFF'))) {
+					try {
+						System.Xml.Serialization.XmlSerializer xs=new System.Xml.Serialization.XmlSerializer(typeof(Zennetro.UBL2.Docs.Waybill.Waybill));
+						setOuterClass((Zennetro.UBL2.Docs.Waybill.Waybill)xs.Deserialize(reader));
+					}
+					catch(Exception ex) {
+						throw new Exception("Can not read XML document, try to validate first.", ex);
+					}
 				}
 			}
 		}
