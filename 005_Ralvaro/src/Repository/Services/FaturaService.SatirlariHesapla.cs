@@ -29,7 +29,7 @@ namespace Ralvaro.Repository.Services
 
             #region Variables
 
-            decimal TenthousandValue = 100;
+            decimal HundredValue = 100;
 
             #endregion
 
@@ -211,7 +211,7 @@ namespace Ralvaro.Repository.Services
                         var otvTanim = otvTanimi.FirstOrDefault(s => s.hesaplama_tipi == 1);
 
                         // matrah kdv dahil hesaplarda otv oran denecek
-                        decimal? sotv1 = NumericHelper.toDecimal(Satir.miktar) * Satir.otvOran * otvTanim.nispi_fiyat / TenthousandValue;
+                        decimal? sotv1 = NumericHelper.toDecimal(Satir.miktar) * Satir.otvOran * otvTanim.nispi_fiyat / HundredValue;
                         decimal? sotv2 = NumericHelper.toDecimal(Satir.miktar) * Satir.otvMiktar * otvTanim.asgari_fiyat;
                         decimal? sotv3 = NumericHelper.toDecimal(Satir.miktar) * otvTanim.maktu_fiyat * NumericHelper.toDecimal(otvTanim.maktu_katsayi);
 
@@ -248,7 +248,7 @@ namespace Ralvaro.Repository.Services
 
                         Satir.otvMatrah = Satir.nettutar;
 
-                        Satir.otvTutar = (Satir.otvMatrah * Satir.otvOran) / TenthousandValue;
+                        Satir.otvTutar = (Satir.otvMatrah * Satir.otvOran) / HundredValue;
 
                     }
 
@@ -347,14 +347,14 @@ namespace Ralvaro.Repository.Services
                 Satir.ksnt_oran4 = GenelTanimService.Get_BYO_MUHTASARORANLARI_Donem((int)Satir.MuhtasarKod.Value, "tutar05", Baslik.belgeTarihi);
                 Satir.ksnt_oran5 = GenelTanimService.Get_BYO_MUHTASARORANLARI_Donem((int)Satir.MuhtasarKod.Value, "tutar08", Baslik.belgeTarihi);
 
-                Satir.ksnt_tutar1 = (Satir.nettutar * Satir.ksnt_oran1) / TenthousandValue;
-                Satir.ksnt_tutar3 = (Satir.nettutar * Satir.ksnt_oran3) / TenthousandValue;
-                Satir.ksnt_tutar4 = (Satir.nettutar * Satir.ksnt_oran4) / TenthousandValue;
-                Satir.ksnt_tutar5 = (Satir.nettutar * Satir.ksnt_oran5) / TenthousandValue;
+                Satir.ksnt_tutar1 = (Satir.nettutar * Satir.ksnt_oran1) / HundredValue;
+                Satir.ksnt_tutar3 = (Satir.nettutar * Satir.ksnt_oran3) / HundredValue;
+                Satir.ksnt_tutar4 = (Satir.nettutar * Satir.ksnt_oran4) / HundredValue;
+                Satir.ksnt_tutar5 = (Satir.nettutar * Satir.ksnt_oran5) / HundredValue;
                 // The second deduction is based on the net amount after the first and fourth
                 // deductions are removed. For example, with net 1000 and rates of 2 and 1, tutar1
                 // is 20 and tutar4 is 10, so a rate of 0.2 on the remaining 970 gives 1.94.
-                Satir.ksnt_tutar2 = (Satir.nettutar - Satir.ksnt_tutar1 - Satir.ksnt_tutar4) * Satir.ksnt_oran2 / TenthousandValue;
+                Satir.ksnt_tutar2 = (Satir.nettutar - Satir.ksnt_tutar1 - Satir.ksnt_tutar4) * Satir.ksnt_oran2 / HundredValue;
             }
 
             #region OIV
@@ -386,7 +386,7 @@ namespace Ralvaro.Repository.Services
                     {
 
                         Satir.oivOran = gnlOIVListe.FirstOrDefault(s => s.ID == StokKod.IDOIV).oran;
-                        Satir.oivTutar = (Satir.nettutar * Satir.oivOran) / TenthousandValue;
+                        Satir.oivTutar = (Satir.nettutar * Satir.oivOran) / HundredValue;
                         Satir.IDOIVTablo = StokKod.IDOIV;
                         Satir.oivMiktar = 0;
 
@@ -402,7 +402,7 @@ namespace Ralvaro.Repository.Services
             {
                 if (StokKod.STPorani > 0)
                 {
-                    Satir.stopaj_tutar = (Satir.nettutar * StokKod.STPorani) / TenthousandValue;
+                    Satir.stopaj_tutar = (Satir.nettutar * StokKod.STPorani) / HundredValue;
                     Satir.stopaj_oran = StokKod.STPorani ?? 0;
                 }
             }
