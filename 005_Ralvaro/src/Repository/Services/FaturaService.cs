@@ -279,7 +279,7 @@ namespace Ralvaro.Repository.Services
                 var Model = STK_STOKBASLIK_Repository.GetById(ID);
                 if (STK_STOKBASLIK_Repository.DeleteById(Model.ID))
                 {
-                    var Deletd = STK_STOKSATIR_Repository.DeleteWithFilterAsync($"IDbelgebaslik = {ID}").Result;
+                    _ = STK_STOKSATIR_Repository.DeleteWithFilterAsync($"IDbelgebaslik = {ID}").Result;
                     this.MuhasebeService.DeleteByID(Model.IDfisbaslik.toInt());
                 }
                 return true;
@@ -298,7 +298,7 @@ namespace Ralvaro.Repository.Services
                 {
                     // This delete task is not awaited, so the lines may still be in progress when
                     // true is returned.
-                    var Deletd = STK_STOKSATIR_Repository.DeleteWithFilterAsync($"IDbelgebaslik = {Model.ID}");
+                    _ = STK_STOKSATIR_Repository.DeleteWithFilterAsync($"IDbelgebaslik = {Model.ID}");
                     this.MuhasebeService.DeleteByID(Model.IDfisbaslik.toInt());
                 }
                 return true;
