@@ -784,9 +784,9 @@ namespace Ralvaro.Repository.Services
             {
                 List<GrupEtiket> Y = new List<GrupEtiket>();
                 #region Firma Entity bakılarak grup alanlarası okunur
-                var FirmaGrupAnimSummary = ORT_FIRMATANIM_Repository.GetAll()?.FirstOrDefault();
+                var FirmaTanim = ORT_FIRMATANIM_Repository.GetAll()?.FirstOrDefault();
 
-                if (FirmaGrupAnimSummary != null)
+                if (FirmaTanim != null)
                 {
                     // Each name must have matching "etk" (label) and "ktr" (enabled) properties on
                     // ORT_FIRMATANIM. For example, grpcari reads etkgrpcari and ktrgrpcari.
@@ -798,8 +798,8 @@ namespace Ralvaro.Repository.Services
                         // under Turkish rules "i" becomes "İ". Replacing it back keeps the result
                         // equal to the type name.
                         FF.Adi = eGroupField.Insert(3, "_").ToUpper().Replace('İ', 'I');
-                        FF.Etiket = ExtensionMethods.toStr(NumericHelper.GetPropertyValue(FirmaGrupAnimSummary, "etk" + eGroupField));
-                        FF.Kullan = NumericHelper.toBoolean(NumericHelper.GetPropertyValue(FirmaGrupAnimSummary, "ktr" + eGroupField));
+                        FF.Etiket = ExtensionMethods.toStr(NumericHelper.GetPropertyValue(FirmaTanim, "etk" + eGroupField));
+                        FF.Kullan = NumericHelper.toBoolean(NumericHelper.GetPropertyValue(FirmaTanim, "ktr" + eGroupField));
                         Y.Add(FF);
                     }
                 }
