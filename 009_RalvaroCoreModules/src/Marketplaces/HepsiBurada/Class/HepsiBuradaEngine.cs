@@ -65,13 +65,13 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
                     ProductsParameter["offset"] = offset;
                     RestClient.SetParameters(ProductsParameter);
                     var apiresult = RestClient.GetDataWithResponseHeader(Url);
-                    string gg = apiresult.Content;
+                    string content = apiresult.Content;
                     // An error body is recognised only by the text "statusCode" appearing in the
                     // raw content. Its message and code are stored on the engine before they are
                     // mapped to exceptions.
-                    if (gg.Contains("statusCode"))
+                    if (content.Contains("statusCode"))
                     {
-                        var hatacode = Methods.oConverter.JsonConverter<HepsiBuradaOrders>(gg);
+                        var hatacode = Methods.oConverter.JsonConverter<HepsiBuradaOrders>(content);
                         ErrorMessage = hatacode?.message;
                         ErrorCode = hatacode?.statusCode;
                     }
@@ -90,7 +90,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
                         }
                     }
 
-                    return Methods.oConverter.JsonConverter<HepsiBuradaOrders.RootObject>(gg);
+                    return Methods.oConverter.JsonConverter<HepsiBuradaOrders.RootObject>(content);
                 }
 
                 // Credentials are set once before the loop and stay on the client for every page
@@ -112,8 +112,8 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
                     if (prevdate != dateTime)
                     {
                         offset = 0;
-                        bool Xy = true;
-                        while (Xy)
+                        bool hasMorePages = true;
+                        while (hasMorePages)
                         {
                             // Both window ends are sent as "yyyy-MM-dd HH:mm", so any seconds in
                             // the generated dates are dropped.
@@ -125,7 +125,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
                             // offsets 0, 10 and 20, and a total of 0 stops after the first call.
                             totalcount = Convert.ToInt32(getdata.TotalCount);
                             if (offset >= totalcount)
-                                Xy = false;
+                                hasMorePages = false;
                         }
                     }
                     prevdate = dateTime;
@@ -165,10 +165,10 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
                     ProductsParameter["offset"] = offset;
                     RestClient.SetParameters(ProductsParameter);
                     var apiresult = RestClient.GetDataWithResponseHeader(Url);
-                    string gg = apiresult.Content;
-                    if (gg.Contains("statusCode"))
+                    string content = apiresult.Content;
+                    if (content.Contains("statusCode"))
                     {
-                        var hatacode = Methods.oConverter.JsonConverter<HepsiBuradaPackages>(gg);
+                        var hatacode = Methods.oConverter.JsonConverter<HepsiBuradaPackages>(content);
                         ErrorMessage = hatacode?.message;
                         ErrorCode = hatacode?.statusCode;
                     }
@@ -192,7 +192,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
                         totalcount = Convert.ToInt32(toplamsonuc.Value);
                     }
 
-                    return Methods.oConverter.ArrayJsonConverter<HepsiBuradaPackages.RootObject>(gg);
+                    return Methods.oConverter.ArrayJsonConverter<HepsiBuradaPackages.RootObject>(content);
                 }
 
                 RestClient.CreateBasicAuth(User.RoleName, User.ApiSecretKey);
@@ -208,8 +208,8 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
                     if (prevdate != dateTime)
                     {
                         offset = 0;
-                        bool Xy = true;
-                        while (Xy)
+                        bool hasMorePages = true;
+                        while (hasMorePages)
                         {
                             var getdata = GetData(prevdate.Value.ToString("yyyy-MM-dd HH:mm"), dateTime.ToString("yyyy-MM-dd HH:mm"), offset.ToString());
                             JsonModel.AddRange(getdata);
@@ -217,7 +217,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
                             // The loop ends once offset reaches the header total read during the
                             // GetData call just made.
                             if (offset >= totalcount)
-                                Xy = false;
+                                hasMorePages = false;
                         }
                     }
                     prevdate = dateTime;
@@ -238,7 +238,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
         /// </summary>
         private GeneralOrder PackageToOrder(HepsiBuradaPackages.RootObject s)
         {
-            GeneralOrder gg = new GeneralOrder()
+            GeneralOrder order = new GeneralOrder()
             {
                 IDApi = User.ID,
                 Pazaryeri = $"{Marketplace.HepsiBurada} {User.ApiName}",
@@ -274,7 +274,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
                 }).ToList(),
                 FaturaToplam = s.TotalPrice.Amount
             };
-            return gg;
+            return order;
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
         /// </summary>
         private GeneralOrder OrderItemToOrder(HepsiBuradaOrders.Item s)
         {
-            GeneralOrder gg = new GeneralOrder()
+            GeneralOrder order = new GeneralOrder()
             {
                 IDApi = User.ID,
                 Pazaryeri = $"{Marketplace.HepsiBurada} {User.ApiName}",
@@ -324,7 +324,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
                  }.ToList(),
                 FaturaToplam = s.TotalPrice.Amount
             };
-            return gg;
+            return order;
         }
         /// <summary>
         /// The header fields come from the first order in the group. Discount and invoice totals
@@ -333,38 +333,38 @@ namespace Ralvaro.Core.Modules.Marketplaces.HepsiBurada.Class
         /// </summary>
         private GeneralOrder MergeOrderGroup(IGrouping<(string Siparis_No, DateTime Siparis_Tarihi, string Cari_No), GeneralOrder> b)
         {
-            var ff = b.FirstOrDefault();
+            var first = b.FirstOrDefault();
 
-            if (ff == null) return null;
+            if (first == null) return null;
             else
             {
                 return new GeneralOrder()
                 {
-                    IDApi = ff.IDApi,
+                    IDApi = first.IDApi,
                     Pazaryeri = $"{Marketplace.HepsiBurada} {User.ApiName}",
                     Transfer_Durumu = true,
-                    Cari_Adi = ff.Cari_Adi,
+                    Cari_Adi = first.Cari_Adi,
                     Cari_No = b.Key.Cari_No,
                     Siparis_No = b.Key.Siparis_No,
-                    Adres_No = ff.Adres_No,
-                    Siparis_Durumu = ff.Siparis_Durumu,
-                    Siparis_Tarihi = ff.Siparis_Tarihi,
-                    Vergi_Dairesi = ff.Vergi_Dairesi,
-                    Vergi_No = ff.Vergi_No,
-                    Tc_No = ff.Tc_No,
-                    E_Mail = ff.E_Mail,
-                    FaturaAdres1 = ff.FaturaAdres1,
-                    FaturaAdres2 = ff.FaturaAdres2,
-                    FaturaIl = ff.FaturaIl,
-                    FaturaIlce = ff.FaturaIlce,
-                    KargoAdres1 = ff.KargoAdres1,
-                    KargoAdres2 = ff.KargoAdres2,
-                    Telefon1 = ff.Telefon1,
-                    KargoIl = ff.KargoIl,
-                    KargoIlce = ff.KargoIlce,
-                    KargoFirmasi = ff.KargoFirmasi,
-                    KargoTakipNo = ff.KargoTakipNo,
-                    KargoTeslim = ff.KargoTeslim,
+                    Adres_No = first.Adres_No,
+                    Siparis_Durumu = first.Siparis_Durumu,
+                    Siparis_Tarihi = first.Siparis_Tarihi,
+                    Vergi_Dairesi = first.Vergi_Dairesi,
+                    Vergi_No = first.Vergi_No,
+                    Tc_No = first.Tc_No,
+                    E_Mail = first.E_Mail,
+                    FaturaAdres1 = first.FaturaAdres1,
+                    FaturaAdres2 = first.FaturaAdres2,
+                    FaturaIl = first.FaturaIl,
+                    FaturaIlce = first.FaturaIlce,
+                    KargoAdres1 = first.KargoAdres1,
+                    KargoAdres2 = first.KargoAdres2,
+                    Telefon1 = first.Telefon1,
+                    KargoIl = first.KargoIl,
+                    KargoIlce = first.KargoIlce,
+                    KargoFirmasi = first.KargoFirmasi,
+                    KargoTakipNo = first.KargoTakipNo,
+                    KargoTeslim = first.KargoTeslim,
                     Belge_Indirim_Tutar = b.Sum(s => s.Belge_Indirim_Tutar),
                     FaturaToplam = b.Sum(s => s.FaturaToplam),
                     Rows = b.SelectMany(s => s.Rows).ToList()
