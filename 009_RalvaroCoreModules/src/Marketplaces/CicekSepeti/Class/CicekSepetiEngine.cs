@@ -321,7 +321,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.CicekSepeti.Class
                 result.ForEach(s =>
                 {
                     // VAT rate given to the shipping row.
-                    int pk = 20;
+                    int shippingVatRate = 20;
 
                     var _order = new GeneralOrder
                     {
@@ -361,7 +361,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.CicekSepeti.Class
                             Stok_Adi = s.cargoCompany,
                             Miktar = 1,
                             Fiyat = s.cargoPrice,
-                            Kdv_Orani = pk,
+                            Kdv_Orani = shippingVatRate,
                             Tutar = s.cargoPrice
                         });
                     }
