@@ -45,19 +45,19 @@ namespace Ralvaro.Core.Repository.Concrete
         public bool AddOrUpdate(STK_ETICGONDERIM stk)
         {
             //IDApi ve IDStok karsılastırılacak böyle kayıt varsa update eğer yoksa eklenecek
-            var stkKart = _StkEticgonderimDal.Get(s => s.IDApi == stk.IDApi && s.IDStok == stk.IDStok);
+            var existing = _StkEticgonderimDal.Get(s => s.IDApi == stk.IDApi && s.IDStok == stk.IDStok);
 
-            if (stkKart == null)
+            if (existing == null)
             {
                 return _StkEticgonderimDal.Add(stk);
             }
 
             // The existing key is copied onto the incoming entity so that Update overwrites that
             // row. The edit stamp is set only on this path and never on insert.
-            stk.ID = stkKart.ID;
+            stk.ID = existing.ID;
             stk.editdate = DateTime.Now;
             stk.edituser = "E-Ticaret";
-            return _StkEticgonderimDal.Update(stk, stkKart.ID);
+            return _StkEticgonderimDal.Update(stk, existing.ID);
         }
 
         public bool Add(STK_ETICGONDERIM stk)
@@ -71,9 +71,9 @@ namespace Ralvaro.Core.Repository.Concrete
         /// </summary>
         public bool AddIfNotExist(STK_ETICGONDERIM stk)
         {
-            var stkKart = _StkEticgonderimDal.Get(s => s.IDApi == stk.IDApi && s.IDStok == stk.IDStok);
+            var existing = _StkEticgonderimDal.Get(s => s.IDApi == stk.IDApi && s.IDStok == stk.IDStok);
 
-            return stkKart == null && _StkEticgonderimDal.Add(stk);
+            return existing == null && _StkEticgonderimDal.Add(stk);
         }
 
         public bool Update(STK_ETICGONDERIM stk)
