@@ -75,15 +75,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.Ticimax.Class
                     SiralamaYonu = "Desc"
                 };
 
-                response = TicimaxClient.SelectSiparis(User.ApiKey, filter, pag);
-                List<WebSiparis> sayfa = response;
-                while (sayfa != null && sayfa.Count > 0)
-                {
-                    pag.BaslangicIndex += sayfa.Count;
-                    sayfa = TicimaxClient.SelectSiparis(User.ApiKey, filter, pag);
-                    if (sayfa != null)
-                        response.AddRange(sayfa);
-                }
+                response = SelectSiparisTumSayfalar(filter, pag);
 
         
                 return response;
@@ -610,6 +602,21 @@ namespace Ralvaro.Core.Modules.Marketplaces.Ticimax.Class
             return await Task.Run(() => GetData(startDate, endDate, status, code));
         }
 
+        /// <summary>Calls SelectSiparis page by page from pag's start index until a page comes back empty; all pages in order.</summary>
+        private List<WebSiparis> SelectSiparisTumSayfalar(WebSiparisFiltre filter, WebSiparisSayfalama pag)
+        {
+            List<WebSiparis> response = TicimaxClient.SelectSiparis(User.ApiKey, filter, pag);
+            List<WebSiparis> sayfa = response;
+            while (sayfa != null && sayfa.Count > 0)
+            {
+                pag.BaslangicIndex += sayfa.Count;
+                sayfa = TicimaxClient.SelectSiparis(User.ApiKey, filter, pag);
+                if (sayfa != null)
+                    response.AddRange(sayfa);
+            }
+            return response;
+        }
+
         public List<WebKargoFirma> GetShop()
         {
             List<WebKargoFirma> response = new List<WebKargoFirma>();
@@ -659,15 +666,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.Ticimax.Class
                     SiralamaYonu = "Desc"
                 };
 
-                response = TicimaxClient.SelectSiparis(User.ApiKey, filter, pag);
-                List<WebSiparis> sayfa = response;
-                while (sayfa != null && sayfa.Count > 0)
-                {
-                    pag.BaslangicIndex += sayfa.Count;
-                    sayfa = TicimaxClient.SelectSiparis(User.ApiKey, filter, pag);
-                    if (sayfa != null)
-                        response.AddRange(sayfa);
-                }
+                response = SelectSiparisTumSayfalar(filter, pag);
 
 
 
