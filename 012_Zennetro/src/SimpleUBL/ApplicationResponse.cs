@@ -834,9 +834,7 @@ namespace Zennetro.SimpleUBL {
 			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
 			byte[] data;
 			using (System.IO.MemoryStream copy = new System.IO.MemoryStream()) {
-				byte[] chunk = new byte[4096];
-				int n;
-				while ((n = xml.Read(chunk, 0, chunk.Length)) > 0) copy.Write(chunk, 0, n);
+				xml.CopyTo(copy);
 				data = copy.ToArray();
 			}
 			string validationError;

@@ -1601,11 +1601,7 @@ namespace Zennetro.SimpleUBL {
             // A null stream is left to the schema check, which reports it as an error.
             if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
             System.IO.MemoryStream copy = new System.IO.MemoryStream();
-            byte[] buffer = new byte[4096];
-            int count;
-            while ((count = xml.Read(buffer, 0, buffer.Length)) > 0) {
-                copy.Write(buffer, 0, count);
-            }
+            xml.CopyTo(copy);
             byte[] data = copy.ToArray();
             copy.Close();
             string errors = GetSchemaValidationErrors(new System.IO.MemoryStream(data), schemaFile);

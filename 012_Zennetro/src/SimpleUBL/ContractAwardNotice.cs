@@ -1226,11 +1226,7 @@ namespace Zennetro.SimpleUBL
 			// A null stream is left to the schema check, which reports it as an error.
 			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
 			MemoryStream copy = new MemoryStream();
-			byte[] buffer = new byte[4096];
-			int count;
-			while((count = xml.Read(buffer, 0, buffer.Length)) > 0) {
-				copy.Write(buffer, 0, count);
-			}
+			xml.CopyTo(copy);
 			byte[] data = copy.ToArray();
 			string err = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if(!String.IsNullOrEmpty(err)) {

@@ -869,11 +869,7 @@ namespace Zennetro.SimpleUBL
 			// A null stream is left to the schema check, which reports it as an error.
 			if (xml == null) return GetSchemaValidationErrors(xml, schemaFile);
 			MemoryStream buffer = new MemoryStream();
-			byte[] chunk = new byte[4096];
-			int count;
-			while ((count = xml.Read(chunk, 0, chunk.Length)) > 0) {
-				buffer.Write(chunk, 0, count);
-			}
+			xml.CopyTo(buffer);
 			xml.Close();
 			byte[] data = buffer.ToArray();
 			string validationError = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);

@@ -1005,10 +1005,7 @@ namespace Zennetro.SimpleUBL {
 			// check reports nothing.
 			// The input is buffered once, because the schema step closes the stream it reads.
 			MemoryStream copy = new MemoryStream();
-			byte[] buf = new byte[4096];
-			int n;
-			while ((n = xml.Read(buf, 0, buf.Length)) > 0)
-				copy.Write(buf, 0, n);
+			xml.CopyTo(copy);
 			byte[] data = copy.ToArray();
 			String retVal = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);
 			if (!String.IsNullOrEmpty(retVal)) 

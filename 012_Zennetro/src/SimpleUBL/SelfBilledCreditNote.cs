@@ -2437,11 +2437,7 @@ namespace Zennetro.SimpleUBL {
             // The schema check runs first, and the rule check only runs if it finds no errors.
             // Rule stylesheets can assume the document is well-formed and matches the schema.
             MemoryStream buffer = new MemoryStream();
-            byte[] chunk = new byte[4096];
-            int count;
-            while((count = xml.Read(chunk, 0, chunk.Length)) > 0) {
-                buffer.Write(chunk, 0, count);
-            }
+            xml.CopyTo(buffer);
             xml.Close();
             byte[] data = buffer.ToArray();
 

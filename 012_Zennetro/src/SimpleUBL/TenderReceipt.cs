@@ -740,10 +740,7 @@ namespace Zennetro.SimpleUBL
 			// The schema check closes the stream it reads, so the content is buffered once and
 			// each check reads its own copy.
 			MemoryStream buffer = new MemoryStream();
-			byte[] chunk = new byte[4096];
-			int count;
-			while((count = xml.Read(chunk, 0, chunk.Length)) > 0)
-				buffer.Write(chunk, 0, count);
+			xml.CopyTo(buffer);
 			byte[] data = buffer.ToArray();
 
 			string ret = GetSchemaValidationErrors(new MemoryStream(data), schemaFile);

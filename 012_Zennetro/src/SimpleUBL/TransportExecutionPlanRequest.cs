@@ -1803,12 +1803,7 @@ namespace Zennetro.SimpleUBL
             // The schema check runs first, and the value rules are applied only when it reports no
             // error, so at most one kind of error is returned.
             System.IO.MemoryStream copy = new System.IO.MemoryStream();
-            byte[] buffer = new byte[4096];
-            int count;
-            while ((count = xml.Read(buffer, 0, buffer.Length)) > 0)
-            {
-                copy.Write(buffer, 0, count);
-            }
+            xml.CopyTo(copy);
             byte[] data = copy.ToArray();
 
             string validationError = GetSchemaValidationErrors(new System.IO.MemoryStream(data), schemaFile);
