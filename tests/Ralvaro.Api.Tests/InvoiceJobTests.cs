@@ -155,6 +155,18 @@ namespace Ralvaro.Api.Tests
             Assert.Equal(new[] { 90m, 8.10m, -18m, -80.10m }, Fis("dvborctutar", "dvalactutar").Select(f => f.Tutar));
         }
 
+        [Fact]
+        public void AForeignCurrencyLinesCostIsItsCurrencyCostAtTheRateOnce()
+        {
+            var R = new FaturaBaslikRecordRequestModel { alisSatis = TIC_IODURUM.Satis, belgeTipi = TIC_BELGE_TIPLERI._Fatura_, paraCinsi = (TIC_DOVIZ_CINSLERI)1, dovizKuru = 30, EkMaliyetYontemi = TIC_STOK_MALIYET_HESAPLAMA_YONTEMI.RaporFiyatinaEkle };
+            var kalem = Satir("KALEM", 4, 0); kalem.dovizFiyat = 2.5m; kalem.EkTutar = 2;
+
+            Add(R, kalem);
+
+            // net 10 + added cost 2 in the currency, 4 units; at 30 in TRY
+            Assert.Equal(new object[] { 12m, 3m, 360m, 90m }, Tutarlar(Inserts("STK_STOKSATIR").Single(), "maliyetdvtutar", "maliyetdvfiyat", "maliyettutar", "maliyetfiyat"));
+        }
+
         [Theory]
         [InlineData(1000, null, RalvaroException.ErrorCodes.HataliAlan)] // a discount above the line's amount
         [InlineData(0, 1, RalvaroException.ErrorCodes.Required)]               // a foreign currency without a rate

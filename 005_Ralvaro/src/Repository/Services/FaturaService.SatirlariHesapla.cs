@@ -497,9 +497,9 @@ namespace Ralvaro.Repository.Services
                 Satir.matrahilaveTutar = NumericHelper.Round(Satir.matrahilaveTutar ?? 0, 2);
                 Satir.ilaveTutar = Satir.ilaveTutar * Baslik.dovizKuru;
                 Satir.ilaveTutar = NumericHelper.Round(Satir.ilaveTutar ?? 0, 2);
-                Satir.maliyetTutar = Satir.maliyetTutar * Baslik.dovizKuru;
+                Satir.maliyetTutar = Satir.maliyetDvTutar * Baslik.dovizKuru;
                 Satir.maliyetTutar = NumericHelper.Round(Satir.maliyetTutar ?? 0, 2);
-                Satir.maliyetFiyat = Satir.maliyetFiyat * Baslik.dovizKuru;
+                Satir.maliyetFiyat = Satir.maliyetDvFiyat * Baslik.dovizKuru;
                 Satir.maliyetFiyat = NumericHelper.Round(Satir.maliyetFiyat ?? 0, 2);
             }
             #endregion
