@@ -123,6 +123,24 @@ namespace Ralvaro.Api.Tests
                 new[] { giris["tltutar"], giris["dvtutar"], giris["IDfisbaslik"], giris["portfoykod"], giris["baslik_UQ"], giris["bankahesapkodu"], giris["borcluunvan"] });
         }
 
+        [Fact]
+        public void APaymentWhoseWriteFailsIsRefusedAndItsVoucherAndRowRemoved()
+        {
+            foreach (var p in new[] { Cari, Banka, Cari, Cari, Banka })
+                Db.AddAnswer("ORT_PLAN", Hesap(p));
+            Db.AddAnswer("ORT_FISBASLIK");
+            Db.AddAnswer("ORT_FISBASLIK", new object[] { new ORT_FISBASLIK { ID = 101 } });
+            Db.AddAnswer("ORT_FISBASLIK", new object[] { new ORT_FISBASLIK { ID = 101 }, new ORT_FISSATIR { ID = 102 }, Cari });
+            Db.AddAnswer("ICE_ODEMEBASLIK");
+            Db.AddAnswer("ICE_ODEMEBASLIK", new object[] { new ServiceJobTests.Bozuk() });
+
+            Assert.Equal(ErrorCodes.basariliKayit_InsertHatasi, Refusal(() => Service<IOdemelerService>().AddOdeme(Odeme()).Wait()));
+
+            var silinen = Db.Commands.Where(c => c.Text.StartsWith("DELETE")).Select(c => c.Text).ToList();
+            Assert.Contains(silinen, s => s.Contains("ORT_FISBASLIK ") && s.EndsWith("= 101"));
+            Assert.Contains(silinen, s => s.Contains("ICE_ODEMEBASLIK ") && s.EndsWith("= 104"));
+        }
+
         [Theory]
         [InlineData("", "102 01 001", 1180, "2024-03-15", false, ErrorCodes.EntityValidationError)]
         [InlineData("120 1 001", "", 1180, "2024-03-15", false, ErrorCodes.EntityValidationError)]

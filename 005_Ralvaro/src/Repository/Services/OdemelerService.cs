@@ -165,6 +165,9 @@ namespace Ralvaro.Repository.Services
                         //Insert işleminde hata alınan işlemlerde kayıt geri alınmalıdır.
                         if (muhasebeFisi?.ORT_FISBASLIK?.ID > 0)
                             _ = MuhasebeService.DeleteByID(muhasebeFisi.ORT_FISBASLIK.ID).Result;
+                        if (M.ICE_ODEMEBASLIK.ID > 0) ICE_ODEMEBASLIKRepository.DeleteById(M.ICE_ODEMEBASLIK.ID);
+                        if (M.cekSenetDetail?.ICE_CSVBASLIK?.ID > 0) ICE_CSVBASLIKRepository.DeleteById(M.cekSenetDetail.ICE_CSVBASLIK.ID);
+                        throw;
                     }
 
 
