@@ -363,6 +363,21 @@ namespace Ralvaro.Api.Tests
             Assert.Equal(new byte[] { 37, 80, 68, 70 }, dosya["veritabani_dosya"]);
         }
 
+        [Fact]
+        public void AnAttachmentWhoseContentFailsToWriteIsRefusedAndBothItsRowsRemoved()
+        {
+            var belge = Guid.NewGuid();
+            Db.AddRows("STK_STOKBASLIK", new STK_STOKBASLIK { ID = 40, kayitdamga = belge, plankod = "120 1 001", konum = 100000, IOdurum = 2 });
+            Db.AddRows("ORT_DOSYALAR", new ORT_DOSYALAR { ID = 101 });
+            Db.AddAnswer("DOSYALAR", new object[] { new ServiceJobTests.Bozuk() });
+
+            Assert.Equal(ErrorCodes.Ado_tablosuna_kayit_hatasi, Refusal(() => Service<IOrtakService>().AddDocument(new belgeDosyaRecordRequestModel { belgeUQ = belge, DosyaAdi = "fatura.pdf", DosyaBase64 = Convert.ToBase64String(new byte[] { 37, 80, 68, 70 }) })));
+
+            var silinen = Db.Commands.Where(c => c.Text.StartsWith("DELETE")).ToList();
+            Assert.Contains(silinen, c => c.Text.Contains("ORT_DOSYALAR ") && c.Text.EndsWith("= 101"));
+            Assert.Contains(silinen, c => c.Text.Contains(".DOSYALAR ") && Equals(c.Parameters["Guid"], Inserts("DOSYALAR").Single()["kayitdamga"].ToString()));
+        }
+
         #endregion
 
         #region groups

@@ -331,8 +331,10 @@ namespace Ralvaro.Repository.Services
             {
                 if (M.DOSYALAR?.ID > 0)
                 {
-                    DOSYALAR_Repository.DeleteByGuid(M.DOSYALAR.dosya_kayitdamga.toStr());
+                    DOSYALAR_Repository.DeleteByGuid(M.DOSYALAR.kayitdamga.toStr());
                 }
+                if (M.ORT_DOSYALAR?.ID > 0) ORT_DOSYALAR_Repository.DeleteById(M.ORT_DOSYALAR.ID);
+                throw;
             }
 
             // The result is read back by the shared row Guid, not by belgeUQ, so it holds only the
