@@ -385,7 +385,7 @@ namespace Ralvaro.Api.Tests
         [Theory]
         [InlineData(true, null)]
         [InlineData(false, "orta kodu bulunamadı")]
-        public void ADetailGroupOpensUnderItsTopGroupOnlyWhereItsMiddleGroupIsOpen(bool OrtaVar, string Hata)
+        public void ADetailGroupOpensUnderItsMiddleGroupOnlyWhereThatIsOpen(bool OrtaVar, string Hata)
         {
             Db.AddAnswer("GRP_CARI");
             Db.AddAnswer("GRP_CARI", new object[] { new GRP_CARI { ID = 1, kod = 100000000, seviye = 1 } });
@@ -401,7 +401,7 @@ namespace Ralvaro.Api.Tests
             {
                 job.Wait();
                 var g = Inserts("GRP_CARI").Single();
-                Assert.Equal(new object[] { 1, (short)3, 100010001, 100000 }, new[] { g["IDparent"], g["seviye"], g["kod"], g["konum"] });
+                Assert.Equal(new object[] { 2, (short)3, 100010001, 100000 }, new[] { g["IDparent"], g["seviye"], g["kod"], g["konum"] });
             }
             else
             {

@@ -1021,9 +1021,8 @@ namespace Ralvaro.Repository.Services
                         throw new RalvaroException( RalvaroException.ErrorCodes.SETTING,
                             $"{GRP.kod} orta kodu bulunamadı.Orta grup kodu olmayan alt grup açılamaz");
                     }
-                    // A detail group's parent ID is set to the top group found above, not the
-                    // middle group.
-                    GRP.IDparent = GUPP1.ID;
+                    // A detail group is linked to its middle group.
+                    GRP.IDparent = GUPP2.ID;
                     #endregion
                     break;
                 default:
