@@ -183,14 +183,15 @@ namespace Ralvaro.Repository.Services
         {
             // The search code is converted only when a non-empty code is given and the search type
             // is something other than Bos or hesapKodu. In that case the request is changed in
-            // place to hold the hesapKodu of the first matching account.
+            // place to hold the hesapKodu of the first matching account; with no match it is
+            // refused as not found.
             if (!string.IsNullOrEmpty(R?.cariHesapKodu)) //eğer cari kod aranıyorsa ve boş gönderilmemişse
             {
                 //ve eğer cari kod arama tipi varsa ve bos veya hesap kodu değilse hesap kodu bulunur.
                 if (R?.cariKodAramaTipi != null && !R.cariKodAramaTipi.In(TIC_CARI_KODTIPI.Bos, TIC_CARI_KODTIPI.hesapKodu))
                 {
                     //cari kodu gönder hesap planı ID sini ara, bulduğunu modele gömüp yolla!
-                    R.cariHesapKodu = CariyiBul(R.cariHesapKodu).Result.hesapKodu;
+                    R.cariHesapKodu = (CariyiBul(R.cariHesapKodu).Result ?? throw new RalvaroException(RalvaroException.ErrorCodes.hareketlerNoDataFound, "(cariHesapKodu) değerine ait hesap bulunamadı.(" + R.cariHesapKodu + ")")).hesapKodu;
                 }
             }
 
