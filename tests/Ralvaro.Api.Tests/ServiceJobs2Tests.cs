@@ -221,6 +221,15 @@ namespace Ralvaro.Api.Tests
             Assert.Equal(new object[] { 101, 103, 101 }, new[] { kart["ID"], kart["IDplan"], kart["carino"] });
         }
 
+        [Fact]
+        public void TheEDespatchStatusOfATaxNumberIsAnswered()
+        {
+            Firma.veritabaniadi = "RALVARO0007";
+            Db.AddRows("GNL_BAGLANTILAR", new Ralvaro.API.Entities.GNL.GNL_BAGLANTILAR { ID = 1, kayit_tipi = 4 });
+
+            Assert.NotNull(Service<IHesapPlaniService>().GetEDespatchStatus("1234567890").Result);
+        }
+
         [Theory]
         [InlineData(true, 1)]  // e-invoice
         [InlineData(false, 2)] // e-archive

@@ -1897,7 +1897,7 @@ Ralvaro.Repository.Strings.TicCariKartStrings.CariKartKebir_Gruplari_Getir();
             {
                 throw new RalvaroException(RalvaroException.ErrorCodes.UnavailableService, "Firma Tanımları yüklenemedi.");
             }
-            return new Task<EDonusumTanim>(null);
+            return Task.Run(() => new EDonusumTanim());
         }
 
     }
