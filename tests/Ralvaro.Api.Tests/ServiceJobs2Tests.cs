@@ -445,6 +445,18 @@ namespace Ralvaro.Api.Tests
         }
 
         [Fact]
+        public void AStockLinesGroupNamesAreFilledPastItsStatisticsGroupAndSalesPoint()
+        {
+            Db.AddRows("GRP_ISTATISTIK", new GRP_ISTATISTIK { ID = 1, kod = 100000000, aciklama = "Kampanya" });
+            Db.AddRows("GRP_KATALOG", new GRP_KATALOG { ID = 2, kod = 100000000, aciklama = "Kırtasiye" });
+            var Satir = new STK_STOKSATIR { IDistatistik = 100000000, IDsatisyeri = 100000000, IDkatalog = 100000000 };
+
+            Service<IGruplarService>().FillModelGroupNames(Satir);
+
+            Assert.Equal(new[] { "Kampanya", "Kırtasiye" }, new[] { Satir.adi_IDistatistik, Satir.adi_IDkatalog });
+        }
+
+        [Fact]
         public void AGroupInUseOnAccountsIsNotDeleted()
         {
             Db.AddRows("ORT_PLAN", new Tutar { tutar = 2 });

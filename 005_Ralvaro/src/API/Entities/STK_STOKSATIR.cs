@@ -251,10 +251,9 @@ namespace Ralvaro.API.Entities
         [RalvaroGroupColumn(typeof(GRP_ISTATISTIK), "adi_IDistatistik")]
         public Nullable<int> IDistatistik { get; set; }
         /// <summary>
-        /// IDsatisyeri points to GRP_ISTATISTIK and to adi_IDsatisyeri. No adi_IDsatisyeri property
-        /// is declared in this class.
+        /// IDsatisyeri points to GRP_SATISYERI and to the computed property adi_IDsatisyeri.
         /// </summary>
-        [RalvaroGroupColumn(typeof(GRP_ISTATISTIK), "adi_IDsatisyeri")]
+        [RalvaroGroupColumn(typeof(GRP_SATISYERI), "adi_IDsatisyeri")]
         public Nullable<int> IDsatisyeri { get; set; }
         [RalvaroGroupColumn(typeof(GRP_KATALOG), "adi_IDkatalog")]
         public Nullable<int> IDkatalog { get; set; }
@@ -341,6 +340,8 @@ namespace Ralvaro.API.Entities
         public string adi_IDgenel { get; set; }
         [ComputedAttribute]
         public string adi_IDistatistik { get; set; }
+        [ComputedAttribute]
+        public string adi_IDsatisyeri { get; set; }
         [ComputedAttribute]
         public string adi_IDkatalog { get; set; }
         [ComputedAttribute]
