@@ -35,6 +35,16 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
+        public void TwoCancelledItemsOfOneOrderBecomeOneClaimEachAtTheirOwnVat()
+        {
+            var claims = CicekSepetiEngine.Create().With(User(Marketplace.CicekSepeti)).GetDataClaims(new DateTime(2024, 5, 9), new DateTime(2024, 5, 11), null, null).ToList();
+
+            // Order 9008's two items, cancelled on 10 May: a claim each, not each item with each of the order's lines.
+            Assert.Equal(new[] { ("9008", "GUL-1", 20m, 300m), ("9008", "KRT-1", 10m, 10m) },
+                claims.Select(c => (c.Siparis_No, c.Rows.Single().Stok_Kod, c.Rows.Single().Kdv_Orani.Value, c.Rows.Single().Tutar.Value)));
+        }
+
+        [Fact]
         public void AWrongApiKeyIsRefused()
         {
             var e = Assert.IsType<RalvaroException>(Record.Exception(() => CicekSepetiEngine.Create().With(User(Marketplace.CicekSepeti, key: "x")).GetData(May1, May2, null, null)));

@@ -642,10 +642,10 @@ namespace Ralvaro.Core.Modules.Marketplaces.CicekSepeti.Class
                     }
                 });
 
-                //Sipariş numaralarını karşılaştırıyor.
+                //Sipariş kalem numaralarını karşılaştırıyor.
                 Claims.Join(Orders, 
-                        claim => claim.OrderId, 
-                        order => order.orderId, 
+                        claim => claim.OrderItemId, 
+                        order => order.orderItemId, 
                         (claim, order) => new OrderItemList
                         {
                             CancellationDescription = claim.CancellationDescription,

@@ -19,6 +19,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.CicekSepeti.Model
         public class SupplierOrderListWithBranch
         {
             public long orderId { get; set; }
+            public long orderItemId { get; set; }
             public string orderCreateDate { get; set; }
             public string orderProductStatus { get; set; }
             public long customerId { get; set; }
