@@ -1,6 +1,5 @@
-// Stand-in of an Agesoft shop's API (v2) for AgesoftEngine: the order list (pageStart to
-// pageSize, both indexes included, as the engine asks) and one order's detail, with the API key
-// and secret as headers.
+// Stand-in of an Agesoft shop's API (v2) for AgesoftEngine: the order list (pageSize orders from
+// the index pageStart) and one order's detail, with the API key and secret as headers.
 using System;
 using System.Linq;
 using Newtonsoft.Json.Linq;
@@ -28,7 +27,7 @@ namespace Stubs.Marketplaces
             }
             DateTime start = Dates.Parse(call.Q("startDate")), end = Dates.Parse(call.Q("endDate")).AddDays(1).AddTicks(-1);
             var found = Orders.Select(o => o["order"]).Where(o => Dates.InRange(Dates.Parse((string)o["createdAt"]), start, end)).ToList();
-            int first = call.Int("pageStart", 0), last = call.Int("pageSize", first + 99);
+            int first = call.Int("pageStart", 0), last = first + call.Int("pageSize", 100) - 1;
             var list = found.Skip(first).Take(Math.Max(0, last - first + 1)).Select(o => new JObject
             {
                 ["id"] = o["id"], ["code"] = o["code"], ["labelId"] = null, ["dealerId"] = 0, ["dealerCode"] = null,

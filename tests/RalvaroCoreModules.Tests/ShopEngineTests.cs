@@ -147,6 +147,16 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
+        public void Agesoft_OrderListOfMoreThanOnePageHoldsEachOrderOnce()
+        {
+            var engine = AgesoftEngine.Create();
+            engine.UserSet(User(Marketplace.Agesoft, "https://agesoft.shop.example"));
+            // 150 orders: pages of 100 from index 0 and from index 100.
+            WithJulyOrders(StandIn.Server.Market<Agesoft>().Orders, 150, (o, i) => { o["order"]["id"] = 70000 + i; o["order"]["createdAt"] = "2024-07-02T10:00:00+03:00"; },
+                () => Assert.Equal(Enumerable.Range(70000, 150).Select(i => (long)i), engine.GetOrderList(new DateTime(2024, 7, 1), new DateTime(2024, 7, 31), null, null).Select(l => l.Id)));
+        }
+
+        [Fact]
         public void TicariTi_InvoicesOfEachTenDayWindow()
         {
             var orders = Get(TicariTiEngine.Create(), User(Marketplace.TicariTi));

@@ -371,7 +371,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.Agesoft.Class
             RestClient.AddHeader("apisecret", User.ApiSecretKey);
 
             OrderParameters["pageStart"] = pageStart.ToString();
-            OrderParameters["pageSize"] = pageEnd.ToString();
+            OrderParameters["pageSize"] = (pageEnd - pageStart + 1).ToString();
 
             RestClient.SetParameters(OrderParameters);
             string datax = RestClient.GetData(url);
