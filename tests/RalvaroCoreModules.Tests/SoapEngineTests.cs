@@ -95,6 +95,19 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
+        public void GittiGidiyorSalesReplyModelKeepsEverySale()
+        {
+            const string reply = "<ns2:getSalesByDateRangeResponse xmlns:ns2=\"http://sale.individual.ws.listingapi.gg.com\"><return>"
+                + "<ackCode>success</ackCode><saleCount>2</saleCount><sales><sale><saleCode>20240001</saleCode></sale><sale><saleCode>20240002</saleCode></sale></sales>"
+                + "<nextPageAvailable>false</nextPageAvailable></return></ns2:getSalesByDateRangeResponse>";
+
+            var sales = (Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Model.GGOrder.getSalesByDateRangeResponse)
+                new System.Xml.Serialization.XmlSerializer(typeof(Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Model.GGOrder.getSalesByDateRangeResponse)).Deserialize(new System.IO.StringReader(reply));
+
+            Assert.Equal(new[] { "20240001", "20240002" }, sales.@return.sales.sale.Select(s => s.saleCode));
+        }
+
+        [Fact]
         public void GittiGidiyorCargoCompaniesComeBackAndAWrongSecretIsTheServicesError()
         {
             var engine = GGEngine.Create();

@@ -145,8 +145,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Model
         }
 
         /// <summary>
-        /// Wrapper around the sales list. It maps a single sale element, so only one sale per reply
-        /// is exposed through this class.
+        /// Wrapper around the sales list: every sale element of the reply, in order.
         /// </summary>
         [System.SerializableAttribute()]
         [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -154,9 +153,10 @@ namespace Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Model
         public class returnSales
         {
 
-            private returnSalesSale saleField;
+            private returnSalesSale[] saleField;
 
-            public returnSalesSale sale
+            [System.Xml.Serialization.XmlElementAttribute("sale")]
+            public returnSalesSale[] sale
             {
                 get
                 {
