@@ -84,6 +84,13 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
+        public void Shopify_AQuoteInAnAddressKeepsItsPageReadable()
+        {
+            WithJulyOrders(StandIn.Server.Market<Stubs.Marketplaces.Shopify>().Orders, 1, (o, i) => { o["order_number"] = 1100; o["created_at"] = "2024-07-02T10:00:00+03:00"; o["shipping_address"]["address1"] = "Gül Sok. \"B\" Blok 3"; },
+                () => Assert.Equal(("1100", "Gül Sok. B Blok 3"), Get(ShopifyEngine.Create(), User(Marketplace.Shopify, "https://shopify.shop.example"), start: new DateTime(2024, 7, 1), end: new DateTime(2024, 7, 31)).Select(o => (o.Siparis_No, o.KargoAdres1)).Single()));
+        }
+
+        [Fact]
         public void WooCommerce_OrdersPageByPage()
         {
             var orders = Get(WooCommerceEngine.Create(), User(Marketplace.WooCommerce, "https://woocommerce.shop.example"));

@@ -116,9 +116,9 @@ namespace Ralvaro.Core.Modules.Marketplaces.Shopify.Class
                         url = link;
                     }
                     reqcount += 1;
-                    // The body is regex-unescaped before it is deserialized, so escape sequences
-                    // in the JSON text are turned into their characters first.
-                    return Methods.oConverter.JsonConverter<ShopifyOrder.RootObject>(Regex.Unescape(responseBody));
+                    // The body is deserialized as it came; the JSON reader turns its escape
+                    // sequences into their characters.
+                    return Methods.oConverter.JsonConverter<ShopifyOrder.RootObject>(responseBody);
                 };
                 bool devammi = true;
                 // The loop stops once link is null or empty, that is, once the last response gave
