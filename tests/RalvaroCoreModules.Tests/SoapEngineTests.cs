@@ -201,7 +201,8 @@ namespace RalvaroCoreModules.Tests
         {
             var claim = Ticimax().GetDataClaims(January, JanuaryEnd, null, null).Single();
 
-            Assert.Equal(("5003", new DateTime(2024, 1, 20, 11, 0, 0)), (claim.Siparis_No, claim.Iade_Tarihi));
+            // Returned on the day its status changed (Jan 25), not on the order's day (Jan 20).
+            Assert.Equal(("5003", new DateTime(2024, 1, 25, 9, 30, 0)), (claim.Siparis_No, claim.Iade_Tarihi));
             var row = claim.Rows.Single();
             Assert.Equal((25m, 50m, "Ürün hasarlı geldi"), (row.Fiyat, row.Tutar, row.Iade_Nedeni));
             Assert.Equal((50m, 5m, 55m), (claim.Matrah10, claim.Kdv10, claim.FaturaToplam));
