@@ -4,6 +4,7 @@ using System.Linq;
 using Common.Rest;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Marketplaces.Ideasoft.Class;
+using Ralvaro.Core.Modules.Marketplaces.ShopPHP.Class;
 using Ralvaro.Core.Modules.Marketplaces.Shopify.Model;
 using Ralvaro.Core.Modules.Marketplaces.Trendyol.Class;
 using Ralvaro.Core.Modules.Marketplaces.Trendyol.Model;
@@ -75,6 +76,19 @@ namespace RalvaroCoreModules.Tests
 
             Assert.InRange(o.Fatura_Tarihi, before, DateTime.Now);
             Assert.Equal(OrderDate, o.Siparis_Tarihi);
+        }
+
+        [Fact]
+        public void ShopPhpOrderWithoutACarrierIsStillMapped()
+        {
+            var engine = ShopPHPEngine.Create();
+            engine.UserSet(TestUser.With(new CustomSettings()));
+            var order = Order(Row(118m, 18m, 2));
+            order.KargoFirmasi = null;
+
+            var o = engine.GenerateModel(new[] { order }).Single();
+
+            Assert.Equal(("null", 200m, 36m), (o.KargoFirmasi, o.Matrah18, o.Kdv18));
         }
 
         [Fact]

@@ -77,10 +77,9 @@ namespace Ralvaro.Core.Modules.Marketplaces.ShopPHP.Class
                     OrderModel.KargoAdres1 = s.KargoAdres1?.Trim().SubstringXChar(0, 50);
                     OrderModel.KargoAdres2 = s.KargoAdres1?.Trim().SubstringXChar(50, 50) + s.KargoAdres2?.Trim().SubstringXChar(0, 50);
                     OrderModel.KargoIl = s.KargoIl?.Trim();
-                    // The carrier is picked by the code's first three characters, and an unknown
-                    // prefix becomes the text "null". There is no null guard here, unlike the
-                    // neighbouring fields.
-                    OrderModel.KargoFirmasi = s.KargoFirmasi.StartsWith("733") ? "Trendyol Express" : s.KargoFirmasi.StartsWith("725") ? "Yurtiçi Kargo" : s.KargoFirmasi.StartsWith("726") ? "Aras Kargo" : s.KargoFirmasi.StartsWith("727") ? "Sürat Kargo" : s.KargoFirmasi.StartsWith("728") ? "MNG Kargo" : s.KargoFirmasi.StartsWith("729") ? "UPS Kargo" : s.KargoFirmasi.StartsWith("732") ? "Alternatif Teslimat" : s.KargoFirmasi.StartsWith("734") ? "PTT Kargo" : s.KargoFirmasi.StartsWith("984") ? "Horoz Lojistik" : "null";
+                    // The carrier is picked by the code's first three characters, and a missing
+                    // code or an unknown prefix becomes the text "null".
+                    OrderModel.KargoFirmasi = s.KargoFirmasi == null ? "null" : s.KargoFirmasi.StartsWith("733") ? "Trendyol Express" : s.KargoFirmasi.StartsWith("725") ? "Yurtiçi Kargo" : s.KargoFirmasi.StartsWith("726") ? "Aras Kargo" : s.KargoFirmasi.StartsWith("727") ? "Sürat Kargo" : s.KargoFirmasi.StartsWith("728") ? "MNG Kargo" : s.KargoFirmasi.StartsWith("729") ? "UPS Kargo" : s.KargoFirmasi.StartsWith("732") ? "Alternatif Teslimat" : s.KargoFirmasi.StartsWith("734") ? "PTT Kargo" : s.KargoFirmasi.StartsWith("984") ? "Horoz Lojistik" : "null";
                     OrderModel.KargoTakipNo = s.KargoTakipNo?.Trim();
                     // Row Fiyat, Indirim_Tutari and Tutar are converted to net the same way as the
                     // totals. Discount and amount are also multiplied by Miktar, while Fiyat stays
