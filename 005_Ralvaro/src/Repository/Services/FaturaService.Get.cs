@@ -90,10 +90,10 @@ namespace Ralvaro.Repository.Services
         {
 
             // A customer code of another search type is first resolved to its hesapKodu, so the
-            // list query always filters on the account code.
+            // list query always filters on the account code; with no match it is refused as not found.
             if (!string.IsNullOrEmpty(R?.cariHesapKodu) && R?.cariKodAramaTipi != null && !R.cariKodAramaTipi.In(TIC_CARI_KODTIPI.Bos, TIC_CARI_KODTIPI.hesapKodu))
             {
-                R.cariHesapKodu = CariyiBul(R.cariHesapKodu).Result.hesapKodu;
+                R.cariHesapKodu = (CariyiBul(R.cariHesapKodu).Result ?? throw new RalvaroException(ErrorCodes.hareketlerNoDataFound, "(cariHesapKodu) değerine ait hesap bulunamadı.(" + R.cariHesapKodu + ")")).hesapKodu;
             }
 
             return Task.Run(() =>
