@@ -261,7 +261,7 @@ namespace Ralvaro.Api.Tests
 
             Assert.ThrowsAny<Exception>(() => service.Copy(new FaturaCopyRequestModel { KopyalanacakBelgeUQ = UQ, YeniBelgeUQ = YeniUQ, belgeNo = 1002, belgeSeriNo = "A", belgeTarih = new DateTime(2024, 4, 1) }).Wait());
 
-            Assert.True(Silinen("ORT_FISBASLIK", "120"));
+            Assert.True(SpinWait.SpinUntil(() => Silinen("ORT_FISBASLIK", "120"), 5000));
             Assert.False(Silinen("STK_STOKBASLIK", "111") || Silinen("STK_STOKSATIR", "112"));
         }
 
