@@ -765,7 +765,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.Ticimax.Class
                         Transfer_Durumu = true,
                         Siparis_Tarihi = s.SiparisTarihi,
                         Stok_Durumu = "",
-                        Iade_Tarihi = s.DurumGuncellemeTarihi == null ? s.DuzenlemeTarihi : s.DurumGuncellemeTarihi.Value,
+                        Iade_Tarihi = s.DurumGuncellemeTarihi ?? s.DuzenlemeTarihi,
                         Siparis_No = s.ID.ToString(),
                         Cari_Adi = !string.IsNullOrEmpty(s.FaturaAdresi.FirmaAdi) ? s.FaturaAdresi.FirmaAdi : s.AdiSoyadi,
                         Cari_No = s.UyeID.ToString() != "0" ? s.UyeID.ToString() : Common.General.eMethods.CreateRandomCNumber(s.ID),
