@@ -27,13 +27,13 @@ namespace Stubs.Marketplaces
             }
             DateTime start = Dates.Parse(call.Q("startDate")), end = Dates.Parse(call.Q("endDate")).AddDays(1).AddTicks(-1);
             var found = Orders.Select(o => o["order"]).Where(o => Dates.InRange(Dates.Parse((string)o["createdAt"]), start, end)).ToList();
-            int first = call.Int("pageStart", 0), last = first + call.Int("pageSize", 100) - 1;
-            var list = found.Skip(first).Take(Math.Max(0, last - first + 1)).Select(o => new JObject
+            int first = call.Int("pageStart", 0), size = call.Int("pageSize", 100);
+            var list = found.Skip(first).Take(Math.Max(0, size)).Select(o => new JObject
             {
                 ["id"] = o["id"], ["code"] = o["code"], ["labelId"] = null, ["dealerId"] = 0, ["dealerCode"] = null,
                 ["shipmentFirmId"] = o["shipmentFirmId"], ["status"] = o["status"], ["createdAt"] = o["createdAt"], ["updatedAt"] = o["updatedAt"],
             });
-            return Reply.Json(new JObject { ["code"] = "SUCCESS", ["result"] = new JObject { ["total"] = found.Count, ["pageSize"] = last - first + 1, ["list"] = new JArray(list) } });
+            return Reply.Json(new JObject { ["code"] = "SUCCESS", ["result"] = new JObject { ["total"] = found.Count, ["pageSize"] = size, ["list"] = new JArray(list) } });
         }
     }
 }
