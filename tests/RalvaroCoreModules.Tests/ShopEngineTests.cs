@@ -91,6 +91,13 @@ namespace RalvaroCoreModules.Tests
         }
 
         [Fact]
+        public void Shopify_AGuestOrderWithoutACustomerIsStillTransferred()
+        {
+            WithJulyOrders(StandIn.Server.Market<Stubs.Marketplaces.Shopify>().Orders, 1, (o, i) => { o["order_number"] = 1101; o["created_at"] = "2024-07-03T10:00:00+03:00"; o.Remove("customer"); },
+                () => Assert.Equal(("1101", "", "Ayşe Yılmaz"), Get(ShopifyEngine.Create(), User(Marketplace.Shopify, "https://shopify.shop.example"), start: new DateTime(2024, 7, 1), end: new DateTime(2024, 7, 31)).Select(o => (o.Siparis_No, o.Cari_No, o.Cari_Adi)).Single()));
+        }
+
+        [Fact]
         public void WooCommerce_OrdersPageByPage()
         {
             var orders = Get(WooCommerceEngine.Create(), User(Marketplace.WooCommerce, "https://woocommerce.shop.example"));
