@@ -155,10 +155,12 @@ namespace Ralvaro.Api.Tests
             Assert.Equal(new[] { 90m, 8.10m, -18m, -80.10m }, Fis("dvborctutar", "dvalactutar").Select(f => f.Tutar));
         }
 
-        [Fact]
-        public void AForeignCurrencyLinesCostIsItsCurrencyCostAtTheRateOnce()
+        [Theory]
+        [InlineData(TIC_STOK_MALIYET_HESAPLAMA_YONTEMI.RaporFiyatinaEkle)] // the added cost outside the net amount
+        [InlineData(TIC_STOK_MALIYET_HESAPLAMA_YONTEMI.MaliyetineEkle)]    // inside it, and none kept apart
+        public void AForeignCurrencyLinesCostIsItsCurrencyCostAtTheRateOnce(TIC_STOK_MALIYET_HESAPLAMA_YONTEMI Yontem)
         {
-            var R = new FaturaBaslikRecordRequestModel { alisSatis = TIC_IODURUM.Satis, belgeTipi = TIC_BELGE_TIPLERI._Fatura_, paraCinsi = (TIC_DOVIZ_CINSLERI)1, dovizKuru = 30, EkMaliyetYontemi = TIC_STOK_MALIYET_HESAPLAMA_YONTEMI.RaporFiyatinaEkle };
+            var R = new FaturaBaslikRecordRequestModel { alisSatis = TIC_IODURUM.Satis, belgeTipi = TIC_BELGE_TIPLERI._Fatura_, paraCinsi = (TIC_DOVIZ_CINSLERI)1, dovizKuru = 30, EkMaliyetYontemi = Yontem };
             var kalem = Satir("KALEM", 4, 0); kalem.dovizFiyat = 2.5m; kalem.EkTutar = 2;
 
             Add(R, kalem);

@@ -445,7 +445,7 @@ namespace Ralvaro.Repository.Services
 
                 //Maliyet için dövizli tutar güncellnmesi.
 
-                Satir.maliyetDvTutar = (Satir.nettutar + Satir.ilaveTutar);
+                Satir.maliyetDvTutar = (Satir.nettutar + (Satir.ilaveTutar ?? 0));
                 // Cost price per unit is the currency cost amount divided by miktar.
                 Satir.maliyetDvFiyat = Satir.maliyetDvTutar / NumericHelper.toDecimal(Satir.miktar);
 
