@@ -238,11 +238,12 @@ namespace Ralvaro.Api.Tests
             var Plan = new ORT_PLAN { ID = 103, plankod = "120 1 00002", kebirkod = 120, IDicetablo = 101 };
             Db.AddAnswer("ORT_PLAN", new object[] { Plan });
             Db.AddAnswer("ORT_PLAN", new object[] { Plan });
-            Db.AddAnswer("ORT_PLAN", new object[] { Plan, new ICE_CARIKART { ID = 101 }, new ICE_CARIADRES { ID = 102 }, typeof(ICE_EGITIMKIMLIK) });
+            Db.AddAnswer("ORT_PLAN", new object[] { Plan, new ICE_CARIKART { ID = 101, carino = 101 }, new ICE_CARIADRES { ID = 102 }, typeof(ICE_EGITIMKIMLIK) });
 
             Service<IHesapPlaniService>().Update(TIC_HESAP_KODTIPI.hesapKodu, "120 1 00002", new CariKartPlanKodCreateModel { CARIKART = new CARIKARTBaseModel { efaturayatabi = EFatura } }).Wait();
 
             Assert.Equal(BelgeTipi, Update("ORT_PLAN")["ebelgetipi"]);
+            Assert.Equal(101, Update("ICE_CARIKART")["carino"]); // the card keeps its own number
         }
 
         [Theory]

@@ -474,7 +474,7 @@ namespace Ralvaro.Repository.Services
             }
 
             // IDplan and carino are copied from ORT_PLAN.ID, which is 0 for a new plan. Add
-            // overwrites both after the plan insert.
+            // overwrites both after the plan insert; Update keeps the stored card's carino.
             var ICE_CARIKART = new ICE_CARIKART
             {
                 pin = ORT_PLAN.pin,
@@ -638,6 +638,7 @@ namespace Ralvaro.Repository.Services
             // The current card and address are loaded so MapChanged can compare them with the new
             // values. A plan with no cari card gives nulls here, and those rows are skipped below.
             var Guncellenecek_Cari_Kayit = GetWithFilter(s => s.plankod == ORT_PLAN.plankod).Result.FirstOrDefault();
+            Model.ICE_CARIKART.carino = Guncellenecek_Cari_Kayit?.ICE_CARIKART?.carino;
             var ICE_CARIKART_GUNCEL = RalvaroMapper.MapChanged(Guncellenecek_Cari_Kayit?.ICE_CARIKART, Model.ICE_CARIKART);
             var ICE_CARIADRES_GUNCEL = RalvaroMapper.MapChanged(Guncellenecek_Cari_Kayit?.ICE_CARIADRES, Model.ICE_CARIADRES);
 
