@@ -446,6 +446,22 @@ namespace Ralvaro.Api.Tests
         }
 
         [Fact]
+        public void ALowerCaseGroupNameFindsItsTypeOnAServerWithTurkishCulture()
+        {
+            Db.AddAnswer("GRP_CARI");
+            Db.AddAnswer("GRP_CARI", new object[] { new GRP_CARI { ID = 1, kod = 100000000, seviye = 1 } });
+            var Kultur = System.Globalization.CultureInfo.DefaultThreadCurrentCulture;
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new System.Globalization.CultureInfo("tr-TR"); // "i" upper-cases to "İ"
+            try
+            {
+                Service<IGruplarService>().Add(new GrupEkleDTO { GrupAdi = "grp_cari", Seviye = TIC_GRUP_SEVIYE.OrtaGrup, kod = 100010000, aciklama = "Ege", kayitdamga = Guid.NewGuid() }).Wait();
+            }
+            finally { System.Globalization.CultureInfo.DefaultThreadCurrentCulture = Kultur; }
+
+            Assert.Equal(100010000, Inserts("GRP_CARI").Single()["kod"]);
+        }
+
+        [Fact]
         public void AStockLinesGroupNamesAreFilledPastItsStatisticsGroupAndSalesPoint()
         {
             Db.AddRows("GRP_ISTATISTIK", new GRP_ISTATISTIK { ID = 1, kod = 100000000, aciklama = "Kampanya" });

@@ -106,7 +106,7 @@ namespace Ralvaro.Repository.Services
                     {
                         throw new RalvaroException(RalvaroException.ErrorCodes.SETTING,"(GrupAdi) Grup adı boş olamaz...");
                     }
-                    GrupAdiDB = GrupAdiDB.ToUpper();
+                    GrupAdiDB = GrupAdiDB.ToUpperInvariant();
 
                     #region table exist
                     // The group name picks the entity type. "GRP_ADRES" in the assembly-qualified
@@ -470,7 +470,7 @@ namespace Ralvaro.Repository.Services
                     {
                         throw new RalvaroException( RalvaroException.ErrorCodes.SETTING, "(GrupAdi) Grup adı boş olamaz...");
                     }
-                    GrupAdiDB = GrupAdiDB.ToUpper();
+                    GrupAdiDB = GrupAdiDB.ToUpperInvariant();
 
                     #region type exist
                     Type A = Type.GetType(typeof(GRP_ADRES).AssemblyQualifiedName?.Replace("GRP_ADRES", GrupAdiDB), false);
@@ -582,7 +582,7 @@ namespace Ralvaro.Repository.Services
             {
                 if (string.IsNullOrEmpty(GRP.GrupAdi))
                     throw new RalvaroException(RalvaroException.ErrorCodes.SETTING, "(GrupAdi) Grup adı boş olamaz...");
-                Type A = Type.GetType(typeof(GRP_ADRES).AssemblyQualifiedName?.Replace("GRP_ADRES", GRP.GrupAdi.ToUpper()), false);
+                Type A = Type.GetType(typeof(GRP_ADRES).AssemblyQualifiedName?.Replace("GRP_ADRES", GRP.GrupAdi.ToUpperInvariant()), false);
                 if (A == null)
                     throw new RalvaroException(RalvaroException.ErrorCodes.General, "Grup adı geçersiz. < Tip bulunamadı >");
                 return GetType().GetMethod(nameof(GrupUpdate), BindingFlags.NonPublic | BindingFlags.Instance).MakeGenericMethod(A).Invoke(this, new object[] { GRP });
