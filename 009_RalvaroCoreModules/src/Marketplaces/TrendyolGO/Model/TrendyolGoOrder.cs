@@ -123,10 +123,10 @@ namespace Ralvaro.Core.Modules.Marketplaces.TrendyolGO.Model
             public decimal? price { get; set; }
             public long? barcode { get; set; }
             /// <summary>
-            /// vatBaseAmount is a long while amount and price are decimals, so it holds only whole
-            /// numbers.
+            /// vatBaseAmount is the line's VAT rate (the engine's Kdv_Orani), a decimal like amount
+            /// and price, so a value with a fractional part is read as sent.
             /// </summary>
-            public long? vatBaseAmount { get; set; }
+            public decimal? vatBaseAmount { get; set; }
             public Product product { get; set; }
             /// <summary>
             /// Each item in a line carries its own cancellation, alternative and collection flags,
