@@ -446,19 +446,26 @@ namespace Ralvaro.Api.Tests
         }
 
         [Fact]
-        public void ALowerCaseGroupNameFindsItsTypeOnAServerWithTurkishCulture()
+        public void ALowerCaseGroupNameFindsItsTypeAndColumnsOnAServerWithTurkishCulture()
         {
             Db.AddAnswer("GRP_CARI");
             Db.AddAnswer("GRP_CARI", new object[] { new GRP_CARI { ID = 1, kod = 100000000, seviye = 1 } });
+            Db.AddRows("ORT_PLAN", new Tutar { tutar = 2 });
             var Kultur = System.Globalization.CultureInfo.DefaultThreadCurrentCulture;
-            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new System.Globalization.CultureInfo("tr-TR"); // "i" upper-cases to "İ"
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new System.Globalization.CultureInfo("tr-TR"); // "i" upper-cases to "İ", "I" lower-cases to "ı"
             try
             {
                 Service<IGruplarService>().Add(new GrupEkleDTO { GrupAdi = "grp_cari", Seviye = TIC_GRUP_SEVIYE.OrtaGrup, kod = 100010000, aciklama = "Ege", kayitdamga = Guid.NewGuid() }).Wait();
+                var Silme = Service<IGruplarService>().Delete(new GrupEkleDTO { GrupAdi = "grp_cari", kod = 100010000 });
+                Assert.Equal(ErrorCodes.General, Refusal(() => Silme.Wait()));
+                Assert.Contains("ORT_PLAN tablosuna ait 2 adet", Silme.Exception.InnerException.Message);
             }
             finally { System.Globalization.CultureInfo.DefaultThreadCurrentCulture = Kultur; }
 
             Assert.Equal(100010000, Inserts("GRP_CARI").Single()["kod"]);
+            // the usage counts read the group's own columns in the voucher and stock lines
+            Assert.Contains(Db.Commands, c => c.Text.Contains("ORT_FISSATIR") && c.Text.Contains("[grpcari]"));
+            Assert.Contains(Db.Commands, c => c.Text.Contains("STK_STOKSATIR") && c.Text.Contains("[IDcari]"));
         }
 
         [Fact]

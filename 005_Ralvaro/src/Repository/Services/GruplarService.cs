@@ -470,7 +470,7 @@ namespace Ralvaro.Repository.Services
                     {
                         throw new RalvaroException( RalvaroException.ErrorCodes.SETTING, "(GrupAdi) Grup adı boş olamaz...");
                     }
-                    GrupAdiDB = GrupAdiDB.ToUpperInvariant();
+                    GRP.GrupAdi = GrupAdiDB = GrupAdiDB.ToUpperInvariant();
 
                     #region type exist
                     Type A = Type.GetType(typeof(GRP_ADRES).AssemblyQualifiedName?.Replace("GRP_ADRES", GrupAdiDB), false);

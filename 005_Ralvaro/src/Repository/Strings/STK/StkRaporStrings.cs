@@ -59,7 +59,7 @@ WHERE S.belgetarihi >= @DonemBasi").Param("DonemBasi", R?.belgeTarihi ?? F?.done
         /// <summary>The number of document lines that carry the group's code (the group is in use).</summary>
         public static SqlQuery StokGrup_Query(GrupEkleDTO GRP)
         {
-            string Kolon = GRP.GrupAdi?.ToUpper() == "GRP_DEPOYERI" ? "IDdepoyeri" : "ID" + GRP.GrupAdi?.ToUpper().Replace("GRP_", "").ToLower();
+            string Kolon = GRP.GrupAdi?.ToUpperInvariant() == "GRP_DEPOYERI" ? "IDdepoyeri" : "ID" + GRP.GrupAdi?.ToUpperInvariant().Replace("GRP_", "").ToLowerInvariant();
             return new SqlQuery($"SELECT COUNT(*) adet FROM STK_STOKSATIR WITH(NOLOCK) WHERE IsNull([{Kolon.Replace("]", "")}],0) = @kod").Param("kod", GRP.kod);
         }
     }
